@@ -1,0 +1,9 @@
+namespace PrilaTro
+{
+	/// <summary>
+	/// This class has no members.
+	/// </summary>
+	class GameBalancing_PVPStats
+	{
+	}
+}
