@@ -8,14 +8,14 @@ namespace Com.Sollenex.Android.Api {
 	/// Java method of the same name on the wrapped object through JNI. DoNotGenerateAcw means no
 	/// Java callable wrapper is produced for this class.
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute ("com/sollenex/android/api/AnalyticsServices", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.RegisterAttribute ("com/kongregate/android/api/AnalyticsServices", DoNotGenerateAcw=true)]
 	internal class IAnalyticsServicesInvoker : Java.Lang.Object, IAnalyticsServices {
 
 		/// <summary>
 		/// Resolved once when the type is first used and never released in this file. Only Validate
 		/// reads it, for the instance-of check.
 		/// </summary>
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/sollenex/android/api/AnalyticsServices");
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/kongregate/android/api/AnalyticsServices");
 		/// <summary>
 		/// A global reference owned by this instance, set in the constructor and zero after
 		/// Dispose. All method ID lookups use it.
@@ -41,7 +41,7 @@ namespace Com.Sollenex.Android.Api {
 			// implementing it passes.
 			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-						JNIEnv.GetClassNameFromInstance (handle), "com.sollenex.android.api.AnalyticsServices"));
+						JNIEnv.GetClassNameFromInstance (handle), "com.kongregate.android.api.AnalyticsServices"));
 			return handle;
 		}
 

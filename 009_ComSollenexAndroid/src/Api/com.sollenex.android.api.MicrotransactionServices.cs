@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Sollenex.Android.Api
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.sollenex.android.api']/interface[@name='MicrotransactionServices']"
-	[global::Android.Runtime.Register ("com/sollenex/android/api/MicrotransactionServices", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/kongregate/android/api/MicrotransactionServices", DoNotGenerateAcw=true)]
 	internal partial class IMicrotransactionServicesInvoker : global::Java.Lang.Object, IMicrotransactionServices {
 
 		/// <summary>
@@ -24,7 +24,7 @@ namespace Com.Sollenex.Android.Api
 			// gets wrapped.
 			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-						JNIEnv.GetClassNameFromInstance (handle), "com.sollenex.android.api.MicrotransactionServices"));
+						JNIEnv.GetClassNameFromInstance (handle), "com.kongregate.android.api.MicrotransactionServices"));
 			return handle;
 		}
 
@@ -238,7 +238,7 @@ namespace Com.Sollenex.Android.Api
 		/// <summary>
 		/// Resolved once at type initialization and used only by Validate for the instance check.
 		/// </summary>
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/sollenex/android/api/MicrotransactionServices");
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/kongregate/android/api/MicrotransactionServices");
 	}
 
 }

@@ -1,0 +1,15 @@
+// Stand-in for Android's BroadcastReceiver (android.content.BroadcastReceiver).
+using System;
+using Android.Runtime;
+
+namespace Android.Content
+{
+    [Register("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
+    public abstract partial class BroadcastReceiver : Java.Lang.Object
+    {
+        protected BroadcastReceiver(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        [Register("onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", "GetOnReceive_Landroid_content_Context_Landroid_content_Intent_Handler")]
+        public abstract void OnReceive(Context context, Intent intent);
+    }
+}
