@@ -9,6 +9,7 @@ using Java.Interop;
 
 namespace Com.Dalvanex.Publisher.Mbe.Player
 {
+	using View = Android.Views.View;
 	/// <summary>
 	/// The Java class already exists in the bound library, so no Java wrapper class is generated
 	/// for this type.

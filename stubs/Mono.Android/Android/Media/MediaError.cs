@@ -1,0 +1,5 @@
+// Stand-in for Android.Media.MediaError, the error codes of android.media.MediaPlayer.
+namespace Android.Media
+{
+    public enum MediaError { }
+}
