@@ -1,4 +1,4 @@
-// Stand-in for Android's BroadcastReceiver (android.content.BroadcastReceiver).
+// Stand-in for android.content.BroadcastReceiver.
 using System;
 using Android.Runtime;
 
@@ -7,6 +7,7 @@ namespace Android.Content
     [Register("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
     public abstract partial class BroadcastReceiver : Java.Lang.Object
     {
+        protected BroadcastReceiver() { }
         protected BroadcastReceiver(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         [Register("onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", "GetOnReceive_Landroid_content_Context_Landroid_content_Intent_Handler")]
