@@ -24,7 +24,7 @@ using Java.Util;
 
 
 using Android.Gms.Games;
-using Android.Gms.Games.Leaderboard;
+using Android.Gms.Games.LeaderBoard;
 using Android.Gms.Common.Apis;
 using Android.Content;
 using Android.Widget;

@@ -6,7 +6,7 @@ namespace Android.Gms.Wearable
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.android.gms.wearable']/interface[@name='DataApi.GetFdForAssetResult']"
 	[Register ("com/google/android/gms/wearable/DataApi$GetFdForAssetResult", "", "Android.Gms.Wearable.IDataApiGetFdForAssetResultInvoker")]
-	public partial interface IDataApiGetFdForAssetResult : global::Android.Gms.Common.Apis.IReleasable {
+	public partial interface IDataApiGetFdForAssetResult : global::Android.Gms.Common.Apis.IReleasable, global::Android.Gms.Common.Apis.IResult {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.wearable']/interface[@name='DataApi.GetFdForAssetResult']/method[@name='getFd' and count(parameter)=0]"
 		[Register ("getFd", "()Landroid/os/ParcelFileDescriptor;", "GetGetFdHandler")]
 		global::Android.OS.ParcelFileDescriptor Fd { get; }
