@@ -254,7 +254,8 @@ namespace PrilaTro
         Unlocked_PlansPurchased,
         Unlocked_And_Built,
         Frozen,
-        Smashed
+        Smashed,
+        Hidden_NewDicePlanTobeShown
     }
 
 }

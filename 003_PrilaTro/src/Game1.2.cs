@@ -311,7 +311,7 @@ namespace PrilaTro
 
                         // The swap happens last, so every check above compares against the screen
                         // being left.
-                        this.gamestate = this.nextgamestate;
+                        gamestate = nextgamestate;
                         
                     }
                 }
@@ -320,7 +320,7 @@ namespace PrilaTro
 
             // Runs once: loads the sheets, sets up sprite batches and builds the attack button,
             // then moves on to the splash set-up in the same frame.
-            if (this.gamestate == GameState.FirstLoop)
+            if (gamestate == GameState.FirstLoop)
             {
 
                
@@ -339,7 +339,7 @@ namespace PrilaTro
                 OverWorldSheet = Content.Load<Texture2D>("Overworld");
                 SimpleSprite.InitSpriteBatches(pointspritebatch, pointblendbatch);
                 SimpleSprite.AddSpriteSheet("SpriteSheet", SpriteSheet);
-                this.gamestate = GameState.SplashSetUp;
+                gamestate = GameState.SplashSetUp;
 
 
 
@@ -348,8 +348,8 @@ namespace PrilaTro
                 // The world origin sits an eighth of the reference height above centre, and the
                 // zoom origin sits the same amount below the midline. With a reference height of
                 // 640 these are -80 and 400.
-                this.TargetWorldOriginandScale.Y = (this.ReferenceScreenRes.Y * -1f) * VerticulOrigingHeightOffset;
-                ZoomOrigin.Y = (this.ReferenceScreenRes.Y / 2f) + (this.ReferenceScreenRes.Y * VerticulOrigingHeightOffset);
+                TargetWorldOriginandScale.Y = (ReferenceScreenRes.Y * -1f) * VerticulOrigingHeightOffset;
+                ZoomOrigin.Y = (ReferenceScreenRes.Y / 2f) + (ReferenceScreenRes.Y * VerticulOrigingHeightOffset);
 
                 CreateAttackButton();
                 if (useRollAllButton == true)
@@ -368,11 +368,11 @@ namespace PrilaTro
 
             // Set-up and running states share one block, so the set-up work and the first splash
             // update happen in the same frame.
-            if (this.gamestate == GameState.SplashSetUp || this.gamestate == GameState.Splash)
+            if (gamestate == GameState.SplashSetUp || gamestate == GameState.Splash)
             {
 
 
-                if (this.gamestate == GameState.SplashSetUp)
+                if (gamestate == GameState.SplashSetUp)
                 {
 
                     if(submenubuttons != null)
@@ -441,7 +441,7 @@ namespace PrilaTro
                 // Leaving the splash sets gamestate and nextgamestate to the same value, which
                 // skips the fade swap. Which sale screen appears, if any, depends on the flags set
                 // in Initialize, and the summer sale wins if both are set.
-                if(screenfade.FadeToBlackComplete == true && splashscreen.SPringLoadedMode == false)
+                if(screenfade.FadeToBlackComplete == true && splashscreen.AldeZoMode == false)
                 {
                     if(FlagSettings.IsGoogleSummerSale == true)
                     {
@@ -466,7 +466,7 @@ namespace PrilaTro
 
                 // This can be reached in the same frame the splash ends. It starts the fade in and
                 // builds the preview.
-                if (this.gamestate == GameState.PreviewSetUp)
+                if (gamestate == GameState.PreviewSetUp)
                 {
                     
                        
@@ -486,9 +486,9 @@ namespace PrilaTro
 
             bool googleSplashScreenComplete = false;
             // The local stays false outside this block, so it only reflects this frame.
-            if(this.gamestate == GameState.googlesplashsetup || this.gamestate == GameState.googlesplash)
+            if(gamestate == GameState.googlesplashsetup || gamestate == GameState.googlesplash)
             {
-                if(this.gamestate == GameState.googlesplashsetup)
+                if(gamestate == GameState.googlesplashsetup)
                 {
                     googlesplash = new GoogleSummerSaleSplash.GoogleSummerSaleController(ref SplashMngr);
                     gamestate = GameState.googlesplash;
@@ -515,14 +515,14 @@ namespace PrilaTro
 
             bool google40SplashScreenComplete = false;
             //GOOGLE 0.4.0 SUMMER SALE SPLASH SCREEN
-            if (this.gamestate == GameState.google40SplashSetUp || this.gamestate == GameState.google40Splash)
+            if (gamestate == GameState.google40SplashSetUp || gamestate == GameState.google40Splash)
             {
-                if(this.gamestate == GameState.google40SplashSetUp)
+                if(gamestate == GameState.google40SplashSetUp)
                 {
                     gamestate = GameState.google40Splash;
 
                     screenfade.BeginFade(false);
-                }else if(this.gamestate == GameState.google40Splash && !screenfade.FadeActive)
+                }else if(gamestate == GameState.google40Splash && !screenfade.FadeActive)
                 {
                     google40SplashScreenComplete = google40Splash.UpdateGoogle40SaleController(DeltaTime, MultiTouchTapArray[0], GameFont);
 
@@ -545,9 +545,9 @@ namespace PrilaTro
 
             // This block can run for the first time in the same frame as the splash block above
             // it.
-            if (this.gamestate == GameState.PreviewSetUp || this.gamestate == GameState.Preview)
+            if (gamestate == GameState.PreviewSetUp || gamestate == GameState.Preview)
             {
-                if (this.gamestate == GameState.PreviewSetUp)
+                if (gamestate == GameState.PreviewSetUp)
                 {
 
 
@@ -570,7 +570,7 @@ namespace PrilaTro
 
                 // Skipping is only allowed after the preview allows it and when no state change is
                 // pending, so a second tap cannot restart the fade.
-                if (preview.canskip == true && this.gamestate == nextgamestate)
+                if (preview.canskip == true && gamestate == nextgamestate)
                 {
 
                     bool Go = false;
@@ -629,10 +629,10 @@ namespace PrilaTro
             }
 
 
-            if (this.gamestate == GameState.WebSignInSetUp || this.gamestate == GameState.WebSignIn)
+            if (gamestate == GameState.WebSignInSetUp || gamestate == GameState.WebSignIn)
             {
 
-                if (this.gamestate == GameState.WebSignInSetUp)
+                if (gamestate == GameState.WebSignInSetUp)
                 {
                     gamestate = GameState.WebSignIn;
 
@@ -645,15 +645,15 @@ namespace PrilaTro
 
             // Overlays update only on these two screens, and before the menu block, so the overlay
             // sees this frame's state first.
-            if (this.gamestate == GameState.Menu || this.gamestate == GameState.HuntingGrounds)
+            if (gamestate == GameState.Menu || gamestate == GameState.HuntingGrounds)
             {
                 UpdateOverlays();
             }
 
 
-            if (this.gamestate == GameState.MenuSetUp || this.gamestate == GameState.Menu)
+            if (gamestate == GameState.MenuSetUp || gamestate == GameState.Menu)
             {
-                if (this.gamestate == GameState.MenuSetUp)
+                if (gamestate == GameState.MenuSetUp)
                 {
                     Hero.SetDrawRectanglesFrom(localplayer);
 
@@ -703,7 +703,7 @@ namespace PrilaTro
 
                             ServerDateTime.GetServerDateTime();
                 }
-                if (this.gamestate != GameState.StickerViewerSetUp)
+                if (gamestate != GameState.StickerViewerSetUp)
                 {
                     UpdateMenu();
                 }
@@ -713,14 +713,14 @@ namespace PrilaTro
 
 
 
-            if (this.gamestate == GameState.HuntingGroundsSetUp || this.gamestate == GameState.HuntingGroundsFirstRunSetUp || this.gamestate == GameState.HuntingGrounds)
+            if (gamestate == GameState.HuntingGroundsSetUp || gamestate == GameState.HuntingGroundsFirstRunSetUp || gamestate == GameState.HuntingGrounds)
             {
-                if (this.gamestate == GameState.HuntingGroundsSetUp || this.gamestate == GameState.HuntingGroundsFirstRunSetUp)
+                if (gamestate == GameState.HuntingGroundsSetUp || gamestate == GameState.HuntingGroundsFirstRunSetUp)
                 {
 
                     // First-run set-up differs only in these two flags, and then both paths share
                     // the lobby set-up.
-                    if (this.gamestate == GameState.HuntingGroundsFirstRunSetUp)
+                    if (gamestate == GameState.HuntingGroundsFirstRunSetUp)
                     {
 
                         HasComeFromWorldMap_NewTrophyDiceReveal = true;
@@ -729,7 +729,7 @@ namespace PrilaTro
 
                     SetUpPVPLobby();
 
-                    this.gamestate = GameState.HuntingGrounds;
+                    gamestate = GameState.HuntingGrounds;
                 }
 
                 UpdatePVP_Lobby();
@@ -737,11 +737,11 @@ namespace PrilaTro
             }
 
 
-            if (this.gamestate == GameState.MonsterRevealedSetUp || this.gamestate == GameState.MonsterRevealed)
+            if (gamestate == GameState.MonsterRevealedSetUp || gamestate == GameState.MonsterRevealed)
             {
-                if (this.gamestate == GameState.MonsterRevealedSetUp)
+                if (gamestate == GameState.MonsterRevealedSetUp)
                 {
-                    this.gamestate = GameState.MonsterRevealed;
+                    gamestate = GameState.MonsterRevealed;
 
 
                     PokemansRevaelaScreen = new Pokemans_revealScreen.RevalScreenController();
@@ -752,22 +752,22 @@ namespace PrilaTro
 
             }
 
-            if (this.gamestate == GameState.RiskyTowerRewardScreenSetUp || this.gamestate == GameState.RiskyTowerRewardScreen || this.gamestate == GameState.RiskyTowerRewardScreenSetUp_part2)
+            if (gamestate == GameState.RiskyTowerRewardScreenSetUp || gamestate == GameState.RiskyTowerRewardScreen || gamestate == GameState.RiskyTowerRewardScreenSetUp_part2)
             {
                 // Part two reuses the existing results manager and only switches it to the floor
                 // view, so part one must have run earlier.
-                if (this.gamestate == GameState.RiskyTowerRewardScreenSetUp)
+                if (gamestate == GameState.RiskyTowerRewardScreenSetUp)
                 {
                    riskytowerresultsmanager = new RiskyTowerResultsManager(character_monsterSelectScreen.characterselect, localplayer, ref SelectedLocalPlayerID, scrollingbackgroundformenu, GameFont);
                    
-                    this.gamestate = GameState.RiskyTowerRewardScreen;
+                    gamestate = GameState.RiskyTowerRewardScreen;
                 }
 
-                if (this.gamestate == GameState.RiskyTowerRewardScreenSetUp_part2)
+                if (gamestate == GameState.RiskyTowerRewardScreenSetUp_part2)
                 {
                     riskytowerresultsmanager.SetToTowerFloorView(scrollingbackgroundformenu, localplayer);
 
-                    this.gamestate = GameState.RiskyTowerRewardScreen;
+                    gamestate = GameState.RiskyTowerRewardScreen;
                 }
 
                 riskytowerresultsmanager.updateriskytowerresultsmanager(DeltaTime, MultiTouchTapArray, scrollingbackgroundformenu, this);
@@ -775,25 +775,25 @@ namespace PrilaTro
             }
 
 
-            if (this.gamestate == GameState.HeroRevaled || this.gamestate == GameState.HeroRevaledSetUp)
+            if (gamestate == GameState.HeroRevaled || gamestate == GameState.HeroRevaledSetUp)
             {
-                if (this.gamestate == GameState.HeroRevaledSetUp)
+                if (gamestate == GameState.HeroRevaledSetUp)
                 {
                   
                     PokemansRevaelaScreen = new Pokemans_revealScreen.RevalScreenController();
                     PokemansRevaelaScreen.SetUpPokemansRevealScreen(false);
-                    this.gamestate = GameState.HeroRevaled;
+                    gamestate = GameState.HeroRevaled;
                 }
 
                 PokemansRevaelaScreen.UpdatePokemansScreen(MultiTouchTapArray, DeltaTime, this);
 
             }
 
-            if (this.gamestate == GameState.WheelOfFortuneSetUp || this.gamestate == GameState.WheelOfFortune)
+            if (gamestate == GameState.WheelOfFortuneSetUp || gamestate == GameState.WheelOfFortune)
             {
-                if (this.gamestate == GameState.WheelOfFortuneSetUp)
+                if (gamestate == GameState.WheelOfFortuneSetUp)
                 {
-                    this.gamestate = GameState.WheelOfFortune;
+                    gamestate = GameState.WheelOfFortune;
                     wheeloffortune = new WheelOfFortune.WheelOfFortuneManager(localplayer, SelectedLocalPlayerID, ref MusicMngr);
                 }
                 scrollingbackgroundformenu.UpdateScrollingBackGround(DeltaTime);
@@ -803,7 +803,7 @@ namespace PrilaTro
             }
 
 
-            if (this.gamestate == GameState.ShopSetUp || this.gamestate == GameState.Shop)
+            if (gamestate == GameState.ShopSetUp || gamestate == GameState.Shop)
             {
                 // The shop cannot be reached before the first area has a completed level. Both
                 // states jump straight to game set-up, with no fade.
@@ -817,7 +817,7 @@ namespace PrilaTro
                 }
                 else
                 {
-                    if (this.gamestate == GameState.ShopSetUp)
+                    if (gamestate == GameState.ShopSetUp)
                     {
                         // A pending tip screen takes the place of shop set-up. Once it completes,
                         // it fades back to ShopSetUp, which runs this check again.
@@ -830,14 +830,14 @@ namespace PrilaTro
                             ShopKeeperController.FirstMessageAfterSetUp = true;
                             MusicManager.playsong(SongTitle.Train, ref MusicMngr, true);
                             Shop_PurchasedItemsWaitingForTransfer.ResetItems();
-                            this.gamestate = GameState.Shop;
+                            gamestate = GameState.Shop;
                             shopcontroller = new ShopController();
                             shopcontroller.SetUpNewShop(localplayer, GameFont, SelectedLocalPlayerID);
                         }
                     }
 
 
-                    if (this.gamestate == GameState.Shop)
+                    if (gamestate == GameState.Shop)
                     {
                         bool EnterShop = false;
 
@@ -879,21 +879,21 @@ namespace PrilaTro
                 {
                     //does thhis mean we never really end up in the game screen... sigh... well strictly speaking the logic still happens so..
                     //for now its ok...
-                    this.nextgamestate = GameState.GameSetUp;
-                    this.gamestate = GameState.GameSetUp;
+                    nextgamestate = GameState.GameSetUp;
+                    gamestate = GameState.GameSetUp;
                 }
 
             }
 
 
-            if (this.gamestate == GameState.TipModeSetUp || this.gamestate == GameState.TipMode)
+            if (gamestate == GameState.TipModeSetUp || gamestate == GameState.TipMode)
             {
                 
 
-                if(this.gamestate == GameState.TipModeSetUp)
+                if(gamestate == GameState.TipModeSetUp)
                 {
                     tipscreencontroller = new TipScreen.TipScreenController(localplayer, GameFont, this);
-                    this.gamestate = GameState.TipMode;
+                    gamestate = GameState.TipMode;
                 }
             
                 
@@ -908,14 +908,14 @@ namespace PrilaTro
 
             
 
-            if (this.gamestate == GameState.RiskyTowerIntroSetUp || this.gamestate == GameState.RiskyTowerIntro)
+            if (gamestate == GameState.RiskyTowerIntroSetUp || gamestate == GameState.RiskyTowerIntro)
             {
-                if (this.gamestate == GameState.RiskyTowerIntroSetUp)
+                if (gamestate == GameState.RiskyTowerIntroSetUp)
                 {
                     // Both intro calls index heroes by SelectedLocalPlayerID, so the selected hero
                     // must exist before this state.
                     riskytowerintro = new RiskyTower.RiskyTowerIntroManager(localplayer.heroes[SelectedLocalPlayerID]);
-                    this.gamestate = GameState.RiskyTowerIntro;
+                    gamestate = GameState.RiskyTowerIntro;
                 }
 
                 riskytowerintro.UpdateRiskyTowerIntroManager(DeltaTime, localplayer.heroes[SelectedLocalPlayerID], MultiTouchTapArray, this);
@@ -923,12 +923,12 @@ namespace PrilaTro
             }
 
 
-            if (this.gamestate == GameState.GameSetUp || this.gamestate == GameState.Game)
+            if (gamestate == GameState.GameSetUp || gamestate == GameState.Game)
             {
 
 
 
-                if (this.gamestate == GameState.GameSetUp)
+                if (gamestate == GameState.GameSetUp)
                 {
 
                     // Music is picked before SetUpGame, based on whether this round is in the
@@ -945,7 +945,7 @@ namespace PrilaTro
                     SetUpGame();
 
 
-                    this.gamestate = GameState.Game;
+                    gamestate = GameState.Game;
 
                 }
 
@@ -956,9 +956,9 @@ namespace PrilaTro
 
 
 
-            if (this.gamestate == GameState.QuestResultsSetUp || this.gamestate == GameState.QuestResults)
+            if (gamestate == GameState.QuestResultsSetUp || gamestate == GameState.QuestResults)
             {
-                if (this.gamestate == GameState.QuestResultsSetUp)
+                if (gamestate == GameState.QuestResultsSetUp)
                 {
 
 
@@ -967,7 +967,7 @@ namespace PrilaTro
                     if (PVP_Active == true)
                     {
 
-                        this.gamestate = GameState.ResultsSetUp;
+                        gamestate = GameState.ResultsSetUp;
                     }
                     else if (Quests.QuestResultsScreen.QuestResultsScreenManager.CheckWhetherQuestsShouldShow() == true)
                     {
@@ -997,17 +997,17 @@ namespace PrilaTro
                 }
 
 
-                if (this.gamestate == GameState.QuestResults)
+                if (gamestate == GameState.QuestResults)
                 {
                     questresultsscreen.UpdateQuestResultsManager(DeltaTime, MultiTouchTapArray, this.screenfade, GameFont, localplayer, SelectedLocalPlayerID);
                 }
             }
 
-            if (this.gamestate == GameState.ResultsSetUp || this.gamestate == GameState.Results)
+            if (gamestate == GameState.ResultsSetUp || gamestate == GameState.Results)
             { 
         
 
-                if (this.gamestate == GameState.ResultsSetUp)
+                if (gamestate == GameState.ResultsSetUp)
                 {
                     // Victory music fades in only if the selected hero is still alive and it is
                     // not already playing.
@@ -1020,7 +1020,7 @@ namespace PrilaTro
 
                     GameSpeedModifier.Feature_SpeedUpButtonEnabled = false;
                     SetUpResults();
-                    this.gamestate = GameState.Results;
+                    gamestate = GameState.Results;
 
 
 
@@ -1034,16 +1034,16 @@ namespace PrilaTro
                 UpdateResults();
             }
 
-            if (this.gamestate == GameState.StickerViewerSetUp || this.gamestate == GameState.StickerViewer)
+            if (gamestate == GameState.StickerViewerSetUp || gamestate == GameState.StickerViewer)
             {
               
 
 
-                if (this.gamestate == GameState.StickerViewerSetUp)
+                if (gamestate == GameState.StickerViewerSetUp)
                 {
-                    this.gamestate = GameState.StickerViewer;
+                    gamestate = GameState.StickerViewer;
 
-                    stickerviewer = new StickerCollectionScreen.StickerCollectionManager(localplayer, scrollingbackgroundformenu, GameFont);
+                    stickerviewer = new StickerCollectionScreen.rev_StickerCollectionManager(localplayer, scrollingbackgroundformenu, GameFont);
                 }
 
                 UpdateWorldOrigin();
@@ -1057,11 +1057,11 @@ namespace PrilaTro
 
 
      
-            if (this.gamestate == GameState.forceupdate || this.gamestate == GameState.forceupdate_setup)
+            if (gamestate == GameState.forceupdate || gamestate == GameState.forceupdate_setup)
             {
 
 
-                if(this.gamestate == GameState.forceupdate_setup)
+                if(gamestate == GameState.forceupdate_setup)
                 {
                     versionnumber_forceupdate = new version_number_force_update();
 
@@ -1089,11 +1089,11 @@ namespace PrilaTro
             // Monster Island is skipped while the feature is off, even if gamestate points to it.
             if (Feature_MonsterIslandDisabled == false)
             {
-                if (this.gamestate == GameState.MonsterIsland || this.gamestate == GameState.MonsterIslandSetUp)
+                if (gamestate == GameState.MonsterIsland || gamestate == GameState.MonsterIslandSetUp)
                 {
 
 
-                    if (this.gamestate == GameState.MonsterIslandSetUp)
+                    if (gamestate == GameState.MonsterIslandSetUp)
                     {
                         monsterIsland = new MonsterIsland.MonsterIslandMainPage(localplayer);
                         if (scrollingbackgroundformenu == null)
@@ -1117,9 +1117,9 @@ namespace PrilaTro
 
             if (usingMigrationFeature == true)
             {
-                if (this.gamestate == GameState.serverMigrationSetUp || this.gamestate == GameState.serverMigration)
+                if (gamestate == GameState.serverMigrationSetUp || gamestate == GameState.serverMigration)
                 {
-                    if (this.gamestate == GameState.serverMigrationSetUp)
+                    if (gamestate == GameState.serverMigrationSetUp)
                     {
                         migrationScreen = new MigrationManager.MigrationRewardScreen(GameFont, localplayer, SelectedLocalPlayerID);
                         if (scrollingbackgroundformenu == null)
@@ -1158,11 +1158,11 @@ namespace PrilaTro
 
      
 
-            if (this.gamestate == GameState.SignInChangeSetUp || this.gamestate == GameState.SignInChange)
+            if (gamestate == GameState.SignInChangeSetUp || gamestate == GameState.SignInChange)
             {
 
 
-                if (this.gamestate == GameState.SignInChangeSetUp)
+                if (gamestate == GameState.SignInChangeSetUp)
                 {
                     SignInChanger = new SignInChange();
                     if (scrollingbackgroundformenu == null)

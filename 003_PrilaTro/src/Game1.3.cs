@@ -99,7 +99,7 @@ namespace PrilaTro
 										if (InGamePremiumPurchase.PremiumPopUpActive == false)
 										{
 											pausemanager.CheckToPauseGame(MultiTouchTapArray, localplayer, screenfade);
-											if (this.GamePaused == true)
+											if (GamePaused == true)
 											{
 												PlaySpecificSoundEffect(SoundEffectType.MenuBtn_MicroConfirm);
 												// The tap that opened the pause screen is cleared so
@@ -240,7 +240,7 @@ namespace PrilaTro
 
 					gameloopcoincounter.HideOnNewDUngeonStart();
 
-					this.riskydicecontroller.Reset();
+					riskydicecontroller.Reset();
 
 					dungeon = new Dungeon(Rnd, localplayer, null, this.TreasureRoomActiveNow, false, SelectedLocalPlayerID);
 
@@ -456,7 +456,7 @@ namespace PrilaTro
 						DiceHudTargetOffset = Vector2.Zero;
 
 
-						this.PlayerTakingTurn = true;
+						PlayerTakingTurn = true;
 						turnbanner.SetTurnBannerTransition(true,false);
 						// A character whose revival was refused is forced dead at the start of the
 						// turn. This happens even if other code has not yet marked it.
@@ -801,12 +801,12 @@ namespace PrilaTro
 								if (bTryingToCapture == true)
 								{
 									this.GameOverlayController.gameloopOverLayMode = GameLoopOverLayMode.CaptureMonsterGameSetUp;
-									this.riskydicecontroller.Reset();
+									riskydicecontroller.Reset();
 								}
 								else
 								{
 									RiskyDiceController.SpawnWithVelocityToMonster = true;
-									this.riskydicecontroller.SpawnCoins(this);
+									riskydicecontroller.SpawnCoins(this);
 									PoisonDeathEffect thisPoisonDeathEffect = new PoisonDeathEffect();
 									thisPoisonDeathEffect.SpawnPosionDeathEffect(monsters[monsterid].vLocation - new Vector2(0, 45), new Vector3(0.8f, 0.8f, 0.8f), 1, 0.8f, 30);
 									RiskyDiceController.SpawnWithVelocityToMonster = false;
@@ -849,7 +849,7 @@ namespace PrilaTro
 									monsters[monsterid].Dead = true;
 									// A monster is credited to quests only once its fade has
 									// reached alpha 0 and it is marked Dead.
-									QuestTracker.questtracker.MonsterKilled(monsters[monsterid].TemplateCharacterArrayIndexID, monsters[monsterid].battledata.SpecialMonsterLevel, this.BossActiveNow);
+									QuestTracker.questtracker.MonsterKilled(monsters[monsterid].TemplateCharacterArrayIndexID, monsters[monsterid].battledata.SpecialMonsterLevel, BossActiveNow);
 
 									if (PVP_Active == true)
 									{
@@ -1006,7 +1006,7 @@ namespace PrilaTro
 											bPreventClick = true;
 										}
 									}
-									if (this.poisoneffect.EffectActive == true)
+									if (poisoneffect.EffectActive == true)
 									{
 										bPreventClick = true;
 									}
@@ -1192,7 +1192,7 @@ namespace PrilaTro
                 {
                     this.ShufflePopUp = new PVP_Criticals.SHufflePurchasePopUpButton();
                     this.ShufflePopUp.SetUpShufflePopUp(localplayer);
-                    this.gameroundstate = GameRoundState.ActivateShuffle_Purchase;
+                    gameroundstate = GameRoundState.ActivateShuffle_Purchase;
                     PrilaTro.Metrics.iap_Transactions.SetLocation((int)IapLocation.inBattleForTurns);
                 }
 
@@ -1208,7 +1208,7 @@ namespace PrilaTro
                     bool bForcedRevival = false;
                     // PVP has no paid revive. The character is killed at once and the result is
                     // handled as if the revive had been forced.
-                    if (this.PVP_Active == true)
+                    if (PVP_Active == true)
                     {
                         bForcedRevival = true;
                         PermamnentlyKillRevivalCharacter();
@@ -1309,7 +1309,7 @@ namespace PrilaTro
                                     {
                                         if (localplayer.heroes[SelectedLocalPlayerID].PetMonsters[localplayer.heroes[SelectedLocalPlayerID].PetMonstersAssignToParty_IndexFromPetMonsters[petid]].petmonster.CharacterIsWaitingForRevivalFromPoisonMessage &&
 										    (localplayer.heroes[SelectedLocalPlayerID].PetMonsters[localplayer.heroes[SelectedLocalPlayerID].PetMonstersAssignToParty_IndexFromPetMonsters[petid]].petmonster.battledata.ReviveRejected_NowPermanentlyDead == false) &&
-                                            !this.PVP_Active)
+                                            !PVP_Active)
                                         {
                                             PheonixUpPopUpButton.MonsterOrHeroID = localplayer.heroes[SelectedLocalPlayerID].PetMonstersAssignToParty_IndexFromPetMonsters[petid];
                                             gameroundstate = GameRoundState.PheonixUpSetUp;
@@ -1335,7 +1335,7 @@ namespace PrilaTro
                             }
 
                         }
-                        if (this.PVP_Active == true)
+                        if (PVP_Active == true)
                         {
                             CameraControllerForGame.SetCameraPositionForEntireScreen(localplayer.heroes[SelectedLocalPlayerID], monsters, coins);
 
@@ -1368,12 +1368,12 @@ namespace PrilaTro
 
 				this.CheckTutorial(0);
 
-				this.PlayerTakingTurn = false;
+				PlayerTakingTurn = false;
 
 				for (int monsterid = 0; monsterid < monsters.Length; monsterid++)
 				{
 					// Run Poison on Turn Start
-					bool bPoisonStarted = monsters[monsterid].DoPoisonDamageAtStartOfTurn(this, this.poisoneffect);
+					bool bPoisonStarted = monsters[monsterid].DoPoisonDamageAtStartOfTurn(this, poisoneffect);
 					if (bPoisonStarted == true)
 					{
 						// A monster killed by poison lowers the alive count and heals the party.
@@ -1438,7 +1438,7 @@ namespace PrilaTro
 					{
 						// The miss chance is a fraction. For example, 0.25 gives a skip when
 						// Rnd.Next(0,100) is below 25, which is a 25% chance.
-						int bMonstersMisses = this.Rnd.Next(0, 100);
+						int bMonstersMisses = Rnd.Next(0, 100);
 						if (bMonstersMisses < RiskyTowerItems.MonsterMissAturnChancePercent * 100)
 						{
 							gameroundstate = GameRoundState.AISkippingTurnSetUp;
@@ -1701,9 +1701,9 @@ namespace PrilaTro
 				deathskull.UpdateSkull(DeltaTime);
 			}
 			CharacterDamagePercentOverlay.UpdateCharacterDamagePercentOverlay(DeltaTime);
-			if (this.PVP_Active == true &&
-				this.gameroundstate != GameRoundState.PVP_DiceStakesSetUp &&
-				this.gameroundstate != GameRoundState.PVP_DiceStakes)
+			if (PVP_Active == true &&
+				gameroundstate != GameRoundState.PVP_DiceStakesSetUp &&
+				gameroundstate != GameRoundState.PVP_DiceStakes)
 			{
 				pvp_criticalManager.UpdateCriticals(DeltaTime,MultiTouchTapArray);
 			}

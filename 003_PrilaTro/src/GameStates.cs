@@ -65,7 +65,8 @@ namespace PrilaTro
         serverMigrationSetUp,
         serverMigration,
         google40SplashSetUp,
-        google40Splash
+        google40Splash,
+        FirstLoop
     }
 
     /// <summary>
@@ -145,6 +146,7 @@ namespace PrilaTro
     public enum GameLoopOverLayMode
     {
         None = 0,
+        NoOverlay = None,
         CaptureMonsterGameSetUp,
         CaptureMonsterGame,
         TrophyDiceStolenSetUp,
@@ -241,7 +243,8 @@ namespace PrilaTro
         HuntingGrounds,
         ColourSett_ForResults,
         ReleaseMonster,
-        ReleaseMonsterSetUp
+        ReleaseMonsterSetUp,
+        Town
     }
 
     /// <summary>
@@ -274,6 +277,7 @@ namespace PrilaTro
     public enum ScreenHeadingMode
     {
         Train_Shop = 0,
+        Train_Store = Train_Shop,
         Achievements,
         CloudSave,
         DiceOPedia,
@@ -293,7 +297,8 @@ namespace PrilaTro
         PVPLobby,
         WorldMap,
         Stickers,
-        HomeTown
+        HomeTown,
+        BeforeBattle
     }
 
     /// <summary>

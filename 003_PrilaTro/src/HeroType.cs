@@ -16,6 +16,7 @@ namespace PrilaTro
     public enum HeroType
     {
         Adventurer=0,
+        Warrior = Adventurer,
         Wizard,
         Ninja,
         Hunter,
@@ -28,6 +29,7 @@ namespace PrilaTro
         Sorceress,
         Preacher,
         Roboto,
-        Hippy
+        Hippy,
+        Pixy
     }
 }

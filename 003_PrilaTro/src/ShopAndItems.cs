@@ -18,6 +18,7 @@ namespace PrilaTro
     enum ShopButtonType
     {
         XPBoostSmall = 0,
+        XPBoostLittle = XPBoostSmall,
         XPBoostMedium,
         XPBoostLarge,
         PheonixUp,

@@ -7,6 +7,7 @@ namespace PrilaTro
     public enum ExternalLinks
     {
         AldezoWebsite = 0,
+        DevicePal = AldezoWebsite,
         AldezoFacebook,
         AldezoFacebookInNativeApp,
         MoreGames,
@@ -37,7 +38,9 @@ namespace PrilaTro
     {
         Invite_Army = 0,
         Set_Army,
-        Reward_Army
+        Reward_Army,
+        ARMY_REQUEST,
+        INVITE_TO_PLAY
     }
 
     /// <summary>

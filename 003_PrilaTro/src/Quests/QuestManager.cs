@@ -159,7 +159,7 @@ namespace PrilaTro.Quests
                         {
                             // The monster is picked before the count. The second argument true is
                             // passed the same way at every GetRandomDNA call in this method.
-                            Quest_ExtraValue = Quests.GameBalancing_DNADrop.GetRandomDNA(localplayer, true);
+                            Quest_ExtraValue = GameBalancing_DNADrop.GetRandomDNA(localplayer, true);
         
                             // A 1 in 4 chance of asking for 2 or 3 kills; otherwise the target is
                             // 1.

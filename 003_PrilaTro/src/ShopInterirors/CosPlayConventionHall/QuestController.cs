@@ -165,11 +165,11 @@ namespace PrilaTro.ShopInterirors.CosPlayConventionHall
             switch (TutorialBoxCounter)
             {
                 case 0:
-                    ParagraphForBox = PrilaTro.ShopInterirors.CosPlayConventionHall.TransitionalText.QuestSCreen01;
+                    ParagraphForBox = TransitionalText.QuestSCreen01;
                     break;
                 case 1:
 
-                    ParagraphForBox = PrilaTro.ShopInterirors.CosPlayConventionHall.TransitionalText.QuestSCreen02;
+                    ParagraphForBox = TransitionalText.QuestSCreen02;
                     break;
                 case 2:
 
@@ -177,11 +177,11 @@ namespace PrilaTro.ShopInterirors.CosPlayConventionHall
                     // never reached.
                     if (SignInController.mInstance.mIsSignInToKongregate)
                     {
-                        ParagraphForBox = PrilaTro.ShopInterirors.CosPlayConventionHall.TransitionalText.QuestSCreen03;
+                        ParagraphForBox = TransitionalText.QuestSCreen03;
                     }
                     else
                     {
-                        ParagraphForBox = PrilaTro.ShopInterirors.CosPlayConventionHall.TransitionalText.QuestSCreen03NOKONG;
+                        ParagraphForBox = TransitionalText.QuestSCreen03NOKONG;
                         CanSkipToNextQuestLine = false;
                         GoBackAndSignInToKongregate = true;
                     }
@@ -190,17 +190,17 @@ namespace PrilaTro.ShopInterirors.CosPlayConventionHall
                     break;
                 case 3:
 
-                    ParagraphForBox = PrilaTro.ShopInterirors.CosPlayConventionHall.TransitionalText.QuestSCreen04;
+                    ParagraphForBox = TransitionalText.QuestSCreen04;
 
                     break;
                 case 4:
 
-                    ParagraphForBox = PrilaTro.ShopInterirors.CosPlayConventionHall.TransitionalText.QuestSCreen05;
+                    ParagraphForBox = TransitionalText.QuestSCreen05;
 
                     break;
                 case 5:
 
-                    ParagraphForBox = PrilaTro.ShopInterirors.CosPlayConventionHall.TransitionalText.QuestSCreen06;
+                    ParagraphForBox = TransitionalText.QuestSCreen06;
                     CanSkipToNextQuestLine = false;
                     WaitingToPressQuest = true;
                     UpdateQuestButton = true;

@@ -29,9 +29,9 @@ namespace PrilaTro.attack.attackeffects
         int ParticleCounter;
         int PoisonParticleCounter;
 
-        SmartN2D.SmartObject mGfxCopy;
+        SmartObject mGfxCopy;
 
-        List<SmartN2D.GameObject> mShadows;
+        List<GameObject> mShadows;
         List<float> mAlpha;
 
 
@@ -48,12 +48,12 @@ namespace PrilaTro.attack.attackeffects
 
             mDamageTaken = false;
 
-            mShadows = new List<SmartN2D.GameObject>();
+            mShadows = new List<GameObject>();
             mAlpha = new List<float>();
             mScale = new Vector2(1, 1);
         }
 
-        internal override bool Update(float deltaTime, SmartN2D.SmartObject origin, SmartN2D.SmartObject target)
+        internal override bool Update(float deltaTime, SmartObject origin, SmartObject target)
         {
             if (mDelay > 0)
             {
@@ -83,7 +83,7 @@ namespace PrilaTro.attack.attackeffects
 
                 for (int i = 0; i < 5; ++i)
                 {
-                    SmartN2D.GameObject temp = new SmartN2D.GameObject();
+                    GameObject temp = new GameObject();
                     temp.DrawOrigin = origin.DrawOrigin;
                     // The shadow frame is the row directly below the origin's frame on the sheet,
                     // one pixel past its height.
@@ -258,7 +258,7 @@ namespace PrilaTro.attack.attackeffects
 
         internal override void Draw()
         {
-            if (!this.mFirstUpdate || SmartN2D.SimpleSprite.PointSpriteBatch ==null)
+            if (!this.mFirstUpdate || SimpleSprite.PointSpriteBatch ==null)
                 return;
             for (int i = 0; i < this.mShadows.Count; ++i)
             {

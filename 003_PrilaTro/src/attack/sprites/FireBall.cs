@@ -12,7 +12,7 @@ namespace PrilaTro.attack.sprites
     /// Projectile sprite drawn as three layers sharing one transform: a tinted layer offset on the
     /// sheet, an untinted core, and a second tinted overlay.
     /// </summary>
-    class FireBall : SmartN2D.SimpleSprite
+    class FireBall : SimpleSprite
     {
 
         public FireBall()
