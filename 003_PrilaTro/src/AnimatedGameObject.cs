@@ -3,7 +3,7 @@ using Microsoft.Xna.Framework;
 
 namespace PrilaTro
 {
-	internal class AnimatedGameObject : GameObject
+	public class AnimatedGameObject : GameObject
 	{
 		#region animation fields
 		public float AnimationFrameRate;

@@ -190,8 +190,8 @@ namespace PrilaTro
                 for (int i = languageColNumber + 1; i < colText.Count(); i++)
                 {
                     //include the entire variable into the string and break out of the loop 
-                    //when the closing double quote is found
-                    langText = langText + colText.ElementAt(i);
+                    //when the closing double quote is found; the comma the split took out goes back in
+                    langText = langText + delimiter + colText.ElementAt(i);
                     if (colText.ElementAt(i).Contains(dblQuote))
                     {
                         //remove the ending double quote

@@ -75,7 +75,7 @@ namespace PrilaTro.AutoHint
 						{
 							// The hit box is 2 pixels wider and taller than the sprite; only the
 							// first matching tap counts.
-							if (!PressButton && GameObject.MathStuff.CheckPointCollision(true, vLocation + Offset, scale, DrawRect.Width + 2, DrawRect.Height + 2, MultiTouchTapArray[t]))
+							if (!PressButton && MathStuff.CheckPointCollision(true, vLocation + Offset, scale, DrawRect.Width + 2, DrawRect.Height + 2, MultiTouchTapArray[t]))
 							{
 								PressButton = true;
 								// Moves the first tap off screen so later handlers this frame do
