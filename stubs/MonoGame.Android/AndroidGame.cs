@@ -14,15 +14,16 @@ namespace Microsoft.Xna.Framework
     {
         public static bool useFullScreenSizeForDisplay;
     }
+}
 
-    public static class GameActivityExtension
+/// <summary>In the global namespace, so that Game.Activity binds in files that do not import Microsoft.Xna.Framework.</summary>
+public static class GameActivityExtension
+{
+    static Activity activity;
+
+    extension(Microsoft.Xna.Framework.Game)
     {
-        static Activity activity;
-
-        extension(Game)
-        {
-            /// <summary>The activity that hosts the game.</summary>
-            public static Activity Activity { get => activity; set => activity = value; }
-        }
+        /// <summary>The activity that hosts the game.</summary>
+        public static Activity Activity { get => activity; set => activity = value; }
     }
 }
