@@ -35,7 +35,7 @@ namespace PrilaTro
             EarthQuakeSPeed = Rnd.Next( 800, 1200 ) / 100.0f;
         }
 
-        public static void BeginCameraShake( Random Rnd, float Scale, float LengthMultiplier, bool Vertical, bool Lateral, float SpeedMultiplier )
+        public static void BeginCameraShake( Random Rnd, float Scale, float LengthMultiplier, bool Vertical, bool Lateral = false, float SpeedMultiplier = 1f )
         {
             StartCameraShake( ref EarthQuakeXTime, ref EarthQuakeXSpeed, ref EarthQuakeXMultiplier, Rnd );
             StartCameraShake( ref EarthQuakeYTime, ref EarthQuakeYSpeed, ref EarthQuakeYMultiplier, Rnd );

@@ -396,7 +396,7 @@ namespace PrilaTro
                                     else if (AverageItemRarity > 4)
                                         raretofind = RarityOfItemToFind.UltraRareOrBetter;
 
-                                    monsterToSet.battledata.itemsheld.items[i] = new Item(GameBalancing_RandomItems.GetRandomItem(raretofind),false);
+                                    monsterToSet.battledata.itemsheld.items[i] = new Item(GameBalancing_RandomItems.GetRandomItem(raretofind, 0, false),false);
                                 }
                             }
                         }

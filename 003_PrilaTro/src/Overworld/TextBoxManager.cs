@@ -34,7 +34,7 @@ namespace PrilaTro.Overworld
 		/// building awaiting reveal always shows its reveal text, whatever its built state.
 		/// </summary>
 		public TextBoxManager
-		(PrilaTro.Overworld.MapPieceTypes.Building.BuildingManager buildingmanager,PrilaTro.Overworld.MapPieceTypes.MapPiece mappiece, Microsoft.Xna.Framework.Graphics.SpriteFont GameFont, bool IsRandomDialogue)
+		(PrilaTro.Overworld.MapPieceTypes.Building.BuildingManager buildingmanager,PrilaTro.Overworld.MapPiece mappiece, Microsoft.Xna.Framework.Graphics.SpriteFont GameFont, bool IsRandomDialogue)
 		{
 			string TutorialDialogue = "Null STring";
 			// Piece types with no case here fall to the empty default and keep the initial string,

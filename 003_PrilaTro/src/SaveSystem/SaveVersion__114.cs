@@ -203,10 +203,9 @@ namespace PrilaTro.SaveSystem
 
             //Items remainder collected counter
 
-            int iii;
             // As with the monster arrays, the save holds no count here, so the array length has to
             // match the writer.
-            for (iii = 0; iii < localplayer.ItemsCollected_Unassigned.Length; iii++)
+            for (int iii = 0; iii < localplayer.ItemsCollected_Unassigned.Length; iii++)
             {
                 localplayer. ItemsCollected_Unassigned[iii] = reader.ReadSByte();
             }

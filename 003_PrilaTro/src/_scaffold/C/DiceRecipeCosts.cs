@@ -1,0 +1,9 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+
+namespace PrilaTro
+{
+    public static class DiceRecipeCosts
+    {
+        public static int GetDiceRecipeCostinGold(int p0, DiceType p1) { return default; }
+    }
+}

@@ -1,0 +1,20 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+
+namespace PrilaTro
+{
+    public enum TreasureContents
+    {
+        None,
+        DiceSHard,
+        DiceSHardRare_Or_Element,
+        DiceShard_VeryRare,
+        Dice_Uncut_High,
+        Item,
+        Item_Common,
+        Item_UltraRare,
+        MoneyUltraHigh,
+        Money_Low,
+        Money_Mid,
+        Money_Minimum,
+    }
+}

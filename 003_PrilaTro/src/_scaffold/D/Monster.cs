@@ -1,0 +1,29 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+using System;
+using System.IO;
+
+namespace PrilaTro
+{
+    public class Monster : SmartObject
+    {
+        public Monster(Random p0, int p1, int p2, bool p3, int p4) { }
+        public bool CharacterIsWaitingForRevivalFromPoisonMessage;
+        public int CharacterWidth;
+        public static bool DrawHealthBarsForMonsters;
+        public bool Falling;
+        public float FlightSinMultiplierX;
+        public float FlightSinMultiplierY;
+        public float FlightSinValueX;
+        public float FlightSinValueY;
+        public bool Flying;
+        public void LoadServer(BinaryReader p0) { }
+        public bool MonsterSelected;
+        public void PokeSpawn(bool p0) { }
+        public int Rank_WorstZero_S5;
+        public void SaveStreamForServer(BinaryWriter p0) { }
+        public void SetFlightAndOrigin() { }
+        public void SetMonsterData(int p0, Random p1) { }
+        public void UpdateBattleData() { }
+        public void UpdateCharacterPosition(float p0) { }
+    }
+}

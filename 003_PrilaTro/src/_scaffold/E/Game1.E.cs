@@ -1,0 +1,12 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+
+namespace PrilaTro
+{
+    public partial class Game1
+    {
+        public void CheckMonstersForTutorial(bool p0) { }
+        public void CheckTutorial(int p0) { }
+        public void DeactivateTutorial() { }
+        public void UpdateTutorial() { }
+    }
+}

@@ -1,0 +1,14 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace PrilaTro
+{
+    public class LocationsButton
+    {
+        public LocationsButton(Player p0) { }
+        public void DrawLocationsButton(SpriteBatch p0, Texture2D p1, SpriteFont p2, Vector2 p3) { }
+        public void LerpOff() { }
+        public bool UpdateLocationsButton(Vector2[] p0, float p1) { return default; }
+    }
+}

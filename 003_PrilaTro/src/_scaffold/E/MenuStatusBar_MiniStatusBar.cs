@@ -1,0 +1,14 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+using Microsoft.Xna.Framework.Graphics;
+
+namespace PrilaTro
+{
+    public class MenuStatusBar_MiniStatusBar
+    {
+        public void DrawMiniStatusBar(SpriteBatch p0, Texture2D p1, Texture2D p2, SpriteFont p3, Player p4) { }
+        public void LerpOffScreen() { }
+        public void SetUpNewMiniStatusBar(bool p0, bool p1, bool p2) { }
+        public void SpecificLerpForResetStaminaScreen() { }
+        public void UpdateMenuStatusBar(float p0) { }
+    }
+}

@@ -1,0 +1,17 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+
+namespace PrilaTro
+{
+    public enum TutorialType
+    {
+        InGame_FreePhoenixesAreOver,
+        InGame_PhoenixTutorial,
+        MenuCaptureDiceTutorial,
+        MenuDiceBuildingTutorial,
+        MenuDiceSmashingIn,
+        MenuItemsTutorial,
+        MenuMonsterAssignmentInMenu,
+        Menu_EcoFreedomePeopleBuildHouse,
+        TownRevealInMenu,
+    }
+}

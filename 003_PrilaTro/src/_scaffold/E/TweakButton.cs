@@ -1,0 +1,25 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace PrilaTro
+{
+    public class TweakButton
+    {
+        public enum BUTTON_TYPE
+        {
+            LEFT,
+            RIGHT,
+        }
+        public TweakButton(Vector2 p0, Vector2 p1) { }
+        public void DrawTweakButton(SpriteBatch p0, Texture2D p1, SpriteFont p2, Vector2 p3) { }
+        public int GetCurrentValue() { return default; }
+        public void SetCyclicflag(bool p0) { }
+        public void SetTitle(string p0) { }
+        public TweakButton.BUTTON_TYPE UpdateOption(float p0, Vector2[] p1, Vector2 p2) { return default; }
+        public int mCurrentValue;
+        public float mMaxLimit;
+        public float mMinLimit;
+        public float mStepValue;
+    }
+}

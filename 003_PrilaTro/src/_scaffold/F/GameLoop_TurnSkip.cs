@@ -1,0 +1,10 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+using Microsoft.Xna.Framework;
+
+namespace PrilaTro
+{
+    public class GameLoop_TurnSkip
+    {
+        public bool UpdateTurnSkip(float p0, Vector2[] p1) { return default; }
+    }
+}

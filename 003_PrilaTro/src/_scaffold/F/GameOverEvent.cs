@@ -1,0 +1,12 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Content;
+
+namespace PrilaTro
+{
+    public class GameOverEvent
+    {
+        public void SetUpGameOver(bool p0, ref ContentManager p1) { }
+        public bool UpdateGameOver(float p0, Vector2[] p1) { return default; }
+    }
+}

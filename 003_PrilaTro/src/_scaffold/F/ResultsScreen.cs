@@ -1,0 +1,9 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+
+namespace PrilaTro
+{
+    public class ResultsScreen
+    {
+        public static LevelUpScreen levelupscreen;
+    }
+}

@@ -1,0 +1,10 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+
+namespace PrilaTro
+{
+    public enum MapPieceClass
+    {
+        Building,
+        DrawOnly,
+    }
+}

@@ -1,0 +1,16 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+using Microsoft.Xna.Framework.Graphics;
+using PrilaTro.Overworld;
+using PrilaTro.Overworld.MapPieceTypes;
+using PrilaTro.Overworld.MapPieceTypes.Building;
+
+namespace PrilaTro
+{
+    class OverWorldHintManager
+    {
+        public void ActivateNewOverWorldHintManager(BuildingManager p0, MapPiece p1, SpriteFont p2, Player p3, bool p4) { }
+        public static bool BuildingHintThroughLinkReady;
+        public static MapPieceType BuildingHintThrough_PieceType;
+        public bool OverWorldHintManagerIsActive;
+    }
+}

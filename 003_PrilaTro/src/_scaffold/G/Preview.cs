@@ -1,0 +1,13 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+using Microsoft.Xna.Framework.Content;
+
+namespace PrilaTro
+{
+    public class Preview
+    {
+        public Preview(ContentManager p0) { }
+        public int ScreenTimer;
+        public void UpdatePreview(float p0) { }
+        public bool canskip;
+    }
+}

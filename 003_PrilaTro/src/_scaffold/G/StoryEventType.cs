@@ -1,0 +1,13 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+
+namespace PrilaTro
+{
+    public enum StoryEventType
+    {
+        CaptureDiceMiniGameNoTextBox,
+        CaptureDiceMiniGameWithTextBox,
+        TextBoxWaitForTap,
+        TextBoxWithCoinsForTap,
+        TowerShop,
+    }
+}

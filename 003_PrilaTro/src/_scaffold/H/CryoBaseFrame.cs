@@ -1,0 +1,10 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+using Microsoft.Xna.Framework.Graphics;
+
+namespace PrilaTro
+{
+    public class CryoBaseFrame
+    {
+        public void DrawCryoBaseFrame(SpriteBatch p0, Texture2D p1, float p2) { }
+    }
+}

@@ -1,0 +1,14 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+
+namespace PrilaTro
+{
+    public partial class Game1
+    {
+        public class InAppRetrieveObserver
+        {
+            public string GetProductCurrencySymbol(string p0) { return default; }
+            public string GetProductPrice(string p0) { return default; }
+        }
+        public void RetrieveProductDescription() { }
+    }
+}

@@ -1,0 +1,12 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace PrilaTro.ShopInterirors.CinemaUI.CineamView
+{
+    public class RedemtionCoin
+    {
+        public void DrawRedemtionCoin(SpriteBatch p0, Texture2D p1, Vector2 p2) { }
+        public void UpdateRedemtionCoin(float p0) { }
+    }
+}

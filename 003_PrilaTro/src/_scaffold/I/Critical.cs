@@ -1,0 +1,8 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+
+namespace PrilaTro
+{
+    public class Critical
+    {
+    }
+}

@@ -1,0 +1,11 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+
+namespace PrilaTro
+{
+    public enum ERRORCODE
+    {
+        FAILED,
+        NOT_FOUND,
+        SUCCESS,
+    }
+}

@@ -1,0 +1,14 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+using Microsoft.Xna.Framework;
+
+namespace PrilaTro.PVP_Criticals
+{
+    public class PVP_EarnTrophyDiceRewardDisplay
+    {
+        public static bool ScreenACtive;
+        public void SetUpResultsView(TreasureChest p0, Hero p1, Player p2, int p3) { }
+        public static bool ShownEnding;
+        public void UpdateGameOver_DiceRewards(TreasureChest p0, float p1, Vector2[] p2) { }
+        public static GameRoundState statetorevertto;
+    }
+}

@@ -1,0 +1,9 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+
+namespace PrilaTro
+{
+    public static class PVP_UpgradeData
+    {
+        public static PVP_UpgradeType GetUpgradeType(PVP_UpgradeTree_Class p0, int p1) { return default; }
+    }
+}

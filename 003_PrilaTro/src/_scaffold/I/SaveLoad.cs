@@ -1,0 +1,11 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+
+namespace PrilaTro
+{
+    public static class SaveLoad
+    {
+        public static System.IO.IsolatedStorage.IsolatedStorageFile GetUserStoreAsAppropriateForCurrentPlatform() { return default; }
+        public static void ResetSaveData(ref Player p0) { }
+        public static void SaveScores(Player p0, int p1 = default) { }
+    }
+}

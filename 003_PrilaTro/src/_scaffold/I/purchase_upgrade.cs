@@ -1,0 +1,10 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+
+namespace PrilaTro.Metrics
+{
+    static class purchase_upgrade
+    {
+        public static void Set_purchase_upgrade(ShopButtonType p0, int p1, Player p2) { }
+        public static void ShopStartSetUID() { }
+    }
+}

@@ -1,0 +1,14 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace PrilaTro
+{
+    public class QuestEntryTextManager
+    {
+        public QuestEntryTextManager(int p0) { }
+        public void DrawTextManager(SpriteBatch p0, SpriteFont p1, Vector2 p2) { }
+        public bool IsComplete;
+        public void UpdateTextManager(float p0) { }
+    }
+}

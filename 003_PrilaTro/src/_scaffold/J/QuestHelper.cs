@@ -1,0 +1,13 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+
+namespace PrilaTro
+{
+    public class QuestHelper
+    {
+        public QuestHelper(int p0) { }
+        public bool HadSomeActionThisBattle;
+        public int NumberOfNewThingsAchievedDuringThisBattle;
+        public int ProgressValue;
+        public int TargetValue;
+    }
+}

@@ -1,0 +1,47 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+
+namespace PrilaTro
+{
+    public enum QuestObjecteType
+    {
+        BeatLevel,
+        BeatLevelWithFireElement,
+        BeatLevelWithNoDamageForHero,
+        BeatLevelWithNoDamageForMonsters,
+        BeatLevelWithNoDamageForWholeParty,
+        BeatLevelWithNoMonsters,
+        BeatLevelWithOnlyOneDice,
+        BeatLevelWithWaterElemental,
+        BeatLevelWithWood,
+        CaptureMonster,
+        CaptureThisManyRareMonsters,
+        CatchAspecificMonsterAndTakeNoDamage,
+        CatchMultipleMonstersInOneRun,
+        DestroyThisManyTreassureChestsInATreassureRoom,
+        DontUseAnyPheonixUpsAndCompleteThisManyDingeonsInARow,
+        EncounterThisManyRareMonsters,
+        FindAShardInThisDungeon,
+        FindAnItemInThisDungeon,
+        FinishADungeonWithYouHeroHavingLessThan25PercentStartingHealth,
+        KillABossWithPoison,
+        KillMonster,
+        KillThisManyEnemiesInThisDungaon,
+        KillThisManyRareMonsters,
+        MakeAnAttackWithThisManyRiskyDice,
+        OneHitKOABoss,
+        RollThisManyDoubles,
+        RollThisManyDoublesInALevel,
+        RollThisManyOnesAndStillWinTheDungeon,
+        RollThisManyTriples,
+        UnequipAllItemsAndStillFinishTheDungeonWithNoDamage,
+        UseAdventurerToBeatLevel,
+        UseAdventurerToCatchSpecificMonster,
+        UseHunterToCatchSpecificMonster,
+        UseHunterToCompleteLevel,
+        UseNinJaToBeatLevel,
+        UseNinJaToCatchSpecificMonster,
+        UseWizardToCatchSpecificMonster,
+        UseWizardToDeatLevel,
+        WinThisManyPVPBattlesInARow,
+    }
+}

@@ -1,0 +1,12 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+
+namespace PrilaTro
+{
+    public enum SpinGameState
+    {
+        complete,
+        notstarted,
+        playing,
+        stopping,
+    }
+}

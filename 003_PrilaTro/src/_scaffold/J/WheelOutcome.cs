@@ -1,0 +1,15 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+
+namespace PrilaTro
+{
+    public enum WheelOutcome
+    {
+        None,
+        Gold,
+        Nothing,
+        ReSpin,
+        Revives,
+        Stamina,
+        UncutDice,
+    }
+}

@@ -1,0 +1,12 @@
+// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+// PENDING: stands in for a declaration of the core branch until it lands; delete this file then.
+
+namespace PrilaTro
+{
+    public class MobileButtonState_PreMap
+    {
+        public bool MobileBackButtonIsHeld;
+        public bool MobileBackButtonIsReleased;
+        public bool MobileBackButtonIsTapped;
+    }
+}
