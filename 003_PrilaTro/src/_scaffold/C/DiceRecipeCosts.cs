@@ -4,6 +4,6 @@ namespace PrilaTro
 {
     public static class DiceRecipeCosts
     {
-        public static int GetDiceRecipeCostinGold(int p0, DiceType p1) { return default; }
+        public static int GetDiceRecipeCostinGold(int SlotIndex, DiceType dicetype) { return default; }
     }
 }

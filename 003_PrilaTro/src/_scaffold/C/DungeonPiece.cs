@@ -10,6 +10,6 @@ namespace PrilaTro
         public bool Animated;
         public bool NullPiece;
         public void SetUpAnimation(Rectangle p0, int p1, bool p2, float p3, float p4, Random p5) { }
-        public void UpdateDungeonPiece(float p0) { }
+        public void UpdateDungeonPiece(float DeltaTime) { }
     }
 }

@@ -4,6 +4,6 @@ namespace PrilaTro
 {
     public static class GetMonsterLocations
     {
-        public static string GetMonsterLocationsAsString(int p0, out bool p1, Hero p2) { p1 = default; return default; }
+        public static string GetMonsterLocationsAsString(int SelectedMonsterID, out bool capturemechanicspresent, Hero p2) { capturemechanicspresent = default; return default; }
     }
 }

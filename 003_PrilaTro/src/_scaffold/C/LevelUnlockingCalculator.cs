@@ -12,10 +12,10 @@ namespace PrilaTro
             PlayOnThisManyDifferentDays,
             RollThisManyDice,
         }
-        public static bool CheckForAreanUnlocked(WorldMapZone p0, Player p1) { return default; }
-        public static bool DoesThisZoneHaveANewLevel(bool p0, WorldMapZone p1, Player p2) { return default; }
-        public static bool GetAreaUnlocked(out string p0, out string p1, WorldMapZone p2) { p0 = default; p1 = default; return default; }
-        public static void GetLockedAreaStrings(out string p0, out string p1, WorldMapZone p2) { p0 = default; p1 = default; }
-        public static int GetWorldZoneToInt(WorldMapZone p0) { return default; }
+        public static bool CheckForAreanUnlocked(WorldMapZone worldmapzone, Player localplayer) { return default; }
+        public static bool DoesThisZoneHaveANewLevel(bool p0, WorldMapZone worldmapzone, Player localplayer) { return default; }
+        public static bool GetAreaUnlocked(out string TempVar, out string TempVar2, WorldMapZone p2) { TempVar = default; TempVar2 = default; return default; }
+        public static void GetLockedAreaStrings(out string AreaName, out string AreaName2, WorldMapZone worldmapzone) { AreaName = default; AreaName2 = default; }
+        public static int GetWorldZoneToInt(WorldMapZone worldmapzone) { return default; }
     }
 }

@@ -7,7 +7,7 @@ namespace PrilaTro
     public class Player
     {
         public static bool AchievementReached_TrainMonsterToLevel30;
-        public void AddOrRemoveCoins(int p0) { }
+        public void AddOrRemoveCoins(int value) { }
         public static bool ArenaHasBeenRevealed;
         public static int[] BuildingConstructionLevel;
         public int Coins;
@@ -15,11 +15,11 @@ namespace PrilaTro
         public float CoinsStillBeingAdded;
         public static byte[] CompletedLevelsPerArea;
         public static int ConsecutivePVPWins;
-        public static void CopyDateTimeArrausBeforeGettingCLoudSave(Player p0) { }
+        public static void CopyDateTimeArrausBeforeGettingCLoudSave(Player mGame1LocalPlayer) { }
         public static bool[] CostumesPurchased;
         public int[] CurentlyAvailableLevels;
         public DiceShardInventory DiceShardInventory;
-        public static void ForceRevallidate(Player p0) { }
+        public static void ForceRevallidate(Player localplayer) { }
         public static int GetCurrentVallidatedUncutDiceCount() { return default; }
         public static bool HasUsedCloudSave;
         public int HighestLevelReachedInRiskyTower;

@@ -9,7 +9,7 @@ namespace PrilaTro
         public DiceShard() { }
         public static Rectangle LightRays01;
         public void SetDiceShardType(DiceShardType p0) { }
-        public void UpdateDiceShard(float p0) { }
+        public void UpdateDiceShard(float DeltaTime) { }
         public void WorldDrawAsLootDrop(Vector2 p0, SpriteBatch p1, Texture2D p2, float p3, float p4) { }
     }
 }

@@ -6,15 +6,15 @@ namespace PrilaTro
 {
     public class DiceShardInventory
     {
-        public void DrawInvenmtroy(SpriteBatch p0, Texture2D p1, SpriteFont p2, Vector2 p3, Texture2D p4) { }
+        public void DrawInvenmtroy(SpriteBatch pointspritebatch, Texture2D SpriteSheet, SpriteFont GameFont, Vector2 p3, Texture2D HUDSheet) { }
         public int FireShardCount;
         public int ForestShardCount;
         public int HealthShardCount;
         public int NormalShardCount;
         public int RareShardCount;
         public void SetUpForInventoryScreen() { }
-        public void SetUpInventoryForPlayer(Player p0) { }
-        public void UpdateInventory(float p0, Vector2[] p1, Vector2[] p2, Vector2 p3) { }
+        public void SetUpInventoryForPlayer(Player localplayer) { }
+        public void UpdateInventory(float DeltaTime, Vector2[] MultiTouchTapArray, Vector2[] ReleaseTapArray, Vector2 p3) { }
         public int VeryRareShardCount;
         public int WaterShardCount;
     }

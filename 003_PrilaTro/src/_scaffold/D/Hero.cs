@@ -15,11 +15,11 @@ namespace PrilaTro
         public void CalculateStats() { }
         public bool CharacterIsWaitingForRevivalFromPoisonMessage;
         public int CharacterWidth;
-        public bool CheckIfBackUpMonsterSlotsAreFull(int[] p0) { return default; }
+        public bool CheckIfBackUpMonsterSlotsAreFull(int[] SkipList) { return default; }
         public int CurrentBattleRations;
-        public void DrawHeroToSpecificHeight(Vector2 p0, float p1, float p2, SpriteBatch p3, Texture2D p4) { }
+        public void DrawHeroToSpecificHeight(Vector2 p0, float p1, float p2, SpriteBatch pointspritebatchtoplayer, Texture2D SpriteSheet) { }
         public static bool DrawHudBarForHero;
-        public static Rectangle GetHeroRectangle(int p0, int p1) { return default; }
+        public static Rectangle GetHeroRectangle(int TemplateArrayIndex, int Skin) { return default; }
         public bool HasBattledInRiskyTowerThisGame;
         public bool IsUnlocked;
         public void LoadServer(BinaryReader p0) { }
@@ -31,11 +31,11 @@ namespace PrilaTro
         public int PremiumMonsterSlotsPurchased;
         public void ResetRations(bool p0) { }
         public int RiskyTowerProgress;
-        public void SaveServer(BinaryWriter p0) { }
+        public void SaveServer(BinaryWriter bmw) { }
         public bool Selected;
         public void SetAsOpponent() { }
         public void SetDamageRect() { }
-        public static void SetDrawRectanglesFrom(Player p0) { }
+        public static void SetDrawRectanglesFrom(Player localplayer) { }
         public void SetUpPetActiveMonsterCount() { }
         public void SetUpUnlocksAfterLoad() { }
         public int StaminaMultiplerForTextDIsplayAndChanceMod;
@@ -47,10 +47,10 @@ namespace PrilaTro
         public int Stat_Temp_TotalATtackPointsRolled_ThisRound;
         public int Stat_TotalATtackPointsRolled;
         public Vector3 TertiaryColour;
-        public bool TryToAddNewMonsterToBackUpMonsters(int p0, List<Vector3> p1, List<int> p2) { return default; }
+        public bool TryToAddNewMonsterToBackUpMonsters(int i, List<Vector3> MonstersCapturedSecondaryColours_Temp, List<int> IDForMonstersCaptured_SecondaryColour) { return default; }
         public void UpdateCharacterPosition(float p0) { }
-        public void UpdateHero(float p0) { }
-        public void UpdateMenuHero(float p0) { }
+        public void UpdateHero(float DeltaTime) { }
+        public void UpdateMenuHero(float DeltaTime) { }
         public HeroType herotype;
         public byte skin_Appearance;
     }

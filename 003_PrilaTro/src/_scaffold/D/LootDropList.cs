@@ -11,7 +11,7 @@ namespace PrilaTro
         public static List<PhoenixUp_LootItem> CollectedPhoenixUps;
         public static List<TrophyDice> CollectedTrophyDice;
         public static List<UncutDice> CollectedUncutDice;
-        public static void GivePlayerItemsFromList(Player p0) { }
+        public static void GivePlayerItemsFromList(Player localplayer) { }
         public static List<BuildingMaterial> MissedBuildingMaterials;
         public static List<DiceShard> MissedDiceShards;
         public static List<Item> MissedItems;

@@ -6,7 +6,7 @@ namespace PrilaTro
 {
     public class Monster : SmartObject
     {
-        public Monster(Random p0, int p1, int p2, bool p3, int p4) { }
+        public Monster(Random rnd, int p1, int Monster_ID, bool p3, int p4) { }
         public bool CharacterIsWaitingForRevivalFromPoisonMessage;
         public int CharacterWidth;
         public static bool DrawHealthBarsForMonsters;
@@ -22,7 +22,7 @@ namespace PrilaTro
         public int Rank_WorstZero_S5;
         public void SaveStreamForServer(BinaryWriter p0) { }
         public void SetFlightAndOrigin() { }
-        public void SetMonsterData(int p0, Random p1) { }
+        public void SetMonsterData(int p0, Random rnd) { }
         public void UpdateBattleData() { }
         public void UpdateCharacterPosition(float p0) { }
     }

@@ -6,8 +6,8 @@ namespace PrilaTro
 {
     public class Achievement_Entry
     {
-        public void AmountAddToProgressBar(float p0) { }
-        public void DrawSelectedEntry(SpriteBatch p0, Texture2D p1, Texture2D p2, SpriteFont p3, Vector2 p4) { }
+        public void AmountAddToProgressBar(float percentageToCompletion) { }
+        public void DrawSelectedEntry(SpriteBatch _pointSpriteBatch, Texture2D _HUDSheet, Texture2D _spriteSheet, SpriteFont _gameFont, Vector2 viewOffset) { }
         public float GetProgressValue() { return default; }
         public bool IsAchievementUnlocked() { return default; }
         public void SetAchievementToUnlocked() { }

@@ -6,10 +6,10 @@ namespace PrilaTro
 {
     public class BackButton
     {
-        public BackButton(Player p0) { }
-        public void Drawrev_BackButton(SpriteFont p0, SpriteBatch p1, Texture2D p2) { }
+        public BackButton(Player localplayer) { }
+        public void Drawrev_BackButton(SpriteFont GameFont, SpriteBatch pointspritebatchtoplayer, Texture2D SpriteSheet) { }
         public void LerpOff() { }
         public void LerpOn() { }
-        public bool Updaterev_BackButton(Vector2[] p0, float p1) { return default; }
+        public bool Updaterev_BackButton(Vector2[] MultiTouchTapArray, float DeltaTime) { return default; }
     }
 }

@@ -6,16 +6,16 @@ namespace PrilaTro
 {
     public class BackOKButton
     {
-        public BackOKButton(Player p0) { }
-        public void BackOKButtonForGetDIceSaleShop(Player p0) { }
-        public void BackOKButtonForInteriors(Player p0) { }
-        public void BackOKButtonForOK(Player p0) { }
-        public void BackOKButtonForTyrantQuest(Player p0) { }
-        public void BackOKButtonForWeeklyMonsters(Player p0) { }
+        public BackOKButton(Player localplayer) { }
+        public void BackOKButtonForGetDIceSaleShop(Player localplayer) { }
+        public void BackOKButtonForInteriors(Player localplayer) { }
+        public void BackOKButtonForOK(Player localplayer) { }
+        public void BackOKButtonForTyrantQuest(Player localplayer) { }
+        public void BackOKButtonForWeeklyMonsters(Player localplayer) { }
         public FramedButton Back_OKButton;
-        public void DrawBackOKButton(SpriteBatch p0, Texture2D p1, SpriteFont p2, Vector2 p3) { }
-        public void SetArrow(Player p0) { }
-        public void SetUpAltBB(Player p0) { }
-        public bool UpdateBackOKButton(Vector2[] p0, float p1, Vector2 p2 = default) { return default; }
+        public void DrawBackOKButton(SpriteBatch pointspritebatchtoplayer, Texture2D SpriteSheet, SpriteFont GameFont, Vector2 Offset) { }
+        public void SetArrow(Player localplayer) { }
+        public void SetUpAltBB(Player localplayer) { }
+        public bool UpdateBackOKButton(Vector2[] MultiTouchTapArray, float DeltaTime, Vector2 OffsetFromZero = default) { return default; }
     }
 }

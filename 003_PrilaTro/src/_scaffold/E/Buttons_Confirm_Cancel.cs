@@ -6,9 +6,9 @@ namespace PrilaTro
 {
     public class Buttons_Confirm_Cancel
     {
-        public Buttons_Confirm_Cancel(Player p0) { }
-        public void DrawConfirmCancelButtons(SpriteBatch p0, Texture2D p1, SpriteFont p2) { }
+        public Buttons_Confirm_Cancel(Player localplayer) { }
+        public void DrawConfirmCancelButtons(SpriteBatch pointspritebatchTopLayer, Texture2D spriteSheet, SpriteFont GameFont) { }
         public void LerpOffScreen() { }
-        public bool UpdateConfirmCanclButtons(float p0, Vector2[] p1, out bool p2, Player p3) { p2 = default; return default; }
+        public bool UpdateConfirmCanclButtons(float DeltaTime, Vector2[] MultiTouchTapArray, out bool OKPressed, Player localplayer) { OKPressed = default; return default; }
     }
 }

@@ -6,7 +6,7 @@ namespace PrilaTro
 {
     public class FramedButton : GameObject
     {
-        public FramedButton(ButtonResult p0, Vector2 p1, bool p2, int p3, float p4, bool p5, int p6, bool p7, bool p8, bool p9, bool p10, Player p11) { }
+        public FramedButton(ButtonResult btnResult, Vector2 loc, bool toggleable, int tileCount, float scale, bool transitionOnAndOffScreen, int thisLevelIndex, bool slideOnFromSide, bool slideOnFromTop, bool nearestSideForOrigin, bool leftOrTop, Player localPlayer) { }
         public Vector2 ActiveTargetLocation;
         public string ButtonName;
         public GameObject ButtonText;
@@ -18,7 +18,7 @@ namespace PrilaTro
         public static Vector3 MainButtonColourBlue;
         public static Vector3 MainButtonColourPaleBlue;
         public Vector2 OriginalLocation;
-        public void SetButtonText(bool p0, string p1, string p2) { }
+        public void SetButtonText(bool p0, string CustomUnlockButtonString, string p2) { }
         public void SetButtonType(bool p0) { }
         public void SetDisabled() { }
         public void SetEnabled() { }
@@ -31,7 +31,7 @@ namespace PrilaTro
         public bool UpdateButton(Vector2[] MultiTouchTapArray, float DeltaTime, Vector2 p2, bool p3 = default) { return default; }
         public ButtonResult buttonresult;
         public bool enabled;
-        public void setTargetLocation(Vector2 p0, bool p1, bool p2, bool p3, bool p4) { }
+        public void setTargetLocation(Vector2 ReferenceScreenRes, bool p1, bool p2, bool p3, bool p4) { }
         public float spawndelay;
     }
 }

@@ -7,9 +7,9 @@ namespace PrilaTro
 {
     public class FramedButtonScroller
     {
-        public void DrawScrollingFramedButtons(List<FramedButton> p0, SpriteBatch p1, Texture2D p2, SpriteFont p3, SpriteBatch p4, Vector2 p5, bool p6, object p7, Player p8, Texture2D p9, MenuState p10 = default, object p11 = default) { }
-        public Vector2[] GetTapArrayForScroller(Vector2[] p0) { return default; }
+        public void DrawScrollingFramedButtons(List<FramedButton> clanFramedButtons, SpriteBatch pointspritebatch, Texture2D HUDSheet, SpriteFont gameFont, SpriteBatch p4, Vector2 offset, bool p6, object p7, Player localplayer, Texture2D SpriteSheet, MenuState menustate = default, object p11 = default) { }
+        public Vector2[] GetTapArrayForScroller(Vector2[] ReleaseTapArray) { return default; }
         public void SetNewScrollWindow(Rectangle p0) { }
-        public void UpdateScroller(List<FramedButton> p0, bool p1, Vector2 p2) { }
+        public void UpdateScroller(List<FramedButton> clanFramedButtons, bool DragActive, Vector2 DragVectorThisFrame) { }
     }
 }

@@ -4,7 +4,7 @@ namespace PrilaTro
 {
     public partial class Game1
     {
-        public void CheckMonstersForTutorial(bool p0) { }
+        public void CheckMonstersForTutorial(bool bBeginAI) { }
         public void CheckTutorial(int p0) { }
         public void DeactivateTutorial() { }
         public void UpdateTutorial() { }

@@ -6,9 +6,9 @@ namespace PrilaTro
 {
     public class LocationsButton
     {
-        public LocationsButton(Player p0) { }
-        public void DrawLocationsButton(SpriteBatch p0, Texture2D p1, SpriteFont p2, Vector2 p3) { }
+        public LocationsButton(Player localplayer) { }
+        public void DrawLocationsButton(SpriteBatch pointspritebatch, Texture2D SpriteSheet, SpriteFont GameFont, Vector2 TrasitionToInfoOffset) { }
         public void LerpOff() { }
-        public bool UpdateLocationsButton(Vector2[] p0, float p1) { return default; }
+        public bool UpdateLocationsButton(Vector2[] MultiTouchTapArray, float DeltaTime) { return default; }
     }
 }

@@ -5,7 +5,7 @@ namespace PrilaTro
 {
     public class MenuStatusBar_MiniStatusBar
     {
-        public void DrawMiniStatusBar(SpriteBatch p0, Texture2D p1, Texture2D p2, SpriteFont p3, Player p4) { }
+        public void DrawMiniStatusBar(SpriteBatch pointspritebatch, Texture2D HUDSheet, Texture2D SpriteSheet, SpriteFont GameFont, Player localplayer) { }
         public void LerpOffScreen() { }
         public void SetUpNewMiniStatusBar(bool p0, bool p1, bool p2) { }
         public void SpecificLerpForResetStaminaScreen() { }

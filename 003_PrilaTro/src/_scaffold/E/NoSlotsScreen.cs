@@ -4,6 +4,6 @@ namespace PrilaTro
 {
     public class NoSlotsScreen
     {
-        public NoSlotsScreen(Player p0) { }
+        public NoSlotsScreen(Player localplayer) { }
     }
 }

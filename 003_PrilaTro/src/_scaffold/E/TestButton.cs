@@ -4,6 +4,6 @@ namespace PrilaTro
 {
     public static class TestButton
     {
-        public static bool canPressBackButton(object p0) { return default; }
+        public static bool canPressBackButton(object okbutton) { return default; }
     }
 }

@@ -6,8 +6,8 @@ namespace PrilaTro
 {
     public class TimeOutOverlay
     {
-        public TimeOutOverlay(Player p0) { }
-        public void DrawTimeOutOverLay(SpriteBatch p0, SpriteFont p1, Texture2D p2) { }
-        public void UpdateTimeOutOverLay(float p0, bool p1, Vector2[] p2) { }
+        public TimeOutOverlay(Player localplayer) { }
+        public void DrawTimeOutOverLay(SpriteBatch pointspritebatchtoplayer, SpriteFont GameFont, Texture2D SpriteSheet) { }
+        public void UpdateTimeOutOverLay(float DeltaTime, bool p1, Vector2[] MultiTouchTapArray) { }
     }
 }

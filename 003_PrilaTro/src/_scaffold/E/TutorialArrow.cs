@@ -8,6 +8,6 @@ namespace PrilaTro
         public TutorialArrow(int p0) { }
         public TutorialArrow(bool p0) { }
         public void DrawTutorialArrow(SpriteBatch p0, Texture2D p1) { }
-        public void UpdateTutorialArrow(float p0) { }
+        public void UpdateTutorialArrow(float DeltaTime) { }
     }
 }

@@ -6,11 +6,11 @@ namespace PrilaTro
 {
     class TutorialBox
     {
-        public void CheckForTapToSkipText(Vector2[] p0, bool p1, Player p2) { }
+        public void CheckForTapToSkipText(Vector2[] MultiTouchTapArray, bool HasPhoenixUpBeenViewedHowChanged, Player localplayer) { }
         public void DeactivateBox() { }
         public void DrawTutorialBox(SpriteFont p0, SpriteBatch p1, Texture2D p2, Vector2 p3 = default) { }
-        public void SetUpTutorial(string p0, SpriteFont p1, ActiveTutorialMode p2, bool p3, Vector2 p4, string p5, float p6 = default, bool p7 = default) { }
-        public void UpdateTutorialBox(float p0) { }
+        public void SetUpTutorial(string Message, SpriteFont _gameFont, ActiveTutorialMode p2, bool p3, Vector2 mTutPos, string mTutLength, float mTutScale = default, bool UseCursor = default) { }
+        public void UpdateTutorialBox(float DeltaTime) { }
         public Paragraph paragraph;
     }
 }

@@ -6,6 +6,6 @@ namespace PrilaTro
 {
     class TutorialHand
     {
-        public void UpdateTtorialHand(Vector2[] p0, List<Coins> p1, float p2) { }
+        public void UpdateTtorialHand(Vector2[] MultTouchTouchLocations, List<Coins> coins, float DeltaTime) { }
     }
 }

@@ -12,11 +12,11 @@ namespace PrilaTro
             RIGHT,
         }
         public TweakButton(Vector2 p0, Vector2 p1) { }
-        public void DrawTweakButton(SpriteBatch p0, Texture2D p1, SpriteFont p2, Vector2 p3) { }
+        public void DrawTweakButton(SpriteBatch pointspritebatch, Texture2D SpriteSheet, SpriteFont GameFont, Vector2 p3) { }
         public int GetCurrentValue() { return default; }
         public void SetCyclicflag(bool p0) { }
         public void SetTitle(string p0) { }
-        public TweakButton.BUTTON_TYPE UpdateOption(float p0, Vector2[] p1, Vector2 p2) { return default; }
+        public TweakButton.BUTTON_TYPE UpdateOption(float DeltaTime, Vector2[] MultitouchTouchLocations, Vector2 p2) { return default; }
         public int mCurrentValue;
         public float mMaxLimit;
         public float mMinLimit;

@@ -9,12 +9,12 @@ namespace PrilaTro
         public UIButton(Vector2 p0, Vector2 p1) { }
         public void DrawButton(SpriteBatch p0, Texture2D p1, SpriteFont p2) { }
         public Vector2 GetPos() { return default; }
-        public bool IsButtonClicked(float p0, Vector2[] p1) { return default; }
+        public bool IsButtonClicked(float _deltaTime, Vector2[] _multiTouchTapArray) { return default; }
         public void LerpOffScreen(UIObject.LERP_TYPE p0 = default) { }
         public void SetButtonColor(UIObject.BUTTON_COLOR p0) { }
         public void SetPos(Vector2 p0) { }
         public void SetTitle(string p0) { }
-        public void SetupLerper(UIObject.LERP_TYPE p0, float p1) { }
-        public void UpdateLerper(float p0) { }
+        public void SetupLerper(UIObject.LERP_TYPE p0, float mLerpSpeed) { }
+        public void UpdateLerper(float _deltaTime) { }
     }
 }

@@ -5,8 +5,8 @@ namespace PrilaTro
 {
     public class CaptureDice_GridManager
     {
-        public void DrawCatureDiceController(SpriteBatch p0, Texture2D p1, SpriteFont p2, Game1 p3) { }
-        public void SetUpCatureGridForPurchasePage(SmartObject p0) { }
-        public void Updatecapturedicecontroller(float p0) { }
+        public void DrawCatureDiceController(SpriteBatch pointspritebatch, Texture2D SpriteSheet, SpriteFont GameFont, Game1 Game1Instance) { }
+        public void SetUpCatureGridForPurchasePage(SmartObject CharacterBeingUpgraded) { }
+        public void Updatecapturedicecontroller(float DeltaTime) { }
     }
 }

@@ -6,8 +6,8 @@ namespace PrilaTro
 {
     public class CaptureFailedMessage
     {
-        public void DrawCaptureFailedMessage(SpriteBatch p0, SpriteFont p1, Vector2 p2) { }
+        public void DrawCaptureFailedMessage(SpriteBatch poinspritebatchtoplayer, SpriteFont GameFont, Vector2 AboveHeadOrigin) { }
         public void SetUpCaptureFailedMessage() { }
-        public void UpdateCaptureFailedmessage(float p0) { }
+        public void UpdateCaptureFailedmessage(float DeltaTime) { }
     }
 }

@@ -6,6 +6,6 @@ namespace PrilaTro
 {
     public class CapturedEnemySequence
     {
-        public bool UpdateCapturedEnemySequence(float p0, Game1 p1, out bool p2, SpriteFont p3, Vector2[] p4, Player p5, int p6, ref float p7, int[] p8) { p2 = default; return default; }
+        public bool UpdateCapturedEnemySequence(float DeltaTime, Game1 p1, out bool bLevelEarned, SpriteFont GameFont, Vector2[] MultiTouchTapArray, Player localplayer, int SelectedLocalPlayerID, ref float TimerForCaptured, int[] MonstersCapturedThisRound_BUT_DID_NOT_FIT_Temp) { bLevelEarned = default; return default; }
     }
 }

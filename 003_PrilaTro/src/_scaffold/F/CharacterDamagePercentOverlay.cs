@@ -6,7 +6,7 @@ namespace PrilaTro
     {
         public void LerpOffScreen() { }
         public void SetUpCharacterDamagePercentOverlay() { }
-        public void UpdateCharacterDamagePercentOverlay(float p0) { }
+        public void UpdateCharacterDamagePercentOverlay(float DeltaTime) { }
         public void newEnemyTapped() { }
     }
 }

@@ -6,6 +6,6 @@ namespace PrilaTro
     {
         public static float RoundOverDeltaTimeMultiplier;
         public static bool SpeedUpAcvtive;
-        public void UpdateSkull(float p0) { }
+        public void UpdateSkull(float DeltaTime) { }
     }
 }

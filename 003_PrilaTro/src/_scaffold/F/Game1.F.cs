@@ -7,12 +7,12 @@ namespace PrilaTro
     public partial class Game1
     {
         public bool AllowEnemiesToAttack;
-        public bool CaptureEnemy(int p0) { return default; }
+        public bool CaptureEnemy(int monsterid) { return default; }
         public CharacterDamagePercentOverlay CharacterDamagePercentOverlay;
         public void CheckForDeadPlayerAndMonsters_AndSetToDying() { }
         public bool CheckToSeeIfEveryoneHasFinishedDying() { return default; }
         public void CreateAttackButton() { }
-        public void CreateCoins(int p0) { }
+        public void CreateCoins(int monsterid) { }
         public void CreateRollAllButton() { }
         public void ForceResetOnFirstRoundForTurnTaken(Hero p0) { }
         public void GiveHealthBonusAfterPoisonDeath(SmartObject p0) { }
@@ -27,21 +27,21 @@ namespace PrilaTro
         public void SetUpAttackInfo(bool p0) { }
         public void SetUpDungeon() { }
         public void SetUpGame() { }
-        public void SetUpHeroDice(SmartObject p0, int p1) { }
+        public void SetUpHeroDice(SmartObject p0, int CurrentAttackValue) { }
         public void SetUpMonsterDice(SmartObject p0) { }
         public void SetUpPheonixUpRound() { }
         public void SetUpResults() { }
-        public void SpawnExplodingThings(Vector2 p0, ExplosionEmitterGraphics.TypeToUse p1, int p2) { }
-        public void SubdueSuccess(int p0, int p1) { }
+        public void SpawnExplodingThings(Vector2 p0, ExplosionEmitterGraphics.TypeToUse p1, int CurrentHealthBonusValue) { }
+        public void SubdueSuccess(int MonsterID_ForMonsterinCapture, int SpecialLevelOfMonsterJustCaptured) { }
         public void UpdateAI() { }
         public void UpdateDice() { }
         public void UpdateDicePoints() { }
         public void UpdateDungeonIntro() { }
         public void UpdateDungeonRoomNumberGameObject() { }
-        public void UpdateHUD(SpriteFont p0) { }
+        public void UpdateHUD(SpriteFont GameFont) { }
         public void UpdateMonsterParty() { }
         public void UpdateMonsters() { }
-        public void UpdatePlayerAttack(out bool p0) { p0 = default; }
+        public void UpdatePlayerAttack(out bool PlayerAttackComplete) { PlayerAttackComplete = default; }
         public void UpdatePlayerRoundOverSetUp() { }
         public void UpdateResults() { }
         public void resetPlayerOrOponentForRound(Hero p0) { }

@@ -8,6 +8,6 @@ namespace PrilaTro
         public void AddCoins(int p0) { }
         public void HideOnNewDUngeonStart() { }
         public int MicroTimerForLevelEnd;
-        public void UpdateGameCoins(float p0, Vector2[] p1, Player p2) { }
+        public void UpdateGameCoins(float DeltaTime, Vector2[] MultiTouchTapArray, Player localplayer) { }
     }
 }

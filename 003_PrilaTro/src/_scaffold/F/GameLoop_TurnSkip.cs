@@ -5,6 +5,6 @@ namespace PrilaTro
 {
     public class GameLoop_TurnSkip
     {
-        public bool UpdateTurnSkip(float p0, Vector2[] p1) { return default; }
+        public bool UpdateTurnSkip(float DeltaTime, Vector2[] MultiTouchTapArray) { return default; }
     }
 }

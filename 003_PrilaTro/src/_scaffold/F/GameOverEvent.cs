@@ -6,7 +6,7 @@ namespace PrilaTro
 {
     public class GameOverEvent
     {
-        public void SetUpGameOver(bool p0, ref ContentManager p1) { }
-        public bool UpdateGameOver(float p0, Vector2[] p1) { return default; }
+        public void SetUpGameOver(bool p0, ref ContentManager MusicMngr) { }
+        public bool UpdateGameOver(float DeltaTime, Vector2[] MultiTouchTapArray) { return default; }
     }
 }

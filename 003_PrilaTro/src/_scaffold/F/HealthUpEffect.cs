@@ -6,7 +6,7 @@ namespace PrilaTro
     {
         public bool CheckActive() { return default; }
         public void ResetHeathEffect() { }
-        public void SpawnHealthEffect(SmartObject p0, int p1) { }
-        public void UpdateHealthEffect(float p0) { }
+        public void SpawnHealthEffect(SmartObject p0, int CurrentHealthBonusValue) { }
+        public void UpdateHealthEffect(float DeltaTime) { }
     }
 }

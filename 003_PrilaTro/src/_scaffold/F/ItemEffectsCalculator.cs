@@ -4,7 +4,7 @@ namespace PrilaTro
 {
     public static class ItemEffectsCalculator
     {
-        public static int ConvertAttackPointsToValueWithItems(int p0) { return default; }
+        public static int ConvertAttackPointsToValueWithItems(int CurrentAttackValue) { return default; }
         public static void GetTotalPercentModifier() { }
         public static void SetAttackerElement(SmartObject p0) { }
         public static void SetAttackerItemIDArray(SmartObject p0) { }

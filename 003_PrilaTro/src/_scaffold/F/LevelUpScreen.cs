@@ -4,6 +4,6 @@ namespace PrilaTro
 {
     public class LevelUpScreen
     {
-        public void IncreaseLevel(int p0, int p1) { }
+        public void IncreaseLevel(int p0, int xplevelups) { }
     }
 }

@@ -5,9 +5,9 @@ namespace PrilaTro
 {
     public class LootCollectedAndMissed
     {
-        public void DrawLootCOllectedAndMissed(SpriteBatch p0, Texture2D p1, SpriteFont p2, bool p3) { }
+        public void DrawLootCOllectedAndMissed(SpriteBatch PoinstSpriteBatch, Texture2D SpriteSheet, SpriteFont GameFont, bool p3) { }
         public int NumberOfThings;
         public void SetUpLootCollectedAndMissed(int p0) { }
-        public void UpdateLootCollectedAndMissed(float p0) { }
+        public void UpdateLootCollectedAndMissed(float DeltaTime) { }
     }
 }

@@ -5,8 +5,8 @@ namespace PrilaTro
 {
     public class NameThatPokemansBackGround
     {
-        public void DrawPokemansBackGround(SpriteBatch p0, Texture2D p1, SpriteBatch p2) { }
+        public void DrawPokemansBackGround(SpriteBatch pointspritebatch, Texture2D SpriteSheet, SpriteBatch spritebatch) { }
         public void SetUpNewPokemansBackGround(bool p0) { }
-        public void UpdatePokemansBaxckground(float p0) { }
+        public void UpdatePokemansBaxckground(float DeltaTime) { }
     }
 }

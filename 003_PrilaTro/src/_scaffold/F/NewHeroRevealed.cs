@@ -4,6 +4,6 @@ namespace PrilaTro.Pokemans_revealScreen
 {
     public static class NewHeroRevealed
     {
-        public static bool CheckForNewHeroUnlocked(Player p0) { return default; }
+        public static bool CheckForNewHeroUnlocked(Player localplayer) { return default; }
     }
 }

@@ -7,9 +7,9 @@ namespace PrilaTro
     public class PoisonDeathEffect
     {
         public void Deactivate() { }
-        public void DrawPoisonDeathEffect(SpriteBatch p0, Texture2D p1) { }
+        public void DrawPoisonDeathEffect(SpriteBatch pointspritebatch, Texture2D SpriteSheet) { }
         public bool EffectActive;
-        public void SpawnPosionDeathEffect(Vector2 p0, Vector3 p1, float p2 = default, float p3 = default, int p4 = default) { }
-        public void UpdatePoisonDeathEffect(float p0) { }
+        public void SpawnPosionDeathEffect(Vector2 p0, Vector3 p1, float p2 = default, float p3 = default, int ParticleCounter = default) { }
+        public void UpdatePoisonDeathEffect(float DeltaTime) { }
     }
 }

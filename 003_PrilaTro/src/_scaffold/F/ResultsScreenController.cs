@@ -6,7 +6,7 @@ namespace PrilaTro
 {
     class ResultsScreenController
     {
-        public void SetUpResultsController(Hero p0, int[] p1, int[] p2, Player p3, ScrollingBackground p4, int[] p5, List<Vector3> p6, List<int> p7, SmartObject[] p8, Game1 p9) { }
+        public void SetUpResultsController(Hero p0, int[] MonstersSeenThisRound_Temp, int[] MonstersCapturedThisRound_Temp, Player localplayer, ScrollingBackground scrollingbackgroundformenu, int[] MonstersCapturedThisRound_BUT_DID_NOT_FIT_Temp, List<Vector3> MonstersCapturedSecondaryColours_Temp, List<int> IDForMonstersCaptured_SecondaryColour, SmartObject[] monsters, Game1 p9) { }
         public static bool SomethingLevelledUp;
     }
 }

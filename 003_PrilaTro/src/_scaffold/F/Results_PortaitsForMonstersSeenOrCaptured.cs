@@ -6,10 +6,10 @@ namespace PrilaTro
 {
     public class Results_PortaitsForMonstersSeenOrCaptured
     {
-        public Results_PortaitsForMonstersSeenOrCaptured(bool p0, int p1) { }
-        public void DrawSeenMonster(SpriteBatch p0, Texture2D p1, SpriteFont p2) { }
+        public Results_PortaitsForMonstersSeenOrCaptured(bool p0, int i) { }
+        public void DrawSeenMonster(SpriteBatch pointspritebatch, Texture2D SpriteSheet, SpriteFont GameFont) { }
         public bool LerpingOn;
-        public bool UpdateSeenMonster(float p0, out bool p1, Vector2[] p2, Player p3) { p1 = default; return default; }
+        public bool UpdateSeenMonster(float DeltaTime, out bool ResetLerper, Vector2[] MultiTouchTapArray, Player localplayer) { ResetLerper = default; return default; }
         public bool bActive;
         public Lerp_OffsetManager offsetmanager;
     }

@@ -6,7 +6,7 @@ namespace PrilaTro.Pokemans_revealScreen
     public class RevalScreenController
     {
         public void SetUpPokemansRevealScreen(bool p0) { }
-        public void UpdatePokemansScreen(Vector2[] p0, float p1, Game1 p2) { }
+        public void UpdatePokemansScreen(Vector2[] MultiTouchTapArray, float DeltaTime, Game1 p2) { }
         public static GameState nextgamestatetogto;
     }
 }

@@ -9,6 +9,6 @@ namespace PrilaTro.RiskyDice
         public void Reset() { }
         public void SpawnCoins(Game1 p0 = default) { }
         public static bool SpawnWithVelocityToMonster;
-        public void UpdateRiskyDice(float p0) { }
+        public void UpdateRiskyDice(float DeltaTime) { }
     }
 }

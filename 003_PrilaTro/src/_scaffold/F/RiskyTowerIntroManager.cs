@@ -6,6 +6,6 @@ namespace PrilaTro.RiskyTower
     public class RiskyTowerIntroManager
     {
         public RiskyTowerIntroManager(Hero p0) { }
-        public void UpdateRiskyTowerIntroManager(float p0, Hero p1, Vector2[] p2, Game1 p3) { }
+        public void UpdateRiskyTowerIntroManager(float DeltaTime, Hero p1, Vector2[] MultiTouchTapArray, Game1 p3) { }
     }
 }

@@ -6,8 +6,8 @@ namespace PrilaTro
 {
     class RiskyTowerResultsManager
     {
-        public RiskyTowerResultsManager(CharacterSelect p0, Player p1, ref int p2, ScrollingBackground p3, SpriteFont p4) { }
-        public void SetToTowerFloorView(ScrollingBackground p0, Player p1) { }
-        public void updateriskytowerresultsmanager(float p0, Vector2[] p1, ScrollingBackground p2, Game1 p3) { }
+        public RiskyTowerResultsManager(CharacterSelect p0, Player localplayer, ref int SelectedLocalPlayerID, ScrollingBackground scrollingbackgroundformenu, SpriteFont GameFont) { }
+        public void SetToTowerFloorView(ScrollingBackground scrollingbackgroundformenu, Player localplayer) { }
+        public void updateriskytowerresultsmanager(float DeltaTime, Vector2[] MultiTouchTapArray, ScrollingBackground scrollingbackgroundformenu, Game1 p3) { }
     }
 }

@@ -10,6 +10,6 @@ namespace PrilaTro
         public bool RoomComplete;
         public int ScreenTimer;
         public float TargetWorldScaleAsDictatedByNumberOfTreasureChests;
-        public void UpdateTreasureRoom(float p0, Vector2[] p1, Player p2, int p3, out bool p4, out int p5, out Vector2 p6, out bool p7, SpriteFont p8, List<Coins> p9, int p10) { p4 = default; p5 = default; p6 = default; p7 = default; }
+        public void UpdateTreasureRoom(float DeltaTime, Vector2[] MultiTouchTapArray, Player localplayer, int SelectedLocalPlayerID, out bool SpawnCoins, out int ChestID, out Vector2 ChestLocation, out bool SpawnCoinsWithValues, SpriteFont GameFont, List<Coins> coins, int CascadeCoinsWaitingToBeSpawned) { SpawnCoins = default; ChestID = default; ChestLocation = default; SpawnCoinsWithValues = default; }
     }
 }

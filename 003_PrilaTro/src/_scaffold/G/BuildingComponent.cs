@@ -8,9 +8,9 @@ namespace PrilaTro
 {
     public class BuildingComponent
     {
-        public BuildingComponent(MapPiece p0) { }
+        public BuildingComponent(MapPiece mappiece) { }
         public static bool DoesThisBuildinghaveAComponent(MapPieceType p0) { return default; }
-        public void DrawBuildingComponent(SpriteBatch p0, Texture2D p1, Vector2 p2, SpriteFont p3, SpriteBatch p4) { }
-        public void UpdateBuildingComponent(float p0, MapPiece p1) { }
+        public void DrawBuildingComponent(SpriteBatch pointspritebatch, Texture2D SpriteSheet, Vector2 PieceLocationPlusOffetInWorldSpace, SpriteFont GameFont, SpriteBatch spritebatchtoplayer) { }
+        public void UpdateBuildingComponent(float DeltaTime, MapPiece piece) { }
     }
 }

@@ -14,8 +14,8 @@ namespace PrilaTro
         public static GameObject MidFlashingForSelect;
         public static int NumberOfComingSoonHeroes;
         public static int SelectedPetMonsterControllerID;
-        public static void SetNewAutoHintManager(Player p0, SpriteFont p1) { }
-        public void SetUpPlayerIocnArray(Player p0, ref int p1) { }
+        public static void SetNewAutoHintManager(Player localplayer, SpriteFont GameFont) { }
+        public void SetUpPlayerIocnArray(Player localplayer, ref int SelectedLocalPlayerID) { }
         public static GameObject SlowerFlashingForSelect;
         public static float XBufferForBackUpMonsterSlots;
         public static AutoHintManager autohintmanager;

@@ -6,7 +6,7 @@ namespace PrilaTro
 {
     class CharacterSelectIcon
     {
-        public static void DrawStaminaLives(float p0, SpriteBatch p1, Texture2D p2, Vector2 p3, Player p4, SpriteFont p5, MenuStatusBar p6, float p7, int p8, int p9, bool p10) { }
+        public static void DrawStaminaLives(float p0, SpriteBatch pointspritebatchtoplayer, Texture2D SpriteSheet, Vector2 p3, Player localplayer, SpriteFont GameFont, MenuStatusBar p6, float p7, int SelectedPlayerID, int p9, bool p10) { }
         public static Rectangle HighResFrameRect;
         public bool HotSelected;
         public CharacterSelectIconType IconType;

@@ -4,7 +4,7 @@ namespace PrilaTro
 {
     public static class CharacterSelect_Customization_OKButton
     {
-        public static void BringOnScreenIfNotALreay(Player p0) { }
+        public static void BringOnScreenIfNotALreay(Player localplayer) { }
         public static void LerpOffForNewButton(bool p0) { }
     }
 }

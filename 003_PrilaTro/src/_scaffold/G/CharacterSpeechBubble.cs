@@ -9,9 +9,9 @@ namespace PrilaTro
     class CharacterSpeechBubble
     {
         public CharacterSpeechBubble(CharacterForBuilding p0) { }
-        public void Activate(NPCCharacterType p0, int p1, CharacterHintData p2) { }
+        public void Activate(NPCCharacterType charactertype, int p1, CharacterHintData autohintforthecurrentlyselectedCharacter) { }
         public void Deactivate() { }
-        public void DrawSpeechBubble(Vector2 p0, SpriteBatch p1, Texture2D p2, Texture2D p3, SpriteFont p4) { }
-        public void UpdateSpeechBubble(float p0) { }
+        public void DrawSpeechBubble(Vector2 OffsetInWorldSpace, SpriteBatch pointspritebatchtoplayer, Texture2D OverWorldSheet, Texture2D SpriteSheet, SpriteFont GameFont) { }
+        public void UpdateSpeechBubble(float DeltaTime) { }
     }
 }

@@ -4,6 +4,6 @@ namespace PrilaTro
 {
     public class DiceBuilder
     {
-        public static bool DoesPlayerHaveEnoughShardsForThisDice_FromDiceType(Player p0, DiceType p1, Element_Or_AttackType p2, out int p3) { p3 = default; return default; }
+        public static bool DoesPlayerHaveEnoughShardsForThisDice_FromDiceType(Player localplayer, DiceType p1, Element_Or_AttackType p2, out int shardsfordice) { shardsfordice = default; return default; }
     }
 }

@@ -6,7 +6,7 @@ namespace PrilaTro
 {
     public class GameOverlayController
     {
-        public bool UpdateGameOverlay(Vector2[] p0, Game1 p1, float p2, SmartObject[] p3, Hero p4, Player p5, ref ContentManager p6) { return default; }
+        public bool UpdateGameOverlay(Vector2[] MultiTouchTapArray, Game1 p1, float DeltaTime, SmartObject[] monsters, Hero p4, Player localplayer, ref ContentManager MusicMngr) { return default; }
         public static GameLoopOverLayMode gameloopOverLayMode;
     }
 }

@@ -5,6 +5,6 @@ namespace PrilaTro
 {
     public class KongSplash
     {
-        public void DrawKongSPlash(SpriteBatch p0) { }
+        public void DrawKongSPlash(SpriteBatch spritebatch) { }
     }
 }

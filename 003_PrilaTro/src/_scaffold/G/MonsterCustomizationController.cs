@@ -8,7 +8,7 @@ namespace PrilaTro
         public bool IsMonster;
         public void LerpToFocus(bool p0) { }
         public int MonsterIDFromHeroList;
-        public void SpawnMonsterInToFocus(int p0, Vector2 p1, float p2, bool p3, bool p4) { }
+        public void SpawnMonsterInToFocus(int SelectedLocalPlayerID, Vector2 p1, float p2, bool p3, bool p4) { }
         public Customization_DiceHUDController diceHUDcontroller;
     }
 }

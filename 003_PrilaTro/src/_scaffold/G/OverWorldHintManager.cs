@@ -8,7 +8,7 @@ namespace PrilaTro
 {
     class OverWorldHintManager
     {
-        public void ActivateNewOverWorldHintManager(BuildingManager p0, MapPiece p1, SpriteFont p2, Player p3, bool p4) { }
+        public void ActivateNewOverWorldHintManager(BuildingManager p0, MapPiece piece, SpriteFont GameFont, Player localplayer, bool IsRandomDialogue) { }
         public static bool BuildingHintThroughLinkReady;
         public static MapPieceType BuildingHintThrough_PieceType;
         public bool OverWorldHintManagerIsActive;

@@ -6,8 +6,8 @@ namespace PrilaTro
 {
     public class Overworld_ModeManager
     {
-        public Overworld_ModeManager(Player p0, SpriteFont p1, ref int p2) { }
-        public void DrawOverWorldManager(SpriteBatch p0, Texture2D p1, Vector2 p2, SpriteBatch p3, Texture2D p4, SpriteFont p5, Texture2D p6) { }
-        public void UpdateOverworld(float p0, Vector2 p1, Vector2[] p2, Player p3, SpriteFont p4, bool p5, ref Vector2 p6, Vector2[] p7, Vector2[] p8, ref int p9, Vector2 p10, Game1 p11) { }
+        public Overworld_ModeManager(Player localplayer, SpriteFont GameFont, ref int SelectedPlayerID) { }
+        public void DrawOverWorldManager(SpriteBatch pointspritebatch, Texture2D OverWorldSheet, Vector2 p2, SpriteBatch pointspritebatchtoplayer, Texture2D SpriteSheet, SpriteFont GameFont, Texture2D HUDSheet) { }
+        public void UpdateOverworld(float DeltaTime, Vector2 p1, Vector2[] MultitouchTapArray, Player localplayer, SpriteFont GameFont, bool DragActive, ref Vector2 DragVectorThisFrame, Vector2[] ReleaseTapArray, Vector2[] MultTouchTouchLocations, ref int SelectedPlayerID, Vector2 TouchStartLocation, Game1 Game1Instance) { }
     }
 }

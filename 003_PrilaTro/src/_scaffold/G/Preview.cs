@@ -5,9 +5,9 @@ namespace PrilaTro
 {
     public class Preview
     {
-        public Preview(ContentManager p0) { }
+        public Preview(ContentManager SplashMngr) { }
         public int ScreenTimer;
-        public void UpdatePreview(float p0) { }
+        public void UpdatePreview(float DeltaTime) { }
         public bool canskip;
     }
 }

@@ -8,9 +8,9 @@ namespace PrilaTro
     {
         public bool AutoSkipToEndOfCutScene;
         public static bool BlockCaptureDiceRollButton;
-        public void SetUpStoryScene(Hero p0, SpriteFont p1, Game1 p2) { }
+        public void SetUpStoryScene(Hero p0, SpriteFont GameFont, Game1 p2) { }
         public bool StoryComplete;
         public static bool TutorialCaptureGame_GoToNextPhase;
-        public void updateStoryRoom(float p0, Vector2[] p1, SpriteFont p2, Game1 p3, Player p4) { }
+        public void updateStoryRoom(float DeltaTime, Vector2[] MultiTouchTapArray, SpriteFont GameFont, Game1 p3, Player localplayer) { }
     }
 }

@@ -6,8 +6,8 @@ namespace PrilaTro.TipScreen
 {
     class TipScreenController
     {
-        public TipScreenController(Player p0, SpriteFont p1, Game1 p2) { }
-        public static bool CheckWhetherOrNotWeShouldACtivateTipScreen(Player p0, int p1) { return default; }
-        public bool UpdateTipScreenController(float p0, Vector2[] p1, ScrollingBackground p2, Game1 p3) { return default; }
+        public TipScreenController(Player localplayer, SpriteFont GameFont, Game1 p2) { }
+        public static bool CheckWhetherOrNotWeShouldACtivateTipScreen(Player localplayer, int SelectedLocalPlayerID) { return default; }
+        public bool UpdateTipScreenController(float DeltaTime, Vector2[] MultiTouchTapArray, ScrollingBackground scrollingbackgroundformenu, Game1 p3) { return default; }
     }
 }

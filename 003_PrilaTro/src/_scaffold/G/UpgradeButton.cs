@@ -7,7 +7,7 @@ namespace PrilaTro
     {
         public float ClrUpdateDelay;
         public void FadeAlphaBackUp() { }
-        public bool updateUpgradeButtons(float p0, Vector2 p1, Vector2[] p2, Vector2 p3) { return default; }
+        public bool updateUpgradeButtons(float DeltaTime, Vector2 ScrollerOffsetForTransitions, Vector2[] MultiTouchTapArray, Vector2 Customization_VerticalOffset) { return default; }
         public UpgradeBtnResult upgradebtnresult;
     }
 }

@@ -5,10 +5,10 @@ namespace PrilaTro
 {
     public class WalkingCharacter
     {
-        public void DrawWalkingCharacter(SpriteBatch p0, Texture2D p1, SpriteFont p2) { }
-        public void SetTextAlphas(WalkingCharacter[] p0) { }
+        public void DrawWalkingCharacter(SpriteBatch pointspritebatchtoplayer, Texture2D SpriteSheet, SpriteFont GameFont) { }
+        public void SetTextAlphas(WalkingCharacter[] walkingCharacters) { }
         public bool SpawnNewCharacterSimple() { return default; }
-        public void UpdateWalkingCharacterSimple(float p0) { }
+        public void UpdateWalkingCharacterSimple(float DeltaTime) { }
         public OpponentData currOpponent;
         public bool currentlyActive;
     }

@@ -6,8 +6,8 @@ namespace PrilaTro.IAP
 {
     public class BargainStrickerManager
     {
-        public BargainStrickerManager(Table_Entry[] p0) { }
-        public void DrawBargainStrickerManager(SpriteBatch p0, Texture2D p1, Vector2 p2, SpriteFont p3) { }
-        public void UpdateBargainSticker(float p0) { }
+        public BargainStrickerManager(Table_Entry[] TableentriesUncutDiceTab) { }
+        public void DrawBargainStrickerManager(SpriteBatch pointspritebatch, Texture2D SpriteSheet, Vector2 p2, SpriteFont GameFont) { }
+        public void UpdateBargainSticker(float DeltaTime) { }
     }
 }

@@ -5,6 +5,6 @@ namespace PrilaTro
 {
     public class CryoBaseFrame
     {
-        public void DrawCryoBaseFrame(SpriteBatch p0, Texture2D p1, float p2) { }
+        public void DrawCryoBaseFrame(SpriteBatch pointspritebatch, Texture2D SpriteSheet, float p2) { }
     }
 }

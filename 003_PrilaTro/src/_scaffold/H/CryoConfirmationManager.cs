@@ -6,12 +6,12 @@ namespace PrilaTro
 {
     public class CryoConfirmationManager
     {
-        public void ActivateCryoConfirmationManager(Player p0, FreezeButton p1, int p2, int p3) { }
+        public void ActivateCryoConfirmationManager(Player localplayer, FreezeButton freezebutton, int SelectedLocalPlayerID, int p3) { }
         public bool DidConfirmPurchase;
-        public void DrawCryoConfirmationManager(SpriteBatch p0, Texture2D p1, SpriteFont p2, FreezeButton p3) { }
+        public void DrawCryoConfirmationManager(SpriteBatch pointspritebatch, Texture2D SpriteSheet, SpriteFont GameFont, FreezeButton freezebutton) { }
         public bool IsActive;
         public bool IsShowingConfirmNerfMonster;
-        public bool UpdateCryoConfirmationManager(float p0, Vector2[] p1, Player p2, SpriteFont p3, FreezeButton p4) { return default; }
+        public bool UpdateCryoConfirmationManager(float DeltaTime, Vector2[] MultiTouchTapArray, Player localplayer, SpriteFont GameFont, FreezeButton freezebutton) { return default; }
         public SwitchHeroDisplay switchherodisplay;
     }
 }

@@ -5,6 +5,6 @@ namespace PrilaTro
 {
     public class CryoTopFrame
     {
-        public void DrawCryoTopFrame(SpriteBatch p0, Texture2D p1, float p2) { }
+        public void DrawCryoTopFrame(SpriteBatch pointspritebatch, Texture2D SpriteSheet, float p2) { }
     }
 }

@@ -12,6 +12,6 @@ namespace PrilaTro
         public void NoLimit() { }
         public void SetPressed(bool p0) { }
         public bool UpdateButton(Vector2[] p0, Vector2 p1, float p2) { return default; }
-        public bool UpdateSmashButton(Vector2[] p0, Vector2 p1, float p2) { return default; }
+        public bool UpdateSmashButton(Vector2[] MultiTouchTouchLocations, Vector2 p1, float DeltaTime) { return default; }
     }
 }

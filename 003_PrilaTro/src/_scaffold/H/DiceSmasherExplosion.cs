@@ -6,8 +6,8 @@ namespace PrilaTro
 {
     public class DiceSmasherExplosion
     {
-        public void DrawDiceSmasherExplosion(SpriteBatch p0, Texture2D p1, Texture2D p2, SpriteFont p3) { }
+        public void DrawDiceSmasherExplosion(SpriteBatch pointspritebatch, Texture2D SpriteSheet, Texture2D HUDSheet, SpriteFont GameFont) { }
         public void SetUp() { }
-        public void UpdateDiceSmasherExplosions(float p0, Vector2[] p1, Player p2) { }
+        public void UpdateDiceSmasherExplosions(float DeltaTime, Vector2[] MultiTouchTapArray, Player localplayer) { }
     }
 }

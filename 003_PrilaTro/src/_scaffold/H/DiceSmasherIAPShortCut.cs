@@ -8,7 +8,7 @@ namespace PrilaTro
     {
         public void DrawBackButton(SpriteBatch p0, Texture2D p1, SpriteFont p2, Vector2 p3) { }
         public void LerpOffScreen() { }
-        public void SetUpIAPButton(Player p0) { }
+        public void SetUpIAPButton(Player localplayer) { }
         public bool UpdateBackButton(Vector2[] p0, float p1) { return default; }
     }
 }

@@ -7,9 +7,9 @@ namespace PrilaTro
     public static class DiceSmasherProbabilityDisplay
     {
         public static void AddDiceToFrame() { }
-        public static void DrawDiceSmasherProbability(SpriteBatch p0, Texture2D p1, Texture2D p2, SpriteFont p3, Vector2 p4) { }
+        public static void DrawDiceSmasherProbability(SpriteBatch pointspritebatch, Texture2D SpriteSheet, Texture2D HUDSheet, SpriteFont GameFont, Vector2 p4) { }
         public static void RemoveDiceFromFrame() { }
         public static void SetUpScreen() { }
-        public static void UpdateDiceSmasherProbability(float p0) { }
+        public static void UpdateDiceSmasherProbability(float DeltaTime) { }
     }
 }

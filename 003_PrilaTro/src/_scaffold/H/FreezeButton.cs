@@ -6,11 +6,11 @@ namespace PrilaTro
 {
     public class FreezeButton
     {
-        public FreezeButton(string p0, bool p1) { }
-        public void DrawFreezeButton(SpriteBatch p0, Texture2D p1, SpriteFont p2, Texture2D p3, Vector2 p4) { }
+        public FreezeButton(string p0, bool NeedsFreezingButton) { }
+        public void DrawFreezeButton(SpriteBatch pointspritebatch, Texture2D HUDSheet, SpriteFont GameFont, Texture2D SpriteSheet, Vector2 p4) { }
         public bool IsFreeze;
         public bool IsSwap;
         public bool IsUnfreeze;
-        public bool UpdateFreeezeButton(float p0, Vector2[] p1) { return default; }
+        public bool UpdateFreeezeButton(float DeltaTime, Vector2[] MultiTouchTapArray) { return default; }
     }
 }

@@ -6,8 +6,8 @@ namespace PrilaTro
     {
         public class InAppRetrieveObserver
         {
-            public string GetProductCurrencySymbol(string p0) { return default; }
-            public string GetProductPrice(string p0) { return default; }
+            public string GetProductCurrencySymbol(string IAP_Identifier) { return default; }
+            public string GetProductPrice(string IAP_Identifier) { return default; }
         }
         public void RetrieveProductDescription() { }
     }

@@ -6,7 +6,7 @@ namespace PrilaTro.GoogleSummerSaleSplash
 {
     public class Google40SaleController
     {
-        public Google40SaleController(Texture2D p0, SpriteFont p1) { }
-        public bool UpdateGoogle40SaleController(float p0, Vector2 p1, SpriteFont p2) { return default; }
+        public Google40SaleController(Texture2D googleSaleSplash, SpriteFont GameFont) { }
+        public bool UpdateGoogle40SaleController(float DeltaTime, Vector2 p1, SpriteFont GameFont) { return default; }
     }
 }

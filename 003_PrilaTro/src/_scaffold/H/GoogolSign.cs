@@ -6,8 +6,8 @@ namespace PrilaTro
     public class GoogolSign : GameObject
     {
         public GoogolSign() { }
-        public void DrawGoogolSign(SpriteBatch p0, Texture2D p1) { }
+        public void DrawGoogolSign(SpriteBatch pointspritebatchtoplayer, Texture2D SpriteSheet) { }
         public void Exit() { }
-        public void UpdateGoogolSign(float p0) { }
+        public void UpdateGoogolSign(float DeltaTime) { }
     }
 }

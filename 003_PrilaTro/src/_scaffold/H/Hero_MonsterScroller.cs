@@ -7,9 +7,9 @@ namespace PrilaTro
 {
     class Hero_MonsterScroller
     {
-        public Hero_MonsterScroller(Player p0, int p1, Vector2 p2) { }
-        public void DrawHeroMonsterScroller(SpriteBatch p0, Texture2D p1, SpriteFont p2, Player p3, int p4, float p5, SpriteBatch p6) { }
-        public void UpdateHeroMonsterScroller(int p0, Vector2[] p1, float p2, FreezeButton p3, out Vector3 p4, out int p5, int p6) { p4 = default; p5 = default; }
+        public Hero_MonsterScroller(Player localplayer, int SelectedLocalPlayeID, Vector2 p2) { }
+        public void DrawHeroMonsterScroller(SpriteBatch pointspritebatch, Texture2D SpriteSheet, SpriteFont GameFont, Player localplayer, int SelectedHeroID, float OffsetValueFromParent, SpriteBatch BlendBatch) { }
+        public void UpdateHeroMonsterScroller(int SelectedLocalPlayerID, Vector2[] MultiTouchTapArray, float DeltaTime, FreezeButton freezebutton, out Vector3 SecondaryColour, out int SelectedIndex, int p6) { SecondaryColour = default; SelectedIndex = default; }
         public Monsters_andEmptySlots monstersandslots;
     }
 }

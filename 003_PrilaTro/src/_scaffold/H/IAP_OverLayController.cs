@@ -6,11 +6,11 @@ namespace PrilaTro
 {
     public class IAP_OverLayController
     {
-        public void ActivateIAP(Player p0, bool p1, SpriteFont p2) { }
+        public void ActivateIAP(Player localplayer, bool p1, SpriteFont GameFont) { }
         public static bool ForceMonsterBargains;
         public static bool IAPScreenIsExitedAndReturningToPreviousView;
         public static bool IAPViewerActive;
         public bool ReturnToInGamePheonixScreen;
-        public void UpdateIAP(float p0, Vector2[] p1, Game1 p2, SpriteFont p3) { }
+        public void UpdateIAP(float DeltaTime, Vector2[] MultiTouchTapArray, Game1 p2, SpriteFont GameFont) { }
     }
 }

@@ -5,9 +5,9 @@ namespace PrilaTro
 {
     public class IntroParticle
     {
-        public void DrawParticles(SpriteBatch p0, Texture2D p1, float p2) { }
+        public void DrawParticles(SpriteBatch blendbatch, Texture2D SpriteSheet, float AlphaMultiPlier) { }
         public void SetUpNewParticle(int p0) { }
-        public void UpdateParticles(float p0) { }
+        public void UpdateParticles(float DeltaTime) { }
         public bool bActive;
     }
 }

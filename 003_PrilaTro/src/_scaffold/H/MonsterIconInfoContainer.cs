@@ -6,13 +6,13 @@ namespace PrilaTro
 {
     class MonsterIconInfoContainer
     {
-        public MonsterIconInfoContainer(int p0) { }
-        public void DrawIconForMonsterContainer(SpriteBatch p0, Texture2D p1, SpriteFont p2, Player p3, int p4, Vector2 p5, int p6, int p7) { }
-        public void DrawStats(SpriteFont p0, Vector2 p1, SpriteBatch p2, bool p3, float p4) { }
+        public MonsterIconInfoContainer(int i) { }
+        public void DrawIconForMonsterContainer(SpriteBatch pointspritebatch, Texture2D SpriteSheet, SpriteFont GameFont, Player localplayer, int SelectedLocalPlayerID, Vector2 p5, int Page, int i) { }
+        public void DrawStats(SpriteFont GameFont, Vector2 InfoPainOrigin, SpriteBatch pointspritebatch, bool JustifyInfoPainToRIght, float p4) { }
         public static int MaxEntriesPerPage;
-        public void SetUpContainer(Player p0, int p1, int p2, int p3, int p4, int p5, int p6, int p7, int p8) { }
+        public void SetUpContainer(Player localplayer, int SelectedLocalplayer, int i, int p3, int p4, int p5, int p6, int NumberOfDiceUnLocked, int p8) { }
         public static int SpaceBetweenIcons;
-        public bool UpdateMonsterIconInfoContainer(int p0, float p1, Vector2[] p2, Vector2 p3, int p4, int p5) { return default; }
+        public bool UpdateMonsterIconInfoContainer(int SelectedLocalPlayerID, float DeltaTime, Vector2[] MultiTouchTapArray, Vector2 Offset, int Page, int i) { return default; }
         public CharacterSelectIcon monstericon;
     }
 }

@@ -6,7 +6,7 @@ namespace PrilaTro.ShopInterirors.CinemaUI.CineamView
 {
     public class RedemtionCoin
     {
-        public void DrawRedemtionCoin(SpriteBatch p0, Texture2D p1, Vector2 p2) { }
-        public void UpdateRedemtionCoin(float p0) { }
+        public void DrawRedemtionCoin(SpriteBatch pointspritebatchtoplayer, Texture2D SpriteSheet, Vector2 k) { }
+        public void UpdateRedemtionCoin(float DeltaTime) { }
     }
 }

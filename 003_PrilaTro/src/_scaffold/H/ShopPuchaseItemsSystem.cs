@@ -7,9 +7,9 @@ namespace PrilaTro
     class ShopPuchaseItemsSystem
     {
         public void ActivateOtherTrainCar(bool p0) { }
-        public void DrawShopSystem(SpriteBatch p0, SpriteFont p1, Texture2D p2, Texture2D p3, Player p4) { }
+        public void DrawShopSystem(SpriteBatch pointspritebatch, SpriteFont GameFont, Texture2D SpriteSheet, Texture2D HUDSheet, Player localplayer) { }
         public bool MainShopNOTActiveDuetoSpaTutorial;
         public void SetUpShopInventoryScreen() { }
-        public bool UpdateShopSystem(Vector2[] p0, float p1, ShopKeeperController p2, SpriteFont p3, Player p4, Game1 p5, out bool p6, out bool p7) { p6 = default; p7 = default; return default; }
+        public bool UpdateShopSystem(Vector2[] MultiTouchTapArray, float DeltaTime, ShopKeeperController p2, SpriteFont GameFont, Player localplayer, Game1 Game1Instance, out bool PurchaseMade, out bool SimpleDescriptionActivated) { PurchaseMade = default; SimpleDescriptionActivated = default; return default; }
     }
 }

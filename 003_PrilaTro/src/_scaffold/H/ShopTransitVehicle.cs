@@ -6,10 +6,10 @@ namespace PrilaTro
 {
     class ShopTransitVehicle
     {
-        public void ActivateSimpleDescription(SpriteFont p0) { }
-        public void DrawTrain(SpriteBatch p0, Texture2D p1, Texture2D p2, Texture2D p3, SpriteFont p4, SpaTrainCar p5) { }
+        public void ActivateSimpleDescription(SpriteFont GameFont) { }
+        public void DrawTrain(SpriteBatch pointspritebatch, Texture2D DungeonTiles, Texture2D SpriteSheet, Texture2D HUDSheet, SpriteFont GameFont, SpaTrainCar p5) { }
         public void SetUp(SpriteFont p0, Hero p1) { }
-        public void UpdateTrainPosition(float p0, Vector2[] p1, Player p2) { }
+        public void UpdateTrainPosition(float DeltaTime, Vector2[] MultiTouchTapArray, Player localplayer) { }
         public ShopKeeperController shopkeeperGuy;
     }
 }

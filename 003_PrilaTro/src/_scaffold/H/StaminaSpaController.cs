@@ -7,13 +7,13 @@ namespace PrilaTro
 {
     public class StaminaSpaController
     {
-        public StaminaSpaController(Player p0, int p1) { }
-        public void DrawStaminaSpaController(SpriteBatch p0, Texture2D p1, Texture2D p2, Player p3, int p4, SpriteFont p5) { }
+        public StaminaSpaController(Player localplayer, int SelectedLocalPlayerID) { }
+        public void DrawStaminaSpaController(SpriteBatch pointspritebatch, Texture2D HUDSheet, Texture2D SpriteSheet, Player localplayer, int SelectedLocalPlayerID, SpriteFont GameFont) { }
         public static float HorizontalTraingOffsetForSpa;
         public static bool StaminaSpaTrainCarActive;
         public bool StaminaSpa_BuyView_Active;
         public static bool StaminaTutrialActive;
-        public bool UpdateStaminaSpaTrain(float p0, Vector2[] p1, ref ContentManager p2, Player p3, SpriteFont p4) { return default; }
+        public bool UpdateStaminaSpaTrain(float DeltaTime, Vector2[] MultiTouchTapArray, ref ContentManager MusicMngr, Player localplayer, SpriteFont GameFont) { return default; }
         public SpaTrainCar spatraincar;
         public TrainButtons trainbuttons;
     }

@@ -6,8 +6,8 @@ namespace PrilaTro.ShopInterirors.CinemaUI.CineamView
 {
     public class Ticket
     {
-        public Ticket(bool p0) { }
-        public void DrawTicket(SpriteBatch p0, Texture2D p1, Vector2 p2) { }
-        public void UpdateTicket(float p0) { }
+        public Ticket(bool CanWatchMovie) { }
+        public void DrawTicket(SpriteBatch pointspritebatchtoplayer, Texture2D SpriteSheet, Vector2 k) { }
+        public void UpdateTicket(float DeltaTime) { }
     }
 }

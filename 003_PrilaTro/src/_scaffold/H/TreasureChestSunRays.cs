@@ -7,8 +7,8 @@ namespace PrilaTro
     public class TreasureChestSunRays
     {
         public void BeginRays(Vector2 p0, bool p1, int p2, bool p3) { }
-        public void DrawRays(SpriteBatch p0, Texture2D p1, Vector2 p2, float p3) { }
+        public void DrawRays(SpriteBatch pointspritebatch, Texture2D SpriteSheet, Vector2 p2, float Rotation) { }
         public void SetFadeOut() { }
-        public void UpdateRays(float p0) { }
+        public void UpdateRays(float DeltaTime) { }
     }
 }

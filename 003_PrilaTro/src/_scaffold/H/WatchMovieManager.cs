@@ -7,12 +7,12 @@ namespace PrilaTro
 {
     class WatchMovieManager
     {
-        public WatchMovieManager(Player p0) { }
+        public WatchMovieManager(Player localplayer) { }
         public bool CanWatchMovie;
         public void ChangeAdSettings() { }
-        public void DrawWatchMovieManager(SpriteBatch p0, Texture2D p1, SpriteFont p2, Texture2D p3, bool p4) { }
+        public void DrawWatchMovieManager(SpriteBatch pointspritebatchtoplayer, Texture2D SpriteSheet, SpriteFont GameFont, Texture2D HUDSheet, bool Exiting) { }
         public void Exit() { }
-        public bool UpdateWatchMovieManager(float p0, Vector2[] p1, Player p2, SpriteFont p3, Game1 p4) { return default; }
+        public bool UpdateWatchMovieManager(float DeltaTime, Vector2[] MultiTouchTapArray, Player localplayer, SpriteFont GameFont, Game1 Game1Instance) { return default; }
         public mainCinemaViewManager cinemaviewmanager;
         public LerpHandler_Float overallscreenlerper;
     }

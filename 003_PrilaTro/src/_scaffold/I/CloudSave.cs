@@ -4,7 +4,7 @@ namespace PrilaTro
 {
     public static class CloudSave
     {
-        public static void Download(Player p0) { }
+        public static void Download(Player mGame1LocalPlayer) { }
         public static bool HasDownloadingFailed;
         public static bool HasUploadingFailed;
         public static bool IsDownloading;
@@ -13,7 +13,7 @@ namespace PrilaTro
         public static bool IsUploading;
         public static bool IsUploadingSuccessful;
         public static void Reset() { }
-        public static void SetSavedFileVersionNumber(float p0) { }
+        public static void SetSavedFileVersionNumber(float sFileVersionNumber) { }
         public static void Upload() { }
     }
 }

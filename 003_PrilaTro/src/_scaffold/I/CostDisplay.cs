@@ -6,9 +6,9 @@ namespace PrilaTro
 {
     public class CostDisplay
     {
-        public CostDisplay(int p0) { }
-        public void DrawCostDisplay(SpriteBatch p0, Texture2D p1, SpriteFont p2, Vector2 p3) { }
-        public void UpdateCost(float p0) { }
+        public CostDisplay(int Cost) { }
+        public void DrawCostDisplay(SpriteBatch pointspritebatch, Texture2D SpriteSheet, SpriteFont GameFont, Vector2 HorizontalOffset) { }
+        public void UpdateCost(float DeltaTime) { }
         public LerpHandler_Float lerper;
     }
 }

@@ -5,7 +5,7 @@ namespace PrilaTro
 {
     public static class GameBalancing_PVPDiceVallidator
     {
-        public static void GetDefrostedDice(int p0, int p1, DateTime p2, DateTime p3, out float p4, out int p5, out bool p6) { p4 = default; p5 = default; p6 = default; }
+        public static void GetDefrostedDice(int p0, int p1, DateTime p2, DateTime p3, out float hoursSinceLastBattle, out int p5, out bool playerDiceDataInvalid) { hoursSinceLastBattle = default; p5 = default; playerDiceDataInvalid = default; }
         public static byte GetFrozenDiceBaseLineValue(int p0) { return default; }
         public static int HoursPerDefrostCycle;
         public static void SetUpOpponentDataAfterBattle() { }

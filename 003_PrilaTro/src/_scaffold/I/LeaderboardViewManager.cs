@@ -4,7 +4,7 @@ namespace PrilaTro
 {
     public static class LeaderboardViewManager
     {
-        public static void LeaderBoardsRetrieved(LeaderboardEntry[] p0, int p1, int p2, int p3) { }
+        public static void LeaderBoardsRetrieved(LeaderboardEntry[] LeaderboardEntries, int DiceRequiredForNextRank_MinusOneForTopTeir, int p2, int p3) { }
         public static void RequestingLeaderboards() { }
     }
 }

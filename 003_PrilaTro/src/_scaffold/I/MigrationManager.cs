@@ -5,7 +5,7 @@ namespace PrilaTro.MigrationManager
     public static class MigrationManager
     {
         public static bool MigrationComplete;
-        public static bool PlayerMigrationCheck(Player p0) { return default; }
+        public static bool PlayerMigrationCheck(Player localplayer) { return default; }
         public static float versionNumberFromSaveBeforeSaveCorrection;
     }
 }

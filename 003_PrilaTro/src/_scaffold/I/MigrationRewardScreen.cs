@@ -6,7 +6,7 @@ namespace PrilaTro.MigrationManager
 {
     public class MigrationRewardScreen
     {
-        public MigrationRewardScreen(SpriteFont p0, Player p1, int p2) { }
-        public bool UpdateMigrationRewardScreen(float p0, Vector2[] p1, bool p2, Player p3, Game1 p4, SpriteFont p5) { return default; }
+        public MigrationRewardScreen(SpriteFont GameFont, Player localplayer, int SelectedLocalPlayerID) { }
+        public bool UpdateMigrationRewardScreen(float DeltaTime, Vector2[] MultiTouchTapArray, bool p2, Player localplayer, Game1 p4, SpriteFont GameFont) { return default; }
     }
 }

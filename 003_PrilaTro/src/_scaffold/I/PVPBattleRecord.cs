@@ -4,7 +4,7 @@ namespace PrilaTro.PVP_Mode
 {
     public class PVPBattleRecord
     {
-        public void FromMemoryStream(System.IO.MemoryStream p0, string p1) { }
+        public void FromMemoryStream(System.IO.MemoryStream p0, string Error) { }
         public System.IO.MemoryStream ToMemoryStream() { return default; }
         public bool hasLocalHeroLost;
         public byte heroIndex;

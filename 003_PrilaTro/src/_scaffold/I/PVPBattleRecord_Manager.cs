@@ -7,12 +7,12 @@ namespace PrilaTro.PVP_Mode
     {
         public static void AddNewBattleRecordsToList() { }
         public static void FlushBattleRecords_removenonrevenge_andRevengeBattlesPastTheirDate() { }
-        public static void LoadFromFile(BinaryReader p0) { }
-        public static void LoadlocalbattleRecords(Player p0) { }
+        public static void LoadFromFile(BinaryReader reader) { }
+        public static void LoadlocalbattleRecords(Player localplayer) { }
         public static int NumberOfTrophyDiceLocalPlayerThinksAreStolen;
-        public static void PurgeRevengeBattleOpponentThatIsNoLongerInDataBase(Player p0) { }
+        public static void PurgeRevengeBattleOpponentThatIsNoLongerInDataBase(Player localplayer) { }
         public static int RevengeCounter;
-        public static void SaveToFile(BinaryWriter p0) { }
+        public static void SaveToFile(BinaryWriter writer) { }
         public static bool ThisIsARevengeBattle;
         public static int TrophyDiceStolenFromPlayer_inThisDownload_AdjustedToMatchPlayer;
     }

@@ -5,6 +5,6 @@ namespace PrilaTro.PVP_BattleIntro
 {
     public class PVP_BattleIntroManager
     {
-        public bool UpdatePVPBattleIntro(float p0, Vector2[] p1) { return default; }
+        public bool UpdatePVPBattleIntro(float DeltaTime, Vector2[] MultiTouchTapArray) { return default; }
     }
 }

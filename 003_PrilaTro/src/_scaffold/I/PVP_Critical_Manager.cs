@@ -8,6 +8,6 @@ namespace PrilaTro.PVP_Criticals
         public void BeginCiticals_CycleAllonToSCreenAFterDungeonIntroSetUp() { }
         public static int CritcalsEarned;
         public static int CriticalTarget;
-        public void UpdateCriticals(float p0, Vector2[] p1) { }
+        public void UpdateCriticals(float DeltaTime, Vector2[] MultiTouchTapArray) { }
     }
 }

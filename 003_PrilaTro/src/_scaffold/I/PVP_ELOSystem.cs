@@ -5,7 +5,7 @@ namespace PrilaTro
     public static class PVP_ELOSystem
     {
         public static void GetDiceFromLocalWin() { }
-        public static int GetHeroesUnlocked(Player p0) { return default; }
+        public static int GetHeroesUnlocked(Player localplayer) { return default; }
         public static void GetTrophyDiceFromLocalLoss() { }
     }
 }

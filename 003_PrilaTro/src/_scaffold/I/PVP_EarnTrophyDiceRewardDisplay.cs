@@ -6,9 +6,9 @@ namespace PrilaTro.PVP_Criticals
     public class PVP_EarnTrophyDiceRewardDisplay
     {
         public static bool ScreenACtive;
-        public void SetUpResultsView(TreasureChest p0, Hero p1, Player p2, int p3) { }
+        public void SetUpResultsView(TreasureChest p0, Hero p1, Player localplayer, int SelectedLocalPlayerID) { }
         public static bool ShownEnding;
-        public void UpdateGameOver_DiceRewards(TreasureChest p0, float p1, Vector2[] p2) { }
+        public void UpdateGameOver_DiceRewards(TreasureChest p0, float DeltaTime, Vector2[] MultiTouchTapArray) { }
         public static GameRoundState statetorevertto;
     }
 }

@@ -5,7 +5,7 @@ namespace PrilaTro
 {
     public class PVP_PauseScreen
     {
-        public void DrawPVP_PauseSCreen(SpriteBatch p0, SpriteFont p1, Player p2, int p3) { }
-        public void UpdatePVP_PauseSCreen(float p0) { }
+        public void DrawPVP_PauseSCreen(SpriteBatch pointspritebatchtoplayer, SpriteFont GameFont, Player localplayer, int SelectedLocalPlayerID) { }
+        public void UpdatePVP_PauseSCreen(float DeltaTime) { }
     }
 }

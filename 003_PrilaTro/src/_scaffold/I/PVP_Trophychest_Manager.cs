@@ -6,9 +6,9 @@ namespace PrilaTro.PVP_Criticals
     public class PVP_Trophychest_Manager
     {
         public void ActivatePVPTrophyView() { }
-        public bool CheckForShowingChest(GameRoundState p0) { return default; }
-        public void SetUpPVPTrophyView(SmartObject[] p0) { }
-        public void UpdateTrophyChestManager(float p0, Vector2[] p1, PoisonDeathEffect p2, PVP_Critical_Manager p3, Game1 p4) { }
+        public bool CheckForShowingChest(GameRoundState gameroundstate) { return default; }
+        public void SetUpPVPTrophyView(SmartObject[] monsters) { }
+        public void UpdateTrophyChestManager(float DeltaTime, Vector2[] MultiTouchTapArray, PoisonDeathEffect poisoneffect, PVP_Critical_Manager pvp_criticalManager, Game1 p4) { }
         public TreasureChest trophychest;
     }
 }

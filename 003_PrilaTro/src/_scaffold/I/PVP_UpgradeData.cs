@@ -4,6 +4,6 @@ namespace PrilaTro
 {
     public static class PVP_UpgradeData
     {
-        public static PVP_UpgradeType GetUpgradeType(PVP_UpgradeTree_Class p0, int p1) { return default; }
+        public static PVP_UpgradeType GetUpgradeType(PVP_UpgradeTree_Class UpgradeClass, int EntryIndex) { return default; }
     }
 }

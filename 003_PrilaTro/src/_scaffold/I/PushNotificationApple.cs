@@ -4,7 +4,7 @@ namespace PrilaTro
 {
     public class PushNotificationApple
     {
-        public void CreateNewEndPoint(string p0, string p1) { }
+        public void CreateNewEndPoint(string mPlayerID, string p1) { }
         public bool IsDeviceTokenChanged() { return default; }
         public static PushNotificationApple mInstance;
     }

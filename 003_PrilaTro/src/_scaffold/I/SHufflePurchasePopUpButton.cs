@@ -6,7 +6,7 @@ namespace PrilaTro.PVP_Criticals
 {
     public class SHufflePurchasePopUpButton
     {
-        public void SetUpShufflePopUp(Player p0) { }
-        public void UpdateShufflePopUp(Vector2[] p0, float p1, Player p2, SpriteFont p3) { }
+        public void SetUpShufflePopUp(Player localplayer) { }
+        public void UpdateShufflePopUp(Vector2[] MultiTouchTapArray, float DeltaTime, Player localplayer, SpriteFont GameFont) { }
     }
 }

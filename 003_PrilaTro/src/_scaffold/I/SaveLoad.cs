@@ -5,7 +5,7 @@ namespace PrilaTro
     public static class SaveLoad
     {
         public static System.IO.IsolatedStorage.IsolatedStorageFile GetUserStoreAsAppropriateForCurrentPlatform() { return default; }
-        public static void ResetSaveData(ref Player p0) { }
-        public static void SaveScores(Player p0, int p1 = default) { }
+        public static void ResetSaveData(ref Player localplayer) { }
+        public static void SaveScores(Player localplayer, int p1 = default) { }
     }
 }

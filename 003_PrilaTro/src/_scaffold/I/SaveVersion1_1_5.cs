@@ -5,6 +5,6 @@ namespace PrilaTro
 {
     public static class SaveVersion1_1_5
     {
-        public static void LoadVersion1_1_5(Player p0, BinaryReader p1, bool p2) { }
+        public static void LoadVersion1_1_5(Player localplayer, BinaryReader reader, bool calledFromCloudSave) { }
     }
 }

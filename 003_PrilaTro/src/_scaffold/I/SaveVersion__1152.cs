@@ -5,6 +5,6 @@ namespace PrilaTro
 {
     public static class SaveVersion__1152
     {
-        public static void LoadVersion1152(Player p0, BinaryReader p1, bool p2) { }
+        public static void LoadVersion1152(Player localplayer, BinaryReader reader, bool calledFromCloudSave) { }
     }
 }

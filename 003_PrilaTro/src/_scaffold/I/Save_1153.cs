@@ -5,6 +5,6 @@ namespace PrilaTro
 {
     public static class Save_1153
     {
-        public static void LoadVersion1153(Player p0, BinaryReader p1, bool p2) { }
+        public static void LoadVersion1153(Player localplayer, BinaryReader reader, bool calledFromCloudSave) { }
     }
 }

@@ -4,7 +4,7 @@ namespace PrilaTro
 {
     public static class StringCipher
     {
-        public static string Decrypt(string p0, string p1) { return default; }
-        public static string Encrypt(string p0, string p1) { return default; }
+        public static string Decrypt(string p0, string PASSPHASE) { return default; }
+        public static string Encrypt(string playerid, string IDPASSPHASE) { return default; }
     }
 }

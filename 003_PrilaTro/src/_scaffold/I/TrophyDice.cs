@@ -11,6 +11,6 @@ namespace PrilaTro
         public void DrawTrophyDice(SpriteBatch p0, Texture2D p1) { }
         public void SetToBonusTrophy() { }
         public void UpdateTrophyDice() { }
-        public void WorldDrawAsLoot(Vector2 p0, SpriteBatch p1, Texture2D p2, float p3, float p4) { }
+        public void WorldDrawAsLoot(Vector2 p0, SpriteBatch pointspritebatch, Texture2D SpriteSheet, float scale, float fAlpha) { }
     }
 }

@@ -8,6 +8,6 @@ namespace PrilaTro
     {
         public void DrawTrophyDice(SpriteBatch p0, Texture2D p1, SpriteBatch p2, Vector2 p3) { }
         public void SetUpTrophyDiceForStack() { }
-        public void UpdateTrophyDiceStack(float p0) { }
+        public void UpdateTrophyDiceStack(float DeltaTime) { }
     }
 }

@@ -6,9 +6,9 @@ namespace PrilaTro
 {
     public class UpgradeArrangement
     {
-        public void DrawArrangement(SpriteBatch p0, Texture2D p1, SpriteFont p2, Vector2 p3, Texture2D p4, Vector2 p5, Player p6) { }
-        public void SetUpUpgradeArrangment(Player p0) { }
-        public bool UpdateArrangement(float p0, Vector2[] p1, Vector2 p2, Vector2[] p3, SpriteFont p4, Player p5) { return default; }
+        public void DrawArrangement(SpriteBatch pointspritebatch, Texture2D HUDSheet, SpriteFont GameFont, Vector2 p3, Texture2D SpriteSheet, Vector2 LerpOffset, Player localplayer) { }
+        public void SetUpUpgradeArrangment(Player localplayer) { }
+        public bool UpdateArrangement(float DeltaTime, Vector2[] MultiTouchTapArray, Vector2 p2, Vector2[] MultiTouchReleaseTapArray, SpriteFont GameFont, Player localplayer) { return default; }
         public MenuStatusBar_MiniStatusBar ministatusbar;
     }
 }

@@ -4,6 +4,6 @@ namespace PrilaTro.Metrics
 {
     public static class economy_transactions
     {
-        public static void SetEconomyTransaction(economytransaction_type p0, LootType p1, int p2, Player p3) { }
+        public static void SetEconomyTransaction(economytransaction_type p0, LootType p1, int DiceCost, Player localplayer) { }
     }
 }

@@ -4,6 +4,6 @@ namespace PrilaTro.Metrics
 {
     public static class fight
     {
-        public static void SetFight(Player p0, Hero p1, SmartObject[] p2, bool p3, bool p4) { }
+        public static void SetFight(Player localplayer, Hero p1, SmartObject[] monsters, bool p3, bool p4) { }
     }
 }

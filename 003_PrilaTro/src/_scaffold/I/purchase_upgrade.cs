@@ -4,7 +4,7 @@ namespace PrilaTro.Metrics
 {
     static class purchase_upgrade
     {
-        public static void Set_purchase_upgrade(ShopButtonType p0, int p1, Player p2) { }
+        public static void Set_purchase_upgrade(ShopButtonType p0, int Cost, Player localplayer) { }
         public static void ShopStartSetUID() { }
     }
 }

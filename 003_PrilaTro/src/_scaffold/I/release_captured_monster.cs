@@ -4,6 +4,6 @@ namespace PrilaTro.Metrics
 {
     public static class release_captured_monster
     {
-        public static void Set_release_captured_monster(Player p0, string p1, int p2, int p3, int p4, int p5, int p6) { }
+        public static void Set_release_captured_monster(Player localplayer, string FreeMonsterName_ForMetrics, int Loot_Coins_ForMetrics, int Loot_UncutDice_ForMetrics, int Loot_DIceShard_ForMetrics, int Loot_PheonixUps_ForMetrics, int MonsterLevel_ForMetrics) { }
     }
 }

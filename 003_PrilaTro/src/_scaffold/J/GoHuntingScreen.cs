@@ -6,8 +6,8 @@ namespace PrilaTro
 {
     public class GoHuntingScreen
     {
-        public GoHuntingScreen(Player p0) { }
-        public void DrawGoHuntingScreen(SpriteBatch p0, Texture2D p1, SpriteFont p2, float p3) { }
-        public bool UpdateGoHuntingScreen(Vector2[] p0, float p1, float p2) { return default; }
+        public GoHuntingScreen(Player localplayer) { }
+        public void DrawGoHuntingScreen(SpriteBatch pointspritebatchtoplayer, Texture2D SpriteSheet, SpriteFont GameFont, float p3) { }
+        public bool UpdateGoHuntingScreen(Vector2[] MultiTouchTapArray, float DeltaTime, float p2) { return default; }
     }
 }

@@ -6,9 +6,9 @@ namespace PrilaTro
 {
     public class HuntingScreenBuyViewManager
     {
-        public HuntingScreenBuyViewManager(SpriteFont p0, Player p1) { }
-        public void DrawHuntingBuyManager(SpriteBatch p0, Texture2D p1, SpriteFont p2, float p3, Texture2D p4, Player p5) { }
+        public HuntingScreenBuyViewManager(SpriteFont GameFont, Player localplayer) { }
+        public void DrawHuntingBuyManager(SpriteBatch pointspritebatchtoplayer, Texture2D SpriteSheet, SpriteFont GameFont, float XOffset, Texture2D HUDSheet, Player localplayer) { }
         public void ExitBackToMain() { }
-        public bool UpdateHuntingBuyManager(float p0, SpriteFont p1, Vector2[] p2, float p3, Vector2[] p4, Player p5, out bool p6) { p6 = default; return default; }
+        public bool UpdateHuntingBuyManager(float DeltaTime, SpriteFont GameFont, Vector2[] MultiTouchTapArray, float XOffset, Vector2[] MultiTouchTouchLocations, Player localplayer, out bool beginHunt) { beginHunt = default; return default; }
     }
 }

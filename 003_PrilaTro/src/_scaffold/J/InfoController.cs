@@ -6,10 +6,10 @@ namespace PrilaTro.StickerCollectionScreen.Info
 {
     public class InfoController
     {
-        public InfoController(Player p0, SpriteFont p1) { }
+        public InfoController(Player localplayer, SpriteFont GameFont) { }
         public void DrawInfo(SpriteBatch p0, SpriteFont p1, Texture2D p2, Texture2D p3) { }
         public static bool ForceCompleteSetInfo;
         public static bool InfoScreenActive;
-        public void UpdateInfoController(float p0, Vector2[] p1, SpriteFont p2, Game1 p3) { }
+        public void UpdateInfoController(float DeltaTime, Vector2[] MultiTouchTapArray, SpriteFont GameFont, Game1 Game1Instance) { }
     }
 }

@@ -6,8 +6,8 @@ namespace PrilaTro
 {
     public class MonsterHunterSubScreenTextBoxManager
     {
-        public MonsterHunterSubScreenTextBoxManager(bool p0, SpriteFont p1, bool p2) { }
-        public void DrawMonsterTextBox(SpriteFont p0, SpriteBatch p1, Texture2D p2, float p3) { }
-        public void UpdateMonsterTextBox(float p0, Vector2[] p1, Player p2) { }
+        public MonsterHunterSubScreenTextBoxManager(bool HasFreeSlots, SpriteFont GameFont, bool p2) { }
+        public void DrawMonsterTextBox(SpriteFont GameFont, SpriteBatch pointspritebatchtoplayer, Texture2D HUDSheet, float p3) { }
+        public void UpdateMonsterTextBox(float DeltaTime, Vector2[] MultiTouchTapArray, Player localplayer) { }
     }
 }

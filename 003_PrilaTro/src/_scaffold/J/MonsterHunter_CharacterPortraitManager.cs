@@ -6,7 +6,7 @@ namespace PrilaTro
 {
     public class MonsterHunter_CharacterPortraitManager
     {
-        public void DrawMonsterHunterPortrait(SpriteBatch p0, Texture2D p1, Vector2 p2) { }
+        public void DrawMonsterHunterPortrait(SpriteBatch pointspritebatch, Texture2D SpriteSheet, Vector2 Offset) { }
         public bool IsLerpComplete() { return default; }
         public void LerpBackToPedia() { }
         public void SetForTyrtant() { }
@@ -15,9 +15,9 @@ namespace PrilaTro
         public void SetUpErrorPortraits() { }
         public void SetUpKongregatePortraits() { }
         public void SetUpMiner() { }
-        public void SetUpMonsterHunterPortraits(Hero p0, bool p1, float p2) { }
+        public void SetUpMonsterHunterPortraits(Hero hero, bool p1, float p2) { }
         public void SetupCustomLerp(Vector2 p0, Vector2 p1, Vector2 p2, Vector2 p3) { }
-        public void UpdateMonsterHunterPortraits(float p0) { }
+        public void UpdateMonsterHunterPortraits(float DeltaTime) { }
         public float floorHeight;
     }
 }

@@ -6,8 +6,8 @@ namespace PrilaTro
 {
     public class MonsterHunter_NewMonsterReveal
     {
-        public MonsterHunter_NewMonsterReveal(int p0, int p1, Player p2, int p3) { }
-        public void DrawMonsterHunterNewMonsterReveal(SpriteBatch p0, Texture2D p1, SpriteFont p2, Player p3, int p4) { }
-        public void UpdateMonsterHunterNewMonsterReveal(float p0, Player p1, int p2, Vector2[] p3, out bool p4) { p4 = default; }
+        public MonsterHunter_NewMonsterReveal(int p0, int p1, Player localplayer, int SelectedLocalPlayerID) { }
+        public void DrawMonsterHunterNewMonsterReveal(SpriteBatch pointspritebatchtoplayer, Texture2D SpriteSheet, SpriteFont GameFont, Player localplayer, int SelectedLocalPlayerID) { }
+        public void UpdateMonsterHunterNewMonsterReveal(float DeltaTime, Player localplayer, int SelectedLocalPlayerID, Vector2[] MultiTouchTapArray, out bool ShowingNewMonsterReveal) { ShowingNewMonsterReveal = default; }
     }
 }

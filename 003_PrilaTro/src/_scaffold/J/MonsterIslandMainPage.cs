@@ -5,8 +5,8 @@ namespace PrilaTro.MonsterIsland
 {
     class MonsterIslandMainPage
     {
-        public MonsterIslandMainPage(Player p0) { }
+        public MonsterIslandMainPage(Player localplayer) { }
         public void SetUpMonsterIslandMainPage() { }
-        public void UpdateMonsterIslandMainPage(float p0, Vector2[] p1, Vector2[] p2, ScreenFade p3, WorldMap p4, Game1 p5, Player p6, PartyPortraits p7, bool p8, Vector2 p9, bool p10) { }
+        public void UpdateMonsterIslandMainPage(float DeltaTime, Vector2[] MultiTouchTapArray, Vector2[] ReleaseTapArray, ScreenFade screenfade, WorldMap worldmap, Game1 p5, Player localplayer, PartyPortraits partyportraits, bool DragActive, Vector2 DragVectorThisFrame, bool ScrollerActive) { }
     }
 }

@@ -4,6 +4,6 @@ namespace PrilaTro
 {
     public class QuestEntryManager
     {
-        public void LevelJustCompleted(bool p0) { }
+        public void LevelJustCompleted(bool BattleIsWin) { }
     }
 }

@@ -6,9 +6,9 @@ namespace PrilaTro
 {
     public class QuestEntryTextManager
     {
-        public QuestEntryTextManager(int p0) { }
-        public void DrawTextManager(SpriteBatch p0, SpriteFont p1, Vector2 p2) { }
+        public QuestEntryTextManager(int QuestIndex) { }
+        public void DrawTextManager(SpriteBatch PointSpriteBatch, SpriteFont GameFont, Vector2 p2) { }
         public bool IsComplete;
-        public void UpdateTextManager(float p0) { }
+        public void UpdateTextManager(float DeltaTime) { }
     }
 }

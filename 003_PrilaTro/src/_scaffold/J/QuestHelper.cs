@@ -4,7 +4,7 @@ namespace PrilaTro
 {
     public class QuestHelper
     {
-        public QuestHelper(int p0) { }
+        public QuestHelper(int ResetJustThisEntry) { }
         public bool HadSomeActionThisBattle;
         public int NumberOfNewThingsAchievedDuringThisBattle;
         public int ProgressValue;

@@ -6,8 +6,8 @@ namespace PrilaTro.Quests.QuestResultsScreen
 {
     public class QuestResultsScreenManager
     {
-        public QuestResultsScreenManager(SpriteFont p0, Player p1, int p2) { }
+        public QuestResultsScreenManager(SpriteFont GameFont, Player localplayer, int SelectedLocalPlayerID) { }
         public static bool CheckWhetherQuestsShouldShow() { return default; }
-        public void UpdateQuestResultsManager(float p0, Vector2[] p1, ScreenFade p2, SpriteFont p3, Player p4, int p5) { }
+        public void UpdateQuestResultsManager(float DeltaTime, Vector2[] MultiTouchTapArray, ScreenFade screenfade, SpriteFont GameFont, Player localplayer, int SelectedLocalPlayerID) { }
     }
 }

@@ -5,8 +5,8 @@ namespace PrilaTro.Quests
     public class QuestTracker
     {
         public void ItemFound(int p0) { }
-        public void LevelIsOverCheckQuests(Player p0, int p1) { }
-        public void MonsterKilled(int p0, int p1, bool p2) { }
+        public void LevelIsOverCheckQuests(Player localplayer, int SelectedLocalPlayerID) { }
+        public void MonsterKilled(int p0, int p1, bool BossActiveNow) { }
         public void ShardFound(DiceShardType p0) { }
     }
 }

@@ -4,6 +4,6 @@ namespace PrilaTro
 {
     class ScrollingBGParralaxManager
     {
-        public void UpdateParralaxManager(ScrollingBackground p0) { }
+        public void UpdateParralaxManager(ScrollingBackground scrollingbackgroundformenu) { }
     }
 }

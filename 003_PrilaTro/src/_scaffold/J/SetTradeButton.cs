@@ -6,11 +6,11 @@ namespace PrilaTro
 {
     public class SetTradeButton
     {
-        public SetTradeButton(Player p0, bool p1) { }
-        public void DrawTradeInButton(SpriteBatch p0, Texture2D p1, SpriteFont p2) { }
+        public SetTradeButton(Player localplayer, bool p1) { }
+        public void DrawTradeInButton(SpriteBatch pointspritebatch, Texture2D SpriteSheet, SpriteFont GameFont) { }
         public bool LastTierButton;
         public void LerpOff() { }
         public void SetForLastTeir() { }
-        public bool UpdateSingle(Vector2[] p0, float p1) { return default; }
+        public bool UpdateSingle(Vector2[] MultiTouchTapArray, float DeltaTime) { return default; }
     }
 }

@@ -6,8 +6,8 @@ namespace PrilaTro.Specials
     public class SpecialController
     {
         public SpecialController(Game1 p0) { }
-        public static bool CheckSpecialsController(GameRoundState p0 = default) { return default; }
+        public static bool CheckSpecialsController(GameRoundState gameroundstate = default) { return default; }
         public static void OnDungeonSetUp() { }
-        public void UpdateSpecialsController(float p0, Vector2[] p1, Game1 p2) { }
+        public void UpdateSpecialsController(float DeltaTime, Vector2[] MultiTouchTapArray, Game1 p2) { }
     }
 }

@@ -6,8 +6,8 @@ namespace PrilaTro.StickerCollectionScreen.TradeUp
 {
     public class TradeUpController
     {
-        public void ActvateRedemtion(rev_StickerSetFrame[,] p0, SpriteFont p1, Player p2) { }
-        public void DrawTradeUpController(SpriteBatch p0, Texture2D p1, SpriteFont p2, Texture2D p3) { }
-        public bool UpdateTradeUpController(float p0, Game1 p1, Vector2[] p2, Player p3, SpriteFont p4, rev_StickerSetFrame[,] p5) { return default; }
+        public void ActvateRedemtion(rev_StickerSetFrame[,] stickerset_frames, SpriteFont GameFont, Player localplayer) { }
+        public void DrawTradeUpController(SpriteBatch pointspritebatchtoplayer, Texture2D HUDSheet, SpriteFont GameFont, Texture2D SpriteSheet) { }
+        public bool UpdateTradeUpController(float DeltaTime, Game1 Game1Instance, Vector2[] MultiTouchTapArray, Player localplayer, SpriteFont GameFont, rev_StickerSetFrame[,] stickerset_frames) { return default; }
     }
 }

@@ -6,16 +6,16 @@ namespace PrilaTro
 {
     public class rev_StickerSetFrame
     {
-        public rev_StickerSetFrame(int p0, int p1, Player p2) { }
-        public void ActivateNewSticker(int p0) { }
+        public rev_StickerSetFrame(int TeirSelectIndex, int StickerSelectIndex, Player localplayer) { }
+        public void ActivateNewSticker(int CurrentID) { }
         public void CheckStickerSetComplete() { }
-        public void DrawStickerSetFrame(SpriteBatch p0, Texture2D p1, SpriteFont p2, SpriteBatch p3) { }
+        public void DrawStickerSetFrame(SpriteBatch pointspritebatch, Texture2D SpriteSheet, SpriteFont GameFont, SpriteBatch pointspritebatchtoplayer) { }
         public bool SelectedForTradeUp;
         public void SetSize() { }
-        public void SetUpIndividualSticker(int p0, Player p1) { }
+        public void SetUpIndividualSticker(int i, Player localplayer) { }
         public Vector2 Size;
         public bool StickerSetHasStickers;
-        public bool UpdateStickerFrame(float p0, Vector2[] p1) { return default; }
+        public bool UpdateStickerFrame(float DeltaTime, Vector2[] ReleaseTapArray) { return default; }
         public Vector2 vLocation;
     }
 }

@@ -9,7 +9,7 @@ namespace PrilaTro
     {
         public rev_StickerTransitionMoment(rev_Sticker p0) { }
         public bool Complete;
-        public void DrawNewStickerTransition(SpriteBatch p0, Texture2D p1, Vector2 p2, SpriteFont p3) { }
-        public void UpdateNewStickerTransition(float p0, Vector2 p1) { }
+        public void DrawNewStickerTransition(SpriteBatch pointspritebatchtoplayer, Texture2D SpriteSheet, Vector2 Offset, SpriteFont GameFont) { }
+        public void UpdateNewStickerTransition(float DeltaTime, Vector2 Offset) { }
     }
 }
