@@ -42,7 +42,7 @@ namespace PrilaTro
         public static int PlayerTutorialsComplete;
         public static byte Progress_PVP_Tree_Ladder0;
         public static byte Progress_PVP_Tree_Ladder1;
-        public static int Progress_PVP_Tree_Ladder2;
+        public static byte Progress_PVP_Tree_Ladder2;
         public static byte Progress_PVP_Tree_Ladder3;
         public bool Refreshed_WithBattleStamina;
         public static void ResetStaticVariablesToDefaults() { }
