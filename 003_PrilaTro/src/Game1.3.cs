@@ -440,7 +440,7 @@ namespace PrilaTro
 					GameSpeedModifier.Feature_SpeedUpButtonEnabled = false;
 
 					this.CheckTutorial(0);
-					this.CameraControllerForGame.SetCameraPositionForEntireScreen(localplayer.heroes[SelectedLocalPlayerID], monsters, coins);
+					CameraControllerForGame.SetCameraPositionForEntireScreen(localplayer.heroes[SelectedLocalPlayerID], monsters, coins);
 					// Wipe out any old banners
 
 					ResetAttack_Health_Poison_Values();
@@ -673,9 +673,9 @@ namespace PrilaTro
 					// Base points are recorded before the item conversion, and the converted value
 					// is recorded after. This lets the calculator show both parts before it is
 					// reset.
-					this.AttackPowerCalculator.AddBasePoints(CurrentAttackValue,localplayer.heroes[SelectedLocalPlayerID]);
+					AttackPowerCalculator.AddBasePoints(CurrentAttackValue,localplayer.heroes[SelectedLocalPlayerID]);
 					this.CurrentAttackValue = ItemEffectsCalculator.ConvertAttackPointsToValueWithItems(CurrentAttackValue);
-					this.AttackPowerCalculator.SetItemPoints(CurrentAttackValue);
+					AttackPowerCalculator.SetItemPoints(CurrentAttackValue);
 
 					SetUpAttackInfo(true);
 					AttackPowerCalculator.Reset();
@@ -800,7 +800,7 @@ namespace PrilaTro
 
 								if (bTryingToCapture == true)
 								{
-									this.GameOverlayController.gameloopOverLayMode = GameLoopOverLayMode.CaptureMonsterGameSetUp;
+									GameOverlayController.gameloopOverLayMode = GameLoopOverLayMode.CaptureMonsterGameSetUp;
 									riskydicecontroller.Reset();
 								}
 								else
@@ -815,7 +815,7 @@ namespace PrilaTro
 
 							}
 							// The overkill bonus is skipped while a capture is being set up.
-							if (this.GameOverlayController.gameloopOverLayMode != GameLoopOverLayMode.CaptureMonsterGameSetUp)
+							if (GameOverlayController.gameloopOverLayMode != GameLoopOverLayMode.CaptureMonsterGameSetUp)
 							{
 								GiveOverkillBonus(monsters[monsterid].vLocation, monsters[monsterid].battledata.Health);
 							}
@@ -1031,9 +1031,9 @@ namespace PrilaTro
 					bool bAttackComplete;
 					if (gameroundstate == GameRoundState.AIAttackingSetUp)
 					{
-						this.AttackPowerCalculator.AddBasePoints(CurrentAttackValue, localplayer.heroes[SelectedLocalPlayerID]);
-						this.AttackPowerCalculator.SetItemPoints(CurrentAttackValue);
-						this.AttackPowerCalculator.AttackPressed_DamageDone(CurrentAttackValue, CurrentPoisonAttackValue, CurrentHealthBonusValue, localplayer.heroes[SelectedLocalPlayerID]);
+						AttackPowerCalculator.AddBasePoints(CurrentAttackValue, localplayer.heroes[SelectedLocalPlayerID]);
+						AttackPowerCalculator.SetItemPoints(CurrentAttackValue);
+						AttackPowerCalculator.AttackPressed_DamageDone(CurrentAttackValue, CurrentPoisonAttackValue, CurrentHealthBonusValue, localplayer.heroes[SelectedLocalPlayerID]);
 
 						// The Risky Tower block item scales down the enemy attack, with the result
 						// truncated to an int.
@@ -1140,7 +1140,7 @@ namespace PrilaTro
 				if (RiskyDiceController.NumberOFRiskyDice > 0 &&
 					bSetUpRiskyDice == true)
 				{
-					this.CameraControllerForGame.SetCameraPositionForEntireScreen(localplayer.heroes[SelectedLocalPlayerID], monsters, coins);
+					CameraControllerForGame.SetCameraPositionForEntireScreen(localplayer.heroes[SelectedLocalPlayerID], monsters, coins);
 				}
 				else
 				{

@@ -17,6 +17,8 @@ using Keys = System.Windows.Forms.Keys;
 using Color = Microsoft.Xna.Framework.Color;
 using BitmapFont = FlatRedBall.Graphics.BitmapFont;
 #endif
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
 
 namespace PrilaTro
 {

@@ -1,4 +1,5 @@
 // SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 
 namespace PrilaTro
@@ -19,11 +20,15 @@ namespace PrilaTro
         public void PerformLoadDuringSplash() { }
         public void PerformPriorityLoad() { }
         public void SetUpMenu() { }
+        public void SetUpModeButtons() { }
         public static int TouchLocationArrayLength;
+        public void TransitionButtonsBakToOrigin(List<FramedButton> p0) { }
         public void UpdateForceMenuState() { }
         public void UpdateMenu() { }
         public void UpdateOverlays() { }
         public void UpdateWorldOrigin() { }
+        public static CustomizationMode forcemenustatetoThis;
         public void loadcontentvariables() { }
+        public void setupsubmenubuttons(int p0) { }
     }
 }

@@ -51,6 +51,7 @@ namespace PrilaTro
         public void UpdateCharacterPosition(float p0) { }
         public void UpdateHero(float DeltaTime) { }
         public void UpdateMenuHero(float DeltaTime) { }
+        public float WalkSpeed;
         public HeroType herotype;
         public byte skin_Appearance;
     }

@@ -1,6 +1,7 @@
 // SCAFFOLD: declarations only, replaced by the real class in its area's issue.
 using System;
 using System.IO;
+using Microsoft.Xna.Framework.Graphics;
 
 namespace PrilaTro
 {
@@ -10,12 +11,14 @@ namespace PrilaTro
         public bool CharacterIsWaitingForRevivalFromPoisonMessage;
         public int CharacterWidth;
         public static bool DrawHealthBarsForMonsters;
+        public void DrawSmartObject(SpriteBatch pointspritebatch, Texture2D SpriteSheet, SpriteBatch spritebatch, SpriteFont GameFont, int p4, Texture2D HUDSheet) { }
         public bool Falling;
         public float FlightSinMultiplierX;
         public float FlightSinMultiplierY;
         public float FlightSinValueX;
         public float FlightSinValueY;
         public bool Flying;
+        public void GenericSmartObjectUpdate(float DeltaTime) { }
         public void LoadServer(BinaryReader p0) { }
         public bool MonsterSelected;
         public void PokeSpawn(bool p0) { }
@@ -25,5 +28,7 @@ namespace PrilaTro
         public void SetMonsterData(int p0, Random rnd) { }
         public void UpdateBattleData() { }
         public void UpdateCharacterPosition(float p0) { }
+        public void UpdateFlightSin(float DeltaTime) { }
+        public float WalkSpeed;
     }
 }

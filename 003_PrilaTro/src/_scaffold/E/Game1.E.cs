@@ -4,6 +4,7 @@ namespace PrilaTro
 {
     public partial class Game1
     {
+        public void CheckMenuTutorial() { }
         public void CheckMonstersForTutorial(bool bBeginAI) { }
         public void CheckTutorial(int p0) { }
         public void DeactivateTutorial() { }

@@ -10,6 +10,7 @@ namespace PrilaTro
         public bool CaptureEnemy(int monsterid) { return default; }
         public CharacterDamagePercentOverlay CharacterDamagePercentOverlay;
         public void CheckForDeadPlayerAndMonsters_AndSetToDying() { }
+        public bool CheckForPokemansScreen() { return default; }
         public bool CheckToSeeIfEveryoneHasFinishedDying() { return default; }
         public void CreateAttackButton() { }
         public void CreateCoins(int monsterid) { }
@@ -31,7 +32,8 @@ namespace PrilaTro
         public void SetUpMonsterDice(SmartObject p0) { }
         public void SetUpPheonixUpRound() { }
         public void SetUpResults() { }
-        public void SpawnExplodingThings(Vector2 p0, ExplosionEmitterGraphics.TypeToUse p1, int CurrentHealthBonusValue) { }
+        internal void SpawnExplodingThings(Vector2 p0, ExplosionEmitterGraphics.TypeToUse p1, int CurrentHealthBonusValue) { }
+        public bool SpawnGameCoinsWithValues(int p0, Vector2 p1, LootObject p2 = default) { return default; }
         public void SubdueSuccess(int MonsterID_ForMonsterinCapture, int SpecialLevelOfMonsterJustCaptured) { }
         public void UpdateAI() { }
         public void UpdateDice() { }

@@ -9,6 +9,9 @@ namespace PrilaTro
             public string GetProductCurrencySymbol(string IAP_Identifier) { return default; }
             public string GetProductPrice(string IAP_Identifier) { return default; }
         }
+        public void AttemptPurchase(TableEntryType p0) { }
+        public void HandleProductResponse(bool p0) { }
         public void RetrieveProductDescription() { }
+        public static Game1.InAppRetrieveObserver retrieveObserver;
     }
 }
