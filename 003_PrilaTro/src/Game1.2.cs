@@ -1049,7 +1049,7 @@ namespace PrilaTro
                 UpdateWorldOrigin();
 
                
-                stickerviewer.UpdateStickerCollectionManager(DeltaTime, MultiTouchTapArray, this, ReleaseTapArray, scrollingbackgroundformenu, GameFont, localplayer, MultTouchTouchLocations);
+                stickerviewer.UpdateStickerCollectionManager(DeltaTime, DragActive, DragVectorThisFrame, MultiTouchTapArray, scrollingbackgroundformenu, this, ReleaseTapArray, GameFont, localplayer, MultTouchTouchLocations);
 
              
             }

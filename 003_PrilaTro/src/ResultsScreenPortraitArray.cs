@@ -264,7 +264,7 @@ namespace PrilaTro
             OffsetManager.UpdateLerp(DeltaTime);
             // The XP bars get the slide offset so they can hold off filling until the slide has
             // finished.
-            xpbars.UpdateXPBars(hero, DeltaTime, OffsetManager.Offset);
+            xpbars.UpdateXPBars(hero, DeltaTime, new Vector3(OffsetManager.Offset, 0));
         }
 
 

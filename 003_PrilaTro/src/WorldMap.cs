@@ -125,7 +125,7 @@ namespace PrilaTro
             if (localplayer.playerinput.BackbuttonPressed &&
                 ViewingMapNotQuests &&
                 !ViewingOverWorldTown &&
-                Game1Instance.menustate == CustomizationMode.None &&
+                Game1Instance.menustate == MenuState.Quests &&
                 !Game1.inOptionsOrMonstersPage &&
                 !DiceSmasher.DiceExplosionActive &&
                 !IAP_OverLayController.IAPViewerActive &&

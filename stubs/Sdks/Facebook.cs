@@ -124,3 +124,17 @@ namespace Facebook
             Task.FromException<object>(new InvalidOperationException("Facebook Graph API request '" + path + "' failed: graph.facebook.com is not reached from here"));
     }
 }
+
+namespace Facebook
+{
+    /// <summary>The Facebook login activity the game starts: nobody signs in here, so it finishes at once, cancelled.</summary>
+    public class FBWebViewAuthActivity : Activity
+    {
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+            SetResult(Result.Canceled, null);
+            Finish();
+        }
+    }
+}

@@ -35,7 +35,7 @@ namespace PrilaTro.ShopInterirors
             BuildingMaterialsUnlocked = false;
             // Only set here, so unlocking the office while this window exists does not update the
             // flag.
-            if (Player.BuildingConstructionLevel[BuildingRevealManager.GetPieceTypeToInt(MapPieceTypes.MapPieceType.Structure_HomeVillage_ArchitectsOffice)] > 0)
+            if (Player.BuildingConstructionLevel[BuildingRevealManager.GetPieceTypeToInt(Overworld.MapPieceTypes.MapPieceType.Structure_HomeVillage_ArchitectsOffice)] > 0)
             {
                 BuildingMaterialsUnlocked = true;
             }
