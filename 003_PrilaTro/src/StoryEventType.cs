@@ -1,7 +1,8 @@
-// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
-
 namespace PrilaTro
 {
+    /// <summary>
+    /// What one event of a story conversation does (see StorySceneManager).
+    /// </summary>
     public enum StoryEventType
     {
         CaptureDiceMiniGameNoTextBox,

@@ -1,7 +1,8 @@
-// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
-
 namespace PrilaTro
 {
+    /// <summary>
+    /// The conversations of the story room; StoryCheck picks one, StoryCueSheet holds its lines.
+    /// </summary>
     public enum StoryElement
     {
         ActivistsUnlocked,

@@ -1,6 +1,8 @@
-// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
-
 namespace PrilaTro.attack
 {
+    /// <summary>
+    /// Builds the attack sequence of one attack from origin to target; AttackController.StartAttack
+    /// plays what it returns.
+    /// </summary>
     public delegate AttackSequence AttackInitSequenceHandler(SmartObject origin, SmartObject target, int attackvalue, int currentPoisonValue);
 }
