@@ -6,7 +6,6 @@ namespace PrilaTro
     public partial class Game1
     {
         internal static PVP_NetworkEvents.GotDataDice GotOpponentDice;
-        public void SaveScoreToIosGameCenter() { }
         public void SetUpPVPLobby() { }
         public void UpdatePVP_Lobby() { }
         public bool needToMigratePlayer;
