@@ -76,6 +76,8 @@ namespace PrilaTro
 			CharacterPointer = new TutorialArrow(true);
 			tutorialhand = new TutorialHand();
 			DungeonRoomNumberGameObject = new GameObject();
+			pvp_trphyChestManager = new PVP_Criticals.PVP_Trophychest_Manager();
+			pvp_criticalManager = new PVP_Criticals.PVP_Critical_Manager();
 			coins = new List<Coins>();
 			Gamedice = null;
 
@@ -475,20 +477,25 @@ namespace PrilaTro
 
 		#region Dice
 		/// <summary>
-		/// Puts the character's dice in the tray, all its slots, unrolled. The points rolled so far
-		/// this turn are kept.
+		/// The character's turn begins: its dice go in the tray, all its slots, unrolled.
 		/// </summary>
 		public void SetUpHeroDice(SmartObject character, int CurrentAttackValue)
 		{
+			character.battledata.TotalDiceSpawnedThisTurn = 0;
 			SetUpDiceTray(character);
 			DiceRollingHUD.SetDiceRollingHUDClr(true, false);
 		}
 
 		public void SetUpMonsterDice(SmartObject monster)
 		{
+			monster.battledata.TotalDiceSpawnedThisTurn = 0;
 			SetUpDiceTray(monster);
 		}
 
+		/// <summary>
+		/// The character's dice in the tray, all its slots, unrolled; the points of the turn so far
+		/// are kept.
+		/// </summary>
 		void SetUpDiceTray(SmartObject character)
 		{
 			ActiveDiceRoller = character;

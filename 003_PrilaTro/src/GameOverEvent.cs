@@ -23,7 +23,7 @@ namespace PrilaTro
             Finished = false;
             Game1.LevelFailed = true;
             Game1.PlaySpecificSoundEffect(SoundEffectType.Defeated);
-            MusicManager.playsong(SongTitle.SadTune, ref MusicMngr, true);
+            MusicManager.playsong(SongTitle.SadTune, ref MusicMngr, false);
         }
 
         /// <summary>

@@ -108,7 +108,7 @@ namespace PrilaTro
 
             Game1.PlaySpecificSoundEffect(SoundEffectType.InGame_CaptureDiceSlideOn);
             MusicManager.PlayingCaptureGameMusic = true;
-            MusicManager.playsong(SongTitle.CaptureDice, ref MusicMngr, true);
+            MusicManager.playsong(SongTitle.CaptureDice, ref MusicMngr, false);
         }
 
         /// <summary>
