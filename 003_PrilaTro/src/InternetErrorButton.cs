@@ -6,7 +6,7 @@ namespace PrilaTro
 {
 	internal class InternetErrorButton
 	{
-		private FramedButton ErrorBuuton;
+		protected FramedButton ErrorBuuton;
 		public void SetUpErrorButton(Player localplayer)
 		{
 			float Buttonscale = 1f;

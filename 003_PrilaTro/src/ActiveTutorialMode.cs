@@ -1,5 +1,3 @@
-// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
-
 namespace PrilaTro
 {
     public enum ActiveTutorialMode
