@@ -1,9 +1,13 @@
-// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
-
 namespace PrilaTro
 {
+    /// <summary>
+    /// Marks that the weekly monsters screen was opened with no free monster slot; the screen's
+    /// text box tells the player so, and nothing else is shown.
+    /// </summary>
     public class NoSlotsScreen
     {
-        public NoSlotsScreen(Player localplayer) { }
+        public NoSlotsScreen(Player localplayer)
+        {
+        }
     }
 }
