@@ -1,13 +1,270 @@
-// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
+using System.Linq;
+using Microsoft.Xna.Framework;
 
 namespace PrilaTro
 {
+    /// <summary>
+    /// The tutorials' driver. A tutorial is a run of text boxes, each setting the tutorial mode
+    /// that the rest of the game checks; a tap moves on to the next box once the text is all
+    /// there. The first quest teaches the battle (CheckTutorial and CheckMonstersForTutorial are
+    /// called at the battle's steps); the menu tutorials start when an area of the map is opened
+    /// (CheckMenuTutorial) and are marked completed after their last box.
+    /// </summary>
     public partial class Game1
     {
-        public void CheckMenuTutorial() { }
-        public void CheckMonstersForTutorial(bool bBeginAI) { }
-        public void CheckTutorial(int p0) { }
-        public void DeactivateTutorial() { }
-        public void UpdateTutorial() { }
+        string[] TutorialTexts;
+        ActiveTutorialMode[] TutorialModes;
+        ActiveTutorialMode TutorialModeAfterLastBox;
+        int TutorialToMarkCompleted = -1;
+        int TutorialStep;
+        SmartObject[] TutorialArrowTargets;
+        int HeroArrowStep = -1;
+        int MonsterArrowStep = -1;
+
+        static bool IsTutorialQuest()
+        {
+            return !PVP_Active && !RiskyTowerActive && Player.CompletedLevelsPerArea[0] == 0;
+        }
+
+        /// <summary>
+        /// The first quest's lessons, each shown once, in order: stage 0 (the player's turn begins)
+        /// shows the hero and the monsters and says to stop the dice; stage 2 (an enemy was picked)
+        /// says to attack; stage 4 (the monsters' turn begins) warns that they attack now.
+        /// tutorialIndex counts the lessons shown.
+        /// </summary>
+        public void CheckTutorial(int TutorialStage)
+        {
+            if (!IsTutorialQuest())
+            {
+                return;
+            }
+
+            if (TutorialStage == 0 && tutorialIndex == 0)
+            {
+                HeroArrowStep = TutorialTexts == null ? 0 : TutorialTexts.Length;
+                MonsterArrowStep = HeroArrowStep + 1;
+                AddTutorialBoxes(
+                    new[] { ActiveTutorialMode.None, ActiveTutorialMode.None, ActiveTutorialMode.None },
+                    new[] { AllGameText.Tutorial_ThisIsYourHero, AllGameText.Tutorial_TheseAreTheEnemies, AllGameText.Tutorial_StopTheDice },
+                    ActiveTutorialMode.None);
+                tutorialIndex = 1;
+            }
+            else if (TutorialStage == 2 && tutorialIndex == 1)
+            {
+                AddTutorialBoxes(new[] { ActiveTutorialMode.None }, new[] { AllGameText.Tutorial_PerformFirstAttack }, ActiveTutorialMode.None);
+                tutorialIndex = 2;
+            }
+            else if (TutorialStage == 4 && tutorialIndex == 2)
+            {
+                AddTutorialBoxes(new[] { ActiveTutorialMode.EnemyFirstAttackOnPlayer }, new[] { AllGameText.Tutorial_MonstersFirstAttack },
+                    ActiveTutorialMode.EnemyFirstAttackOnPlayer);
+                tutorialIndex = 3;
+            }
+        }
+
+        /// <summary>
+        /// In the first quest, the first monster that sets out to attack (bBeginAI false: an
+        /// attacker was found) holds its attack while a box explains that monsters roll as many
+        /// dice as they like; the attack goes on once the box is tapped away.
+        /// </summary>
+        public void CheckMonstersForTutorial(bool bBeginAI)
+        {
+            if (!bBeginAI && tutorialIndex == 3 && tutorialmode == ActiveTutorialMode.EnemyFirstAttackOnPlayer)
+            {
+                AddTutorialBoxes(new[] { ActiveTutorialMode.EnemyRollAsManyDice }, new[] { AllGameText.Tutorial_MonstersRollDice },
+                    ActiveTutorialMode.EnemyFirstAttackOnPlayer);
+                tutorialIndex = 4;
+            }
+        }
+
+        /// <summary>
+        /// The battle's boxes follow on after those still showing.
+        /// </summary>
+        void AddTutorialBoxes(ActiveTutorialMode[] Modes, string[] Texts, ActiveTutorialMode ModeAfterLastBox)
+        {
+            if (TutorialTexts == null)
+            {
+                ShowTutorialBoxes(Modes, Texts, ModeAfterLastBox, -1);
+                return;
+            }
+            TutorialModes = TutorialModes.Concat(Modes).ToArray();
+            TutorialTexts = TutorialTexts.Concat(Texts).ToArray();
+            TutorialModeAfterLastBox = ModeAfterLastBox;
+        }
+
+        /// <summary>
+        /// Starts the first menu tutorial that is due, unless one is already showing.
+        /// </summary>
+        public void CheckMenuTutorial()
+        {
+            if (TutorialTexts != null)
+            {
+                return;
+            }
+
+            if (TutorialArrayConverter.isAboutToStartDiceSmashingMenuTutorial())
+            {
+                ShowTutorialBoxes(
+                    new[] { ActiveTutorialMode.Menu_DiceSmasher1_SelectInventory, ActiveTutorialMode.Menu_DiceSmasher2_TAP_GoToSmasher, ActiveTutorialMode.Menu_DiceSmasher2_TAP_GoToSmasher, ActiveTutorialMode.Menu_DiceSmasher2_TAP_GoToSmasher, ActiveTutorialMode.Menu_DiceSmasher6_Summary },
+                    new[] { AllGameText.MenuTutorial_SmashDice_SelectIventory, AllGameText.MenuTutorial_SmashDice_SmashButton, AllGameText.MenuTutorial_SmashDice_AddDice, AllGameText.MenuTutorial_SmashDice_PressSmash, AllGameText.MenuTutorial_SmashDice_Summary },
+                    ActiveTutorialMode.None, TutorialArrayConverter.GetTutorialToInt(TutorialType.MenuDiceSmashingIn));
+            }
+            else if (TutorialArrayConverter.IsAboutToShowAssignMonsterTutorialInMenu())
+            {
+                ShowTutorialBoxes(
+                    new[] { ActiveTutorialMode.Menu_AssignMonster03_TapTheMOnsterPen, ActiveTutorialMode.None, ActiveTutorialMode.None, ActiveTutorialMode.None },
+                    new[] { AllGameText.MenuTutorial_SelectMonster, AllGameText.MenuTutorial_SelectMonster_TapMonster, AllGameText.MenuTutorial_SelectMonster_PressAssign, AllGameText.MenuTutorial_SelectMonster_Summary1 },
+                    ActiveTutorialMode.None, TutorialArrayConverter.GetTutorialToInt(TutorialType.MenuMonsterAssignmentInMenu));
+            }
+            else if (TutorialArrayConverter.IsAboutToStartDiceBuilderMenuTutorial())
+            {
+                ShowTutorialBoxes(
+                    new[] { ActiveTutorialMode.None, ActiveTutorialMode.Menu_SelectDice, ActiveTutorialMode.None, ActiveTutorialMode.None, ActiveTutorialMode.None, ActiveTutorialMode.None },
+                    new[] { AllGameText.MenuTutorial_BuildDice, AllGameText.MenuTutorial_BuildDice2, AllGameText.MenuTutorial_BuildDice3, AllGameText.MenuTutorial_BuildDice4, AllGameText.MenuTutorial_BuildDice5, AllGameText.MenuTutorial_BuildDice6 },
+                    ActiveTutorialMode.None, TutorialArrayConverter.GetTutorialToInt(TutorialType.MenuDiceBuildingTutorial));
+            }
+            else if (TutorialArrayConverter.IsAboutToStartCaptureDiceMenuTutorial())
+            {
+                ShowTutorialBoxes(
+                    new[] { ActiveTutorialMode.None, ActiveTutorialMode.Menu_CaptureDice02_TapCaptureDice, ActiveTutorialMode.Menu_CaptureDice03_BuildCaptureDice, ActiveTutorialMode.Menu_CaptureDice04_BuildCaptureDiceSummary },
+                    new[] { AllGameText.MenuTutorial_BuildCaptureDice01, AllGameText.MenuTutorial_BuildCaptureDice02, AllGameText.MenuTutorial_BuildCaptureDice03, AllGameText.MenuTutorial_BuildCaptureDice04 },
+                    ActiveTutorialMode.None, TutorialArrayConverter.GetTutorialToInt(TutorialType.MenuCaptureDiceTutorial));
+            }
+            else if (TutorialArrayConverter.IsAboutToStartMenuItemsTutorial())
+            {
+                TutoialForItemsActive = true;
+                ShowTutorialBoxes(
+                    new[] { ActiveTutorialMode.None, ActiveTutorialMode.None, ActiveTutorialMode.None, ActiveTutorialMode.None, ActiveTutorialMode.None, ActiveTutorialMode.None },
+                    new[] { AllGameText.MenuTutorial_Items, AllGameText.MenuTutorial_Items2_SelectItemView, AllGameText.MenuTutorial_Items3_BasicInstructions, AllGameText.MenuTutorial_Items4_MoreInfoOn, AllGameText.MenuTutorial_Items5_Info1, AllGameText.MenuTutorial_Items6_Info2 },
+                    ActiveTutorialMode.None, TutorialArrayConverter.GetTutorialToInt(TutorialType.MenuItemsTutorial));
+            }
+        }
+
+        /// <summary>
+        /// Shows Texts one box after another, each setting the tutorial mode beside it; after the
+        /// last box the mode becomes ModeAfterLastBox and the tutorial numbered
+        /// TutorialToComplete (if not -1) is marked completed.
+        /// </summary>
+        void ShowTutorialBoxes(ActiveTutorialMode[] Modes, string[] Texts, ActiveTutorialMode ModeAfterLastBox, int TutorialToComplete)
+        {
+            TutorialModes = Modes;
+            TutorialTexts = Texts;
+            TutorialModeAfterLastBox = ModeAfterLastBox;
+            TutorialToMarkCompleted = TutorialToComplete;
+            TutorialStep = 0;
+            ShowTutorialStep();
+        }
+
+        void ShowTutorialStep()
+        {
+            tutorialmode = ActiveTutorialMode.None;
+            tutorialbox = new TutorialBox();
+            tutorialbox.SetUpTutorial(TutorialTexts[TutorialStep], GameFont, TutorialModes[TutorialStep], true, new Vector2(60, 130), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX", 3, true);
+            tutorialbox.paragraph.ff_frame.SetForSpeech();
+            TutorialTimer = 0;
+
+            // The battle's first lessons point at the hero, then at the monsters.
+            TutorialArrowTargets = null;
+            if (TutorialStep == HeroArrowStep)
+            {
+                TutorialArrowTargets = new SmartObject[] { localplayer.heroes[SelectedLocalPlayerID] };
+            }
+            else if (TutorialStep == MonsterArrowStep && monsters != null)
+            {
+                TutorialArrowTargets = new SmartObject[System.Math.Min(NumberOfMonsters, tutorialarrows.Count)];
+                for (int i = 0; i < TutorialArrowTargets.Length; i++)
+                {
+                    TutorialArrowTargets[i] = monsters[i];
+                }
+            }
+            DrawTutorialArrow = TutorialArrowTargets != null;
+        }
+
+        /// <summary>
+        /// Runs the box shown, every frame: a tap shows the rest of its text, and a tap after that
+        /// (but not within half a second of the box opening) moves on to the next box, or ends
+        /// the run after the last one. The tutorial arrows follow what they point at.
+        /// </summary>
+        public void UpdateTutorial()
+        {
+            for (int i = 0; i < tutorialarrows.Count; i++)
+            {
+                tutorialarrows[i].UpdateTutorialArrow(DeltaTime);
+                tutorialarrows[i].fAlpha = 0;
+                if (TutorialArrowTargets != null && i < TutorialArrowTargets.Length)
+                {
+                    SmartObject target = TutorialArrowTargets[i];
+                    tutorialarrows[i].vLocation = TranslateLocationToWorldOffsetandScale(target.vLocation - new Vector2(0f, (target.HeadHeight + target.FlightHeight) * target.scale));
+                    tutorialarrows[i].fAlpha = 1;
+                }
+            }
+
+            if (tutorialbox == null)
+            {
+                return;
+            }
+            tutorialbox.UpdateTutorialBox(DeltaTime);
+            if (TutorialTexts == null)
+            {
+                return;
+            }
+
+            TutorialTimer += DeltaTime;
+            tutorialbox.CheckForTapToSkipText(MultiTouchTapArray, false, localplayer);
+
+            bool Tapped = false;
+            for (int i = 0; i < MultiTouchTapArray.Length; i++)
+            {
+                if (MultiTouchTapArray[i].X >= 0)
+                {
+                    Tapped = true;
+                }
+            }
+
+            if (Tapped && tutorialbox.paragraph.ParagraphIsComplete && TutorialTimer > 0.5f)
+            {
+                TutorialStep++;
+                if (TutorialStep < TutorialTexts.Length)
+                {
+                    ShowTutorialStep();
+                }
+                else
+                {
+                    if (TutorialToMarkCompleted >= 0)
+                    {
+                        Player.TutorialsCompletedArray[TutorialToMarkCompleted] = true;
+                        if (TutorialToMarkCompleted == TutorialArrayConverter.GetTutorialToInt(TutorialType.MenuItemsTutorial))
+                        {
+                            TutoialForItemsActive = false;
+                        }
+                    }
+                    ActiveTutorialMode ModeAfter = TutorialModeAfterLastBox;
+                    CloseTutorialBoxes();
+                    tutorialmode = ModeAfter;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Ends the tutorial at once: its box closes and the tutorial mode goes back to None.
+        /// </summary>
+        public void DeactivateTutorial()
+        {
+            CloseTutorialBoxes();
+            tutorialmode = ActiveTutorialMode.None;
+        }
+
+        void CloseTutorialBoxes()
+        {
+            if (TutorialTexts != null)
+            {
+                tutorialbox.DeactivateBox();
+            }
+            TutorialTexts = null;
+            TutorialArrowTargets = null;
+            HeroArrowStep = -1;
+            MonsterArrowStep = -1;
+            DrawTutorialArrow = false;
+        }
     }
 }
