@@ -18,7 +18,7 @@ namespace PrilaTro
         GameObject Cursor;
 
         /// <summary>
-        /// Sets the box up with Message, written at TextScale from the top left corner mTutPos and
+        /// Sets the box up with Message, written at mTutScale from the top left corner mTutPos and
         /// wrapped to the width mTutLength has in the font. TypeOutText types the text out
         /// letter by letter. A TutorialMode other than None makes that mode the game's tutorial
         /// mode. UseCursor shows a flashing cursor at the end of the finished text, to say a tap
@@ -43,7 +43,8 @@ namespace PrilaTro
         }
 
         /// <summary>
-        /// Any tap shows the rest of the text on the next update.
+        /// Any tap shows the rest of the text on the next update, so the same tap does not also
+        /// count as one on the finished text. The flag and the player do not change this.
         /// </summary>
         public void CheckForTapToSkipText(Vector2[] MultiTouchTapArray, bool HasPhoenixUpBeenViewedHowChanged, Player localplayer)
         {
