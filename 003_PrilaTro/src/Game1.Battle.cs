@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using PrilaTro.attack;
@@ -229,16 +230,18 @@ namespace PrilaTro
 				monsters[i].Attacking = false;
 				monsters[i].HasBeenCaught = false;
 				monsters[i].HiddenSelectedForAttack = false;
+				monsters[i].AllowCharacterMovement = true;
 				HealthLeftAfterPlayerAttack[i] = monsters[i].battledata.Health;
 				monsters[i].battledata.capturemessage.setIsBoss(monsters[i].Boss);
 				monsters[i].battledata.capturemessage.SetUpCaptuerMessage(monsters[i].battledata.Health, hero.battledata.CaptureDice <= 0);
 			}
 
 			dungeon.SetMonsterCount_and_Height(localplayer, monsters, Rnd, TreasureRoomActiveNow, SelectedLocalPlayerID);
-			if (CurrentRoom <= 1)
+			foreach (SmartObject member in PartyMembers(hero))
 			{
+				member.AllowCharacterMovement = true;
 				// The party walks in from the left at the start of the level.
-				foreach (SmartObject member in PartyMembers(hero))
+				if (CurrentRoom <= 1)
 				{
 					member.vLocation.X = member.TargetWorldPosition.X - ReferenceScreenRes.X;
 				}
@@ -324,9 +327,6 @@ namespace PrilaTro
 		Monster NewMonster(int MonsterID)
 		{
 			Monster monster = new Monster(Rnd, 0, MonsterID, false, 0);
-			monster.TemplateCharacterArrayIndexID = MonsterID;
-			monster.CharacterName = MonsterData.monstersdataobjects[MonsterID].Name;
-			monster.SetFlightAndOrigin();
 			monster.PokeSpawn(true);
 			// Between one roll and one more roll than the monster has dice before it attacks.
 			monster.monsterAIcontroller.MinNumberOfDiceRolls = 1;
@@ -421,6 +421,10 @@ namespace PrilaTro
 			}
 		}
 
+		/// <summary>
+		/// The enemies and the party's pets walk, fade and bob (the hero is UpdateGameLoop's); a
+		/// monster killed by poison is gone once it has faded.
+		/// </summary>
 		public void UpdateMonsters()
 		{
 			for (int i = 0; i < monsters.Length; i++)
@@ -428,17 +432,14 @@ namespace PrilaTro
 				if (monsters[i] is Monster monster)
 				{
 					monster.GenericSmartObjectUpdate(DeltaTime);
-					monster.UpdateCharacterPosition(DeltaTime);
 					monster.UpdateFlightSin(DeltaTime);
 				}
-				else if (monsters[i] is Hero opponent)
+				else
 				{
-					opponent.UpdateCharacterPosition(DeltaTime);
+					((Hero)monsters[i]).UpdateHero(DeltaTime);
 				}
-				monsters[i].UpdateColours(DeltaTime);
 				monsters[i].battledata.capturemessage.UpdateCanCapture(DeltaTime, monsters[i].battledata.CurrentPoisonValue);
 
-				// A monster killed by poison is gone once it has faded.
 				if (monsters[i].battledata.Dying && monsters[i].Dead == false && monsters[i].fAlpha == 0)
 				{
 					monsters[i].Dead = true;
@@ -447,14 +448,11 @@ namespace PrilaTro
 			}
 
 			Hero hero = localplayer.heroes[SelectedLocalPlayerID];
-			hero.UpdateCharacterPosition(DeltaTime);
 			for (int i = 0; i < hero.PetMonstersAssignToParty_IndexFromPetMonsters.Length; i++)
 			{
 				if (hero.PetMonstersAssignToParty_IndexFromPetMonsters[i] > -1)
 				{
-					Hero_PetMonsterController pet = hero.PetMonsters[hero.PetMonstersAssignToParty_IndexFromPetMonsters[i]];
-					pet.UpdatePetMonsterDuriangGame(DeltaTime);
-					pet.petmonster.UpdateCharacterPosition(DeltaTime);
+					hero.PetMonsters[hero.PetMonstersAssignToParty_IndexFromPetMonsters[i]].UpdatePetMonsterDuriangGame(DeltaTime);
 				}
 			}
 		}
@@ -517,7 +515,7 @@ namespace PrilaTro
 		/// </summary>
 		static bool IsRollableDice(DiceType dicetype)
 		{
-			return dicetype < DiceType.InactiveDice_LockedForever;
+			return dicetype < DiceType.InactiveDice_LockedForever || dicetype >= DiceType.MultiHealth;
 		}
 
 		static int RollableDiceCount(SmartObject character)
@@ -534,40 +532,41 @@ namespace PrilaTro
 		}
 
 		/// <summary>
-		/// The faces a die can land on, named in its type: "GreaterThanTwo" rolls 3 to 6, a
-		/// "Multiplier1_4" (or "Mult1_4") 1 to 4; any other 1 to 6.
+		/// The faces a die can land on, named in its type: a "GreaterThanTwo" (or "GreaterThan2")
+		/// rolls 3 to 6, a "Multiplier1_4" 1 to 4, a "Result3_6" 3 to 6; any other 1 to 6.
 		/// </summary>
 		static void GetDiceRange(DiceType dicetype, out int Low, out int High)
 		{
 			string name = dicetype.ToString();
 			Low = 1;
 			High = 6;
-			if (name.EndsWith("GreaterThanOne")) Low = 2;
-			else if (name.EndsWith("GreaterThanTwo")) Low = 3;
-			else if (name.EndsWith("GreaterThanThree")) Low = 4;
-			int Top = name.LastIndexOf("1_");
-			if (Top >= 0)
+			Match GreaterThan = Regex.Match(name, "GreaterThan(One|Two|Three|1|2|3)$");
+			if (GreaterThan.Success)
 			{
-				High = name[Top + 2] - '0';
+				string Over = GreaterThan.Groups[1].Value;
+				Low = 2 + Math.Max(Array.IndexOf(new[] { "One", "Two", "Three" }, Over), Array.IndexOf(new[] { "1", "2", "3" }, Over));
+			}
+			Match Range = Regex.Match(name, "([1-6])_([1-6])$");
+			if (Range.Success)
+			{
+				Low = Range.Groups[1].Value[0] - '0';
+				High = Range.Groups[2].Value[0] - '0';
 			}
 		}
 
 		/// <summary>
-		/// How many times its face a die counts, named in its type: a "TimesThree" die counts
-		/// three times.
+		/// How many times its face a die counts, named in its type: a "TimesThree" (or "Times3",
+		/// "Times_3") die counts three times.
 		/// </summary>
 		static int GetDiceTimes(DiceType dicetype)
 		{
-			string name = dicetype.ToString().ToLowerInvariant();
-			string[] times = { "timestwo", "timesthree", "timesfour", "timesfive", "timessix" };
-			for (int i = 0; i < times.Length; i++)
+			Match Times = Regex.Match(dicetype.ToString(), "Times_?(two|three|four|five|six|[2-6])$", RegexOptions.IgnoreCase);
+			if (Times.Success == false)
 			{
-				if (name.EndsWith(times[i]))
-				{
-					return i + 2;
-				}
+				return 1;
 			}
-			return 1;
+			int Word = Array.IndexOf(new[] { "two", "three", "four", "five", "six" }, Times.Groups[1].Value.ToLowerInvariant());
+			return Word >= 0 ? Word + 2 : Times.Groups[1].Value[0] - '0';
 		}
 
 		/// <summary>
@@ -699,14 +698,18 @@ namespace PrilaTro
 		void AddDicePoints(DiceType dicetype, int Rolled)
 		{
 			int Points = Rolled * GetDiceTimes(dicetype);
+			// The "Multi" dice reach every enemy (or heal the whole party).
+			bool MultiTarget = dicetype >= DiceType.MultiHealth;
 			if (Dice.IsThisAPoisonDice(dicetype))
 			{
+				MultiTargetDicePoison |= MultiTarget;
 				CurrentPoisonAttackValue += Points;
 				CurrentRollingPoisonDiceValue_JustDice += Points;
 			}
 			else if (Dice.IsThisAHealthDice(dicetype))
 			{
-				if (dicetype.ToString().Contains("Mult"))
+				MultiTargetDiceForHealth |= MultiTarget;
+				if (Dice.IsThisAMultiplierDice(dicetype))
 				{
 					CurrentHealthBonusValue *= Rolled;
 				}
@@ -718,6 +721,7 @@ namespace PrilaTro
 			}
 			else if (Dice.IsThisAnAttackDice(dicetype))
 			{
+				MultiTargetDiceAttack |= MultiTarget;
 				if (Dice.IsThisAMultiplierDice(dicetype))
 				{
 					CurrentAttackValue *= Rolled;
