@@ -74,7 +74,7 @@ namespace PrilaTro
 			pausemanager = new PauseManager(pointspritebatchtoplayer, SpriteSheet, GameFont, SFXVolume, MusicVolume);
 			pheonixebirthFX = new PheonixUp_RebirthEffect();
 			HUDFrame = new HudFrame();
-			CharacterPointer = new TutorialArrow(true);
+			CharacterPointer = new TutorialArrow(false);
 			tutorialhand = new TutorialHand();
 			DungeonRoomNumberGameObject = new GameObject();
 			pvp_trphyChestManager = new PVP_Criticals.PVP_Trophychest_Manager();
