@@ -61,6 +61,17 @@ namespace PrilaTro
         /// The character pops in when it first appears.
         /// </summary>
         public bool PokeSpawningActive = true;
+        /// <summary>
+        /// Killed by poison and waiting for the phoenix-up offer that could revive it.
+        /// </summary>
+        public bool CharacterIsWaitingForRevivalFromPoisonMessage;
+
+        /// <summary>
+        /// How fast, in world pixels a second, the character walks to TargetWorldPosition; and how
+        /// wide its body is, in sprite pixels.
+        /// </summary>
+        public float WalkSpeed = 300f;
+        public int CharacterWidth;
 
         /// <summary>
         /// The tint the character is drawn with now.
@@ -77,6 +88,10 @@ namespace PrilaTro
         public virtual void TakeDamage(int Damage, DicePointsType PointsType)
         {
             battledata.Health = Math.Max(0, battledata.Health - Damage);
+            if (battledata.characterhealthbar != null)
+            {
+                battledata.characterhealthbar.SetBarColours(battledata.Health, true);
+            }
         }
 
         public void IncreaseHealth(int ExtraHealth)
@@ -145,6 +160,76 @@ namespace PrilaTro
                 Frame = frame;
                 SetAnimationDrawRectangle();
             }
+        }
+
+        /// <summary>
+        /// While AllowCharacterMovement is on, walks straight to TargetWorldPosition at WalkSpeed,
+        /// stepping through the walk, and stands once it is there.
+        /// </summary>
+        public virtual void UpdateCharacterPosition(float DeltaTime)
+        {
+            if (!AllowCharacterMovement || vLocation == TargetWorldPosition)
+            {
+                return;
+            }
+            Vector2 ToTarget = TargetWorldPosition - vLocation;
+            float Step = WalkSpeed * DeltaTime;
+            if (ToTarget.Length() <= Step)
+            {
+                vLocation = TargetWorldPosition;
+                SetStandingDrawRectangle();
+            }
+            else
+            {
+                vLocation += Vector2.Normalize(ToTarget) * Step;
+                UpdateAnimation(DeltaTime);
+            }
+        }
+
+        /// <summary>
+        /// The update every character gets each frame in a scene: its fades, its walk and its
+        /// health bar.
+        /// </summary>
+        public void GenericSmartObjectUpdate(float DeltaTime)
+        {
+            UpdateColours(DeltaTime);
+            UpdateCharacterPosition(DeltaTime);
+            if (battledata.characterhealthbar != null)
+            {
+                battledata.characterhealthbar.UpdateHealthBar(DeltaTime);
+            }
+        }
+
+        /// <summary>
+        /// The character in the world, facing its side, and over its head its health bar at
+        /// HealthBarScale while bars are shown for its kind.
+        /// </summary>
+        public void DrawSmartObject(SpriteBatch pointspritebatch, Texture2D SpriteSheet, SpriteBatch spritebatch, SpriteFont GameFont, int HealthBarScale, Texture2D HUDSheet)
+        {
+            Vector2 Offset = GetDrawOffset();
+            SimpleDrawCharacter(pointspritebatch, SpriteSheet, true, Offset);
+            if (ShowsHealthBar() && battledata.characterhealthbar != null && !Dead)
+            {
+                const int BarWidth = 30;
+                Vector2 OverHead = vLocation + Offset - new Vector2(0f, (FlightHeight + DrawRect.Height) * scale + 15f);
+                Vector2 Location = Game1.TranslateLocationToWorldOffsetandScale(OverHead) - new Vector2(BarWidth * HealthBarScale * 0.5f, 0f);
+                battledata.characterhealthbar.DrawHealthBar(ref Location, pointspritebatch, SpriteSheet, GameFont, false, false, HealthBarScale, false, BarWidth, 0, fAlpha,
+                    battledata.ElementType, HUDSheet, battledata.capturemessage.bActive);
+            }
+        }
+
+        /// <summary>
+        /// Where the character is drawn from its place, and whether its health bar shows: what the
+        /// kinds of character change.
+        /// </summary>
+        protected virtual Vector2 GetDrawOffset()
+        {
+            return Vector2.Zero;
+        }
+
+        protected virtual bool ShowsHealthBar()
+        {
+            return false;
         }
 
         public void SimpleDrawCharacter(SpriteBatch spritebatch, Texture2D SpriteSheet, bool InTheWorld, Vector2 Offset)

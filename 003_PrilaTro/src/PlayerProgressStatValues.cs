@@ -1,0 +1,7 @@
+namespace PrilaTro
+{
+    public enum PlayerProgressStatValues
+    {
+        StatsBuildingMaterialsUsed,
+    }
+}
