@@ -34,7 +34,7 @@ namespace PrilaTro
 
         /// <summary>
         /// An EmptySlot monster is left blank for its caller to fill; any other is set up as
-        /// monster Monster_ID, at level Level and rank Rank.
+        /// monster Monster_ID at level Level, with that level's health, and rank Rank.
         /// </summary>
         public Monster(Random rnd, int Level, int Monster_ID, bool EmptySlot, int Rank)
         {
@@ -44,6 +44,8 @@ namespace PrilaTro
             {
                 SetMonsterData(Monster_ID, rnd);
                 battledata.CurrentXPLevel = Level;
+                battledata.SetStartingHealth(BattleData.GetMonsterHPFromMonsterIDAndLevel(Monster_ID, Level));
+                battledata.characterhealthbar = new CharacterHealthBar(battledata.MaxHealth);
             }
         }
 
