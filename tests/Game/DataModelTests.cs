@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using Microsoft.Xna.Framework;
 using PrilaTro;
@@ -31,6 +30,7 @@ namespace Tests.Game
             Assert.True(player.heroes[0].IsUnlocked);
             Assert.All(player.heroes[1..], h => Assert.False(h.IsUnlocked));
             Assert.All(player.heroes, h => Assert.All(h.PetMonsters, p => Assert.Equal(-1, p.MonsterID)));
+            Assert.All(player.heroes, h => Assert.True(Dice.DoesThisDiceTypeRollAOne(h.battledata.ActiveDiceList[0])));
             Assert.All(player.MonstersSeenOrCaptured, s => Assert.Equal((int)CapturedState.NotSeen, s));
             Assert.All(player.ItemsCollected_Unassigned, s => Assert.Equal(-1, s));
             Assert.Equal(Player.UncutDiceCount, Player.GetCurrentVallidatedUncutDiceCount());
@@ -63,6 +63,23 @@ namespace Tests.Game
             Assert.Equal(MonsterData.monstersdataobjects[42].Name, loaded.PetMonsters[1].petmonster.CharacterName);
             Assert.Equal(1, loaded.PetMonstersAssignToParty_IndexFromPetMonsters[0]);
         }
+
+        [Theory]
+        [InlineData(DiceType.Attack, true)]
+        [InlineData(DiceType.AttackDiceTimestwo, true)]
+        [InlineData(DiceType.PoisonDice, true)]
+        [InlineData(DiceType.Attack_GreaterThanOne, false)]
+        [InlineData(DiceType.Attack_Multiplier1_2, false)]
+        [InlineData(DiceType.Health, false)]
+        public void OnlyRiskyDiceRollAOne(DiceType dicetype, bool rollsAOne)
+            => Assert.Equal(rollsAOne, Dice.DoesThisDiceTypeRollAOne(dicetype));
+
+        [Theory]
+        [InlineData(0, WorldMapZone.NearbyVillage, "Battle School")]
+        [InlineData(9, WorldMapZone.Lake, "Atlantian Ruins")]
+        [InlineData(10, WorldMapZone.Lake, "Aqueous Lake Of water 11")]
+        public void LevelsAreNamedFromTheTextTable(int levelIndex, WorldMapZone zone, string name)
+            => Assert.Equal(name, Game1.GetLevelName(levelIndex, zone));
 
         [Theory]
         [InlineData(0, 1)]
