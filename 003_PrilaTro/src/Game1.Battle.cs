@@ -136,12 +136,6 @@ namespace PrilaTro
 				member.IsOpponnet = false;
 			}
 
-			Player.LevelsPlayed++;
-			if (PVP_Active == false)
-			{
-				Player.Stat_AllTime_SinglePlayerGamesPlayed++;
-			}
-
 			gameroundstate = GameRoundState.DungeonIntroSetUp;
 		}
 
@@ -263,10 +257,6 @@ namespace PrilaTro
 		void FinishLevel()
 		{
 			LevelCompleteLeavingDungeon = true;
-			if (PVP_Active == false)
-			{
-				Player.Stat_AllTime_SinglePlayerGamesWon++;
-			}
 			screenfade.BeginFade(true);
 			nextgamestate = RiskyTowerActive ? GameState.RiskyTowerRewardScreenSetUp : GameState.QuestResultsSetUp;
 		}

@@ -5,15 +5,15 @@ namespace PrilaTro
     /// <summary>
     /// Turns the points rolled for an attack into the damage dealt, once the attacker's element
     /// against the defender's (Element_EffectsCalculator) and the items both of them hold are
-    /// counted. Item modifiers in ItemArray are percentages: the attacker's attack mods for its
-    /// element and the general attack mod add, the defender's defence mods for that element and
-    /// the general defence mod take away. One attacker and one defender are held at a time.
+    /// counted. Item modifiers in ItemArray are percentages: the attacker's items add their attack
+    /// mod for the attacker's element (the neutral one for any other), the defender's items take
+    /// away their defence mod for that element. One attacker and one defender are held at a time.
     /// </summary>
     public static class ItemEffectsCalculator
     {
         static BattleData AttackerData;
         static BattleData DefenderData;
-        static int[] AttackerItemIDs;
+        static ItemsHeldByCharacter AttackerItems;
 
         /// <summary>
         /// The last total modifier as a fraction: 0 leaves the points as rolled, 1 doubles them,
@@ -24,12 +24,12 @@ namespace PrilaTro
         public static void SetAttackerElement(SmartObject Attacker)
         {
             AttackerData = Attacker.battledata;
-            AttackerItemIDs = Attacker.battledata.AssignedItemIndexes;
+            AttackerItems = Attacker.battledata.itemsheld;
         }
 
         public static void SetAttackerItemIDArray(SmartObject Attacker)
         {
-            AttackerItemIDs = Attacker.battledata.AssignedItemIndexes;
+            AttackerItems = Attacker.battledata.itemsheld;
         }
 
         public static void SetDefenderEnemyElement(SmartObject Defender)
@@ -65,6 +65,9 @@ namespace PrilaTro
             return Math.Max(0, (int)(CurrentAttackValue * (1f + TotalPercentModifier)));
         }
 
+        /// <summary>
+        /// The percentages of the items held (an item ID of -1 is an empty slot).
+        /// </summary>
         static void ItemModifiers(out float ItemAttackPercent, out float ItemDefencePercent)
         {
             ItemAttackPercent = 0;
@@ -75,27 +78,29 @@ namespace PrilaTro
             }
             Element_Or_AttackType element = AttackerData.ElementType;
 
-            if (AttackerItemIDs != null)
+            foreach (Item held in AttackerItems.items)
             {
-                for (int i = 0; i < AttackerItemIDs.Length; i++)
+                if (held.ItemID > -1)
                 {
-                    ItemData item = ItemArray.itemsArray[AttackerItemIDs[i]];
-                    ItemAttackPercent += item.AttackMod;
+                    ItemData item = ItemArray.itemsArray[held.ItemID];
                     if (element == Element_Or_AttackType.Fire) ItemAttackPercent += item.FireAttackMod;
                     else if (element == Element_Or_AttackType.Water) ItemAttackPercent += item.WaterAttackMod;
                     else if (element == Element_Or_AttackType.Forest) ItemAttackPercent += item.ForestAttackMod;
-                    else if (element == Element_Or_AttackType.Neutral) ItemAttackPercent += item.NeutralMod;
+                    else ItemAttackPercent += item.AttackMod;
                 }
             }
-            if (DefenderData != null && DefenderData.AssignedItemIndexes != null)
+            if (DefenderData != null)
             {
-                for (int i = 0; i < DefenderData.AssignedItemIndexes.Length; i++)
+                foreach (Item held in DefenderData.itemsheld.items)
                 {
-                    ItemData item = ItemArray.itemsArray[DefenderData.AssignedItemIndexes[i]];
-                    ItemDefencePercent += item.AttackDefenceMod;
-                    if (element == Element_Or_AttackType.Fire) ItemDefencePercent += item.FireDefenceMod;
-                    else if (element == Element_Or_AttackType.Water) ItemDefencePercent += item.WaterDefenceMod;
-                    else if (element == Element_Or_AttackType.Forest) ItemDefencePercent += item.ForestDefenceMod;
+                    if (held.ItemID > -1)
+                    {
+                        ItemData item = ItemArray.itemsArray[held.ItemID];
+                        if (element == Element_Or_AttackType.Fire) ItemDefencePercent += item.FireDefenceMod;
+                        else if (element == Element_Or_AttackType.Water) ItemDefencePercent += item.WaterDefenceMod;
+                        else if (element == Element_Or_AttackType.Forest) ItemDefencePercent += item.ForestDefenceMod;
+                        else ItemDefencePercent += item.AttackDefenceMod;
+                    }
                 }
             }
         }

@@ -7,6 +7,14 @@ namespace Tests.Game
 {
     public class BattleTests
     {
+        public BattleTests()
+        {
+            HeroData.SetUpHeroArray();
+            ItemArray.SetUpItems();
+            BossDataArray.SetUpBossDataArray();
+            MonsterData.SetUpMonsterArray();
+        }
+
         /// <summary>Runs the capture dice game, tapping to roll every frame, until it ends.</summary>
         static bool PlayCaptureGame(SmartObject monster, Hero hero)
         {
@@ -36,20 +44,21 @@ namespace Tests.Game
         }
 
         [Theory]
-        [InlineData(Element_Or_AttackType.Fire, Element_Or_AttackType.Forest, 20)]
-        [InlineData(Element_Or_AttackType.Fire, Element_Or_AttackType.Water, 5)]
-        [InlineData(Element_Or_AttackType.Fire, Element_Or_AttackType.Fire, 10)]
-        public void AttackPointsAreTurnedIntoDamageByTheElements(Element_Or_AttackType attacker, Element_Or_AttackType defender, int damage)
+        [InlineData(Element_Or_AttackType.Fire, Element_Or_AttackType.Forest, -1, 200)]
+        [InlineData(Element_Or_AttackType.Fire, Element_Or_AttackType.Water, -1, 50)]
+        [InlineData(Element_Or_AttackType.Fire, Element_Or_AttackType.Fire, -1, 100)]
+        [InlineData(Element_Or_AttackType.Fire, Element_Or_AttackType.Fire, 2, 103)]   // the amber chain: +3% to fire attacks
+        public void AttackPointsAreTurnedIntoDamageByElementsAndItems(Element_Or_AttackType attacker, Element_Or_AttackType defender, int heldItem, int damage)
         {
-            ItemArray.SetUpItems();
             var a = new Monster(Game1.Rnd, 0, 1, false, 0);
             var d = new Monster(Game1.Rnd, 0, 1, false, 0);
             a.battledata.ElementType = attacker;
             d.battledata.ElementType = defender;
+            a.battledata.itemsheld.items[0].ItemID = heldItem;
 
             ItemEffectsCalculator.SetAttackerElement(a);
             ItemEffectsCalculator.SetDefenderEnemyElement(d);
-            Assert.Equal(damage, ItemEffectsCalculator.ConvertAttackPointsToValueWithItems(10));
+            Assert.Equal(damage, ItemEffectsCalculator.ConvertAttackPointsToValueWithItems(100));
         }
     }
 }
