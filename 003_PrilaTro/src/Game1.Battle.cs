@@ -120,6 +120,7 @@ namespace PrilaTro
 				MaximumRoomsOnThisLevel = RiskyTowerFloors;
 			}
 
+			SetUpDungeonDataArrays();
 			FTUE_MonsterSpawnOverride.SetUpMonserSPawnOverried_CallAtSetUpGame();
 			GameBalancing_LootDrop.ResetLootList();
 			BossDataArray.SetUpBossDataArray();
@@ -137,6 +138,48 @@ namespace PrilaTro
 			}
 
 			gameroundstate = GameRoundState.DungeonIntroSetUp;
+		}
+
+		/// <summary>
+		/// How the levels of each area look (Dungeon reads them by level): in their plainest form,
+		/// one look per area, the same for each of its levels.
+		/// </summary>
+		static void SetUpDungeonDataArrays()
+		{
+			DungeonDataArray_NearbyVillage = AreaDungeons(DungeonFloorType.LargeTiles, DungeonWallType.WallAndBricks, DungeonFeatureType.OriginalPillar, DungeonFarBackgroundType.Hills, SkyFeatureType.Clouds1, new Color(120, 180, 255));
+			DungeonDataArray_ValleyOfTombs = AreaDungeons(DungeonFloorType.Sand, DungeonWallType.MouldyStones, DungeonFeatureType.Gravestone, DungeonFarBackgroundType.Ruins, SkyFeatureType.None, new Color(230, 190, 120));
+			DungeonDataArray_CavesofHotFire = AreaDungeons(DungeonFloorType.Lava, DungeonWallType.OrangeBricks, DungeonFeatureType.Lava, DungeonFarBackgroundType.LavaMountains, SkyFeatureType.None, new Color(120, 30, 20));
+			DungeonDataArray_ForestOfTrees = AreaDungeons(DungeonFloorType.JungleFloor, DungeonWallType.Forest, DungeonFeatureType.BigTree, DungeonFarBackgroundType.DenseForest, SkyFeatureType.Clouds1, new Color(140, 200, 140));
+			DungeonDataArray_Lake = AreaDungeons(DungeonFloorType.Riverside, DungeonWallType.Moss, DungeonFeatureType.Mangrove, DungeonFarBackgroundType.Sea, SkyFeatureType.Clouds1, new Color(100, 170, 230));
+		}
+
+		/// <summary>
+		/// Enough levels for an area's level numbers (level 0 to 15).
+		/// </summary>
+		const int LevelsPerAreaTable = 16;
+
+		static DungeonDefiniton[] AreaDungeons(DungeonFloorType floor, DungeonWallType wall, DungeonFeatureType feature, DungeonFarBackgroundType farbackground, SkyFeatureType sky, Color SkyColour)
+		{
+			DungeonDefiniton[] levels = new DungeonDefiniton[LevelsPerAreaTable];
+			for (int i = 0; i < levels.Length; i++)
+			{
+				levels[i] = new DungeonDefiniton
+				{
+					dungeontheme = DungeonTheme.Custom,
+					dungeonfloortype = floor,
+					dungeonwalltype = wall,
+					dungeonfeaturetype = feature,
+					farbackgroundtype = farbackground,
+					skyfeaturetype = sky,
+					SkyClr = SkyColour,
+					SkyClrBottom = Color.Lerp(SkyColour, Color.White, 0.5f),
+					FarBackGroundClr = Color.Lerp(SkyColour, Color.Gray, 0.5f),
+					WallClr = Color.White,
+					FloorClr = Color.White,
+					FeatureClr = Color.White,
+				};
+			}
+			return levels;
 		}
 
 		/// <summary>
