@@ -56,6 +56,7 @@ namespace PrilaTro
 		static readonly Rectangle DiceTrayArea = new Rectangle(0, 560, 820, 208);
 		const float DiceRowHeight = 690;
 		const float DiceSpacing = 110;
+		const float DiceScale = 5;
 
 		#region Level and rooms
 		public void SetUpGame()
@@ -121,9 +122,10 @@ namespace PrilaTro
 			}
 
 			SetUpDungeonDataArrays();
+			// The loop steps the dungeon before its intro makes each room's own.
+			dungeon = new Dungeon(Rnd, localplayer, null, false, false, SelectedLocalPlayerID);
 			FTUE_MonsterSpawnOverride.SetUpMonserSPawnOverried_CallAtSetUpGame();
 			GameBalancing_LootDrop.ResetLootList();
-			BossDataArray.SetUpBossDataArray();
 
 			// The party starts the level healed and alive, off to the left, and walks in.
 			Hero hero = localplayer.heroes[SelectedLocalPlayerID];
@@ -535,6 +537,7 @@ namespace PrilaTro
 			for (int i = 0; i < dicelist.Length; i++)
 			{
 				Gamedice[i] = new Dice(Rnd, 1, 6, dicelist[i], character.battledata.ElementType);
+				Gamedice[i].scale = DiceScale;
 				Gamedice[i].vLocation = new Vector2(DiceTrayArea.Center.X + (i - (dicelist.Length - 1) * 0.5f) * DiceSpacing, DiceRowHeight);
 			}
 			NumberOfDiceRolling = 0;

@@ -1,5 +1,6 @@
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.Graphics;
 
 namespace PrilaTro
 {
@@ -169,6 +170,22 @@ namespace PrilaTro
                 MonsterBeingCaptured.HasBeenCaught = true;
             }
             return true;
+        }
+
+        /// <summary>
+        /// The capture dice, the living ones raised, under the capture value left to roll off.
+        /// </summary>
+        public void DrawGameOverlay(SpriteBatch pointspritebatchtoplayer, Texture2D SpriteSheet, SpriteFont GameFont, Game1 Game1Instance)
+        {
+            if (capturedice == null)
+            {
+                return;
+            }
+            for (int i = 0; i < capturedice.Length; i++)
+            {
+                capturedice[i].DrawCaptireDice(pointspritebatchtoplayer, SpriteSheet, Vector2.Zero, new Vector2(0, -20), GameFont, Game1Instance);
+            }
+            capturehealthbars.DrawHealthBar(pointspritebatchtoplayer, SpriteSheet, GameFont, MonsterBeingCaptured);
         }
     }
 }

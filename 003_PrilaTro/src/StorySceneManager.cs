@@ -103,5 +103,13 @@ namespace PrilaTro
                 LoadStoryEvent(localplayer, GameFont);
             }
         }
+
+        public void DrawStoryRoom(SpriteBatch pointspritebatchtoplayer, SpriteFont GameFont, Texture2D HUDSheet)
+        {
+            if (StoryComplete == false && storyeventtype != StoryEventType.CaptureDiceMiniGameNoTextBox)
+            {
+                textbox.DrawTutorialBox(GameFont, pointspritebatchtoplayer, HUDSheet);
+            }
+        }
     }
 }
