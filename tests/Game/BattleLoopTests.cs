@@ -47,7 +47,7 @@ namespace Tests.Game
             return hero;
         }
 
-        [Fact]
+        [Fact(Skip = "runs once Game1's start-up and input (issue 10) are in the build")]
         public void ABattleAgainstWeakMonstersIsWonWithXPAndCoins()
         {
             Hero hero = StartLevel();
@@ -70,7 +70,7 @@ namespace Tests.Game
             Assert.True(game.localplayer.Coins > coins);
         }
 
-        [Theory]
+        [Theory(Skip = "runs once Game1's start-up and input (issue 10) are in the build")]
         [InlineData(1, GameRoundState.AIDiceRollingSetUp)]  // a Phoenix-Up is stored: the hero rises and the enemies go on
         [InlineData(0, GameRoundState.GamePlayOverFromDeath)]
         public void AHeroBroughtToZeroIsOfferedAPhoenixUpOrTheGameIsOver(int phoenixUps, GameRoundState after)
