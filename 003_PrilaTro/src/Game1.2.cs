@@ -158,6 +158,7 @@ namespace PrilaTro
 
 
            KongregateApple.mInstance.InitKongregateAPI();
+           KongregateApple.mInstance.InitMetrics(this);
 
            Platform_GamePadSupported = false;
         }

@@ -113,6 +113,9 @@ namespace PrilaTro.PVP_Mode
                 IpList.Enqueue("132.163.4.101");
                 IpList.Enqueue("132.163.4.102");
                 IpList.Enqueue("132.163.4.103");
+
+                // The setting DAYTIME_SERVERS (host:port list) puts this machine's daytime responder in place of the list.
+                IpList = new Queue<string>((Environment.GetEnvironmentVariable("DAYTIME_SERVERS") ?? "127.0.0.1:1313").Split(','));
             }
 
             // A copy is consumed so that the shared list keeps its full contents for the next
@@ -131,7 +134,7 @@ namespace PrilaTro.PVP_Mode
                 string ipAddy = ipList.Dequeue();
                 // Port 13 is the daytime protocol, which sends one text line of the time and
                 // closes.
-                EndPoint Ep = new IPEndPoint(IPAddress.Parse(ipAddy), 13);
+                EndPoint Ep = IPEndPoint.Parse(ipAddy.Contains(":") ? ipAddy : ipAddy + ":13");
 
                 Encoding ASCII = new UTF8Encoding();
                 using (Socket socket = new Socket(Ep.AddressFamily, SocketType.Stream, ProtocolType.Tcp))

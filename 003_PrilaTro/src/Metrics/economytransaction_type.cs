@@ -1,7 +1,8 @@
-// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
-
 namespace PrilaTro.Metrics
 {
+    /// <summary>
+    /// What premium currency was spent on (the "type" of an economy_transactions event).
+    /// </summary>
     public enum economytransaction_type
     {
         FreezeMonsterInCryoRoom,

@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using Amazon.DynamoDBv2;
+using Amazon.Runtime;
+using PrilaTro;
+using PrilaTro.Database;
+using PrilaTro.PVP_Mode;
+using Xunit;
+
+namespace Tests.Game
+{
+    /// <summary>Saves, the cloud, the online tables and the server time, against the local servers
+    /// (stubs/servers) at the settings DYNAMODB_ENDPOINT and DAYTIME_SERVERS.</summary>
+    public class PersistenceTests
+    {
+        static string DynamoDB => Environment.GetEnvironmentVariable("DYNAMODB_ENDPOINT") ?? "127.0.0.1:4567";
+
+        /// <summary>The tables' client as sign-in makes it (SignInController.SetSignInType).</summary>
+        static void UseTables(string endpoint)
+        {
+            var client = new AmazonDynamoDBClient(new BasicAWSCredentials("local", "local"), new AmazonDynamoDBConfig { ServiceURL = "http://" + endpoint });
+            PlayerDataClient.SetClient(client);
+            HeroPartyClient.SetClient(client);
+        }
+
+        static string NewPlayerId() => Guid.NewGuid().ToString("N");
+
+        [Fact]
+        public void BattleRecordsAreAddedReadAndCleared()
+        {
+            UseTables(DynamoDB);
+            string id = NewPlayerId();
+            Assert.Equal(0, PlayerDataClient.WriteBattleEntryToTable(id, new MemoryStream(new byte[] { 1, 2 })));
+            Assert.Equal(0, PlayerDataClient.WriteBattleEntryToTable(id, new MemoryStream(new byte[] { 3 })));
+
+            var records = new List<MemoryStream>();
+            string version = "";
+            Assert.Equal(0, PlayerDataClient.GetBattleEntryFromTable(id, ref records, ref version));
+            Assert.Equal(2, records.Count);
+            Assert.Equal(Game1.MultiPlayerVersionNumber.ToString(), version);
+
+            Assert.Equal(0, PlayerDataClient.ClearBattleEntryFromTable(id));
+            records = new List<MemoryStream>();
+            PlayerDataClient.GetBattleEntryFromTable(id, ref records, ref version);
+            Assert.Empty(records);
+        }
+
+        [Fact]
+        public void TrophyAndMultiplayerDiceComeBackAsWritten()
+        {
+            UseTables(DynamoDB);
+            string id = NewPlayerId();
+            var dice = new PlayerDataClient.MultiPlayerDiceStruct(3, 12, 9) { TimeStampString = "2501311545" };
+            Assert.Equal(0, PlayerDataClient.WriteMultiplayerDataDice(id, dice));
+            Assert.Equal(0, PlayerDataClient.WriteTrophyDiceToServer(id, 14));
+
+            var read = new PlayerDataClient.MultiPlayerDiceStruct();
+            Assert.Equal(0, PlayerDataClient.ReadMultiplayerDataDice(id, ref read));
+            Assert.Equal((3, 14, 9, "2501311545", id), (read.FrozenDice, read.TrophyDice, read.PrivateDice, read.TimeStampString, read.UID));
+        }
+
+        [Theory]
+        [InlineData(true, ERRORCODE.NOT_FOUND)]
+        [InlineData(false, ERRORCODE.FAILED)]
+        public void AHeroPartyReadTellsAMissingRowFromAFailure(bool serverThere, ERRORCODE expected)
+        {
+            UseTables(serverThere ? DynamoDB : "127.0.0.1:9");
+            int code = -1;
+            Assert.Equal("", HeroPartyClient.GetRandomValueAttributeFromHeroPartyTable(5, NewPlayerId(), ref code));
+            Assert.Equal((int)expected, code);
+        }
+
+        [Fact]
+        public void ARefusedWriteLeavesTheServersErrorCode()
+        {
+            UseTables(DynamoDB);
+            string rangekey = "";
+            // An empty binary set is refused by DynamoDB.
+            Assert.Equal(1, HeroPartyClient.PutAllHeroesIntoXTable(NewPlayerId(), "Hero", new List<MemoryStream>(), ref rangekey, "0,1_", "0,0_"));
+            Assert.Equal("ValidationException", HeroPartyClient.ErrorCode);
+        }
+
+        /// <summary>Asks for the server time with the daytime servers given, as the setting would give them.</summary>
+        static DateTime ServerTimeFrom(string servers)
+        {
+            string setting = Environment.GetEnvironmentVariable("DAYTIME_SERVERS");
+            var ipList = typeof(PVP_NetworkEvents).GetField("IpList", BindingFlags.NonPublic | BindingFlags.Static);
+            try
+            {
+                Environment.SetEnvironmentVariable("DAYTIME_SERVERS", servers);
+                ipList.SetValue(null, null);
+                ServerDateTime.GetServerDateTime();
+                SpinWait.SpinUntil(() => !ServerDateTime.GettingDateTimeFromServer, 30000);
+                return ServerDateTime.ServerDataTime;
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("DAYTIME_SERVERS", setting);
+                ipList.SetValue(null, null);
+            }
+        }
+
+        [Fact]
+        public void ServerTimeComesFromTheDaytimeServer()
+        {
+            DateTime before = DateTime.UtcNow;
+            DateTime time = ServerTimeFrom(Environment.GetEnvironmentVariable("DAYTIME_SERVERS") ?? "127.0.0.1:1313");
+            // To the minute, with the two-digit year the game reads (PlayerDataClient.ConvertStringToDateTime).
+            Assert.InRange(time.AddYears(2000), before.AddMinutes(-1), DateTime.UtcNow);
+        }
+
+        [Fact]
+        public void AnEmptyAnswerLeavesNoServerTime()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Task.Run(async () =>
+            {
+                while (true)
+                    using (var socket = await listener.AcceptSocketAsync())
+                        socket.Send(new byte[] { (byte)'\n', (byte)'\n' });
+            });
+            Assert.Equal(default, ServerTimeFrom("127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port));
+            listener.Stop();
+        }
+    }
+}
