@@ -413,6 +413,7 @@ namespace PrilaTro
         internal const string JobCenterRandomDialogue01 = "Job Center Random Dialogue 01";
         internal const string JobCenterRandomDialogue02 = "Job Center Random Dialogue 02";
         internal const string LarryIntro1 = "Larry Intro 1";
+        internal const string MigrationReward = "Migration Reward";
         internal const string MonsterBargain01_SaleVersion = "Monster Bargain 01 Sale Version";
         internal const string MonsterBargain02 = "Monster Bargain 02";
         internal const string MonsterBargain02_SaleVersion = "Monster Bargain 02 Sale Version";

@@ -11,6 +11,7 @@ using Amazon.Runtime;
 using PrilaTro;
 using PrilaTro.Database;
 using PrilaTro.PVP_Mode;
+using PrilaTro.SaveSystem;
 using Xunit;
 
 namespace Tests.Game
@@ -84,6 +85,50 @@ namespace Tests.Game
             // An empty binary set is refused by DynamoDB.
             Assert.Equal(1, HeroPartyClient.PutAllHeroesIntoXTable(NewPlayerId(), "Hero", new List<MemoryStream>(), ref rangekey, "0,1_", "0,0_"));
             Assert.Equal("ValidationException", HeroPartyClient.ErrorCode);
+        }
+
+        const string NeedsPlayer = "runs once Player (area C) sets up a player's arrays and heroes";
+
+        /// <summary>A player with something in each part of the save, saved as the game saves (its version set as Game1's constructor sets it).</summary>
+        static Player SavedPlayer(int coins)
+        {
+            Game1.VersionNumber = Game1.migrationVersionNumber;
+            var player = new Player { Coins = coins };
+            player.heroes[0].battledata.CurrentXPLevel = 7;
+            Player.UncutDiceCount = 56;
+            Game1.CinemaStampsCollected = 3;
+            SaveLoad.SaveScores(player);
+            Player.UncutDiceCount = 0;
+            Game1.CinemaStampsCollected = 0;
+            return player;
+        }
+
+        [Fact(Skip = NeedsPlayer)]
+        public void ASavedPlayerLoadsBackAsItWasSaved()
+        {
+            SavedPlayer(1234);
+            var loaded = new Player();
+            SaveSelectionHandler.LoadForCorrectDataSystem(loaded);
+            Assert.Equal((1234, 56, 3, 7), (loaded.Coins, Player.UncutDiceCount, Game1.CinemaStampsCollected, loaded.heroes[0].battledata.CurrentXPLevel));
+        }
+
+        [Fact(Skip = NeedsPlayer)]
+        public void ACloudSaveComesBackIntoThePlayer()
+        {
+            UseTables(DynamoDB);
+            SignInController.mInstance.SetPlayerID(NewPlayerId());
+            SavedPlayer(4321);
+            CloudSave.Upload();
+            SpinWait.SpinUntil(() => !CloudSave.IsUploading, 30000);
+            Assert.True(CloudSave.IsUploadingSuccessful);
+            CloudSave.Reset();
+
+            var downloaded = new Player();
+            CloudSave.Download(downloaded);
+            SpinWait.SpinUntil(() => !CloudSave.IsDownloading, 30000);
+            Assert.True(CloudSave.IsDownloadingSuccessful);
+            Assert.Equal((4321, 56, 7), (downloaded.Coins, Player.UncutDiceCount, downloaded.heroes[0].battledata.CurrentXPLevel));
+            CloudSave.Reset();
         }
 
         /// <summary>Asks for the server time with the daytime servers given, as the setting would give them.</summary>

@@ -1143,5 +1143,96 @@ namespace PrilaTro.Database
                 return "";
             }
         }
+
+        //will return 0 for success and 1 for failure.
+        //the cloud save: the save file as it is on the device, kept with the player's data
+        public static int WriteSaveDataToTable(string playerid, MemoryStream savedata)
+        {
+            try
+            {
+                var request = new UpdateItemRequest
+                {
+                    TableName = PLAYERSAVEDATATABLENAME,
+                    Key = new Dictionary<string, AttributeValue>() { { "playerid", new AttributeValue().WithS(StringCipher.Encrypt(playerid, IDPASSPHASE)) } },
+                    AttributeUpdates = new Dictionary<string, AttributeValueUpdate>()
+                        {
+                            {
+                                "savedata",
+                                new AttributeValueUpdate()
+                                {
+                                    Action = "PUT",
+                                    Value = new AttributeValue { B = savedata }
+                                }
+                            }
+                        },
+                        ReturnConsumedCapacity = "TOTAL"
+                };
+
+                var response = mDynamoDBClient.UpdateItem(request);
+                System.Console.WriteLine("\nConsumed capacity from playersavedata (WriteSaveDataToTable): "
+                                      + response.UpdateItemResult.ConsumedCapacity.CapacityUnits + "\n");
+
+                return 0;
+            }
+            catch (AmazonDynamoDBException dbe)
+            {
+                System.Console.WriteLine("DynamoDB Message(WriteSaveDataToTable): " + dbe.Message);
+                HeroPartyClient.mErrorCode = dbe.ErrorCode;
+                return 1;
+            }
+            catch (AmazonServiceException sxe)
+            {
+                System.Console.WriteLine("Service Exception(WriteSaveDataToTable): " + sxe.Message);
+                HeroPartyClient.mErrorCode = sxe.ErrorCode;
+                return 1;
+            }
+            catch (Exception e)
+            {
+                System.Console.WriteLine("General Exception(WriteSaveDataToTable): " + e.Message);
+                return 1;
+            }
+        }
+
+        //will return 0 for success and 1 for failure. savedata stays null when the player has no cloud save.
+        public static int ReadSaveDataFromTable(string playerid, ref MemoryStream savedata)
+        {
+            try
+            {
+                var request = new GetItemRequest
+                {
+                    TableName = PLAYERSAVEDATATABLENAME,
+                    Key = new Dictionary<string, AttributeValue>() { { "playerid", new AttributeValue().WithS(StringCipher.Encrypt(playerid, IDPASSPHASE)) } },
+                    AttributesToGet = new List<string> { "savedata" },
+                    ConsistentRead = true,
+                    ReturnConsumedCapacity = "TOTAL"
+                };
+
+                var response = mDynamoDBClient.GetItem(request);
+                System.Console.WriteLine("\nConsumed capacity from playersavedata (ReadSaveDataFromTable): "
+                                      + response.GetItemResult.ConsumedCapacity.CapacityUnits + "\n");
+
+                if (response.GetItemResult.Item != null && response.GetItemResult.Item.ContainsKey("savedata"))
+                    savedata = response.GetItemResult.Item["savedata"].B;
+
+                return 0;
+            }
+            catch (AmazonDynamoDBException dbe)
+            {
+                System.Console.WriteLine("DynamoDB Message(ReadSaveDataFromTable): " + dbe.Message);
+                HeroPartyClient.mErrorCode = dbe.ErrorCode;
+                return 1;
+            }
+            catch (AmazonServiceException sxe)
+            {
+                System.Console.WriteLine("Service Exception(ReadSaveDataFromTable): " + sxe.Message);
+                HeroPartyClient.mErrorCode = sxe.ErrorCode;
+                return 1;
+            }
+            catch (Exception e)
+            {
+                System.Console.WriteLine("General Exception(ReadSaveDataFromTable): " + e.Message);
+                return 1;
+            }
+        }
     }
 }

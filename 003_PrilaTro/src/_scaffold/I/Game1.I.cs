@@ -9,6 +9,5 @@ namespace PrilaTro
         public void SaveScoreToIosGameCenter() { }
         public void SetUpPVPLobby() { }
         public void UpdatePVP_Lobby() { }
-        public bool needToMigratePlayer;
     }
 }
