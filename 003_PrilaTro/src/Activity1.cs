@@ -350,6 +350,7 @@ Java.Lang.Object, Android.Gms.Common.IGooglePlayServicesClientOnConnectionFailed
                 0L, "YOUR_KONG_API_KEY", apiOptions);
 
                 KongregateApple.mInstance.RegisterListener();
+                KongregateApple.mInstance.InitMetrics(game);
 
             });
         }

@@ -70,6 +70,7 @@ namespace PrilaTro
                                 stream.CopyTo(savedata);
                             }
                             uploaded = PlayerDataClient.WriteSaveDataToTable(playerID, savedata) == 0;
+                            Player.HasUsedCloudSave |= uploaded;
                         }
                     }
                 }

@@ -158,7 +158,6 @@ namespace PrilaTro
 
 
            KongregateApple.mInstance.InitKongregateAPI();
-           KongregateApple.mInstance.InitMetrics(this);
 
            Platform_GamePadSupported = false;
         }

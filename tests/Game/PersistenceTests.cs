@@ -8,6 +8,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Amazon.DynamoDBv2;
 using Amazon.Runtime;
+using Com.Sollenex.Android.Api;
 using PrilaTro;
 using PrilaTro.Database;
 using PrilaTro.PVP_Mode;
@@ -85,6 +86,16 @@ namespace Tests.Game
             // An empty binary set is refused by DynamoDB.
             Assert.Equal(1, HeroPartyClient.PutAllHeroesIntoXTable(NewPlayerId(), "Hero", new List<MemoryStream>(), ref rangekey, "0,1_", "0,0_"));
             Assert.Equal("ValidationException", HeroPartyClient.ErrorCode);
+        }
+
+        [Fact]
+        public void AGameMetricReachesThePublishersAnalytics()
+        {
+            APIBootstrap.InitializeNativeAPI(new Android.App.Activity(), 0L, "YOUR_KONG_API_KEY", new Dictionary<string, Java.Lang.Object>());
+            PrilaTro.Metrics.player_levelups.set_player_levelups(12, false, "Hunter", "Sodium Cloud");
+            var levelup = PublisherSdkStandIn.Events[^1];
+            Assert.Equal("player_levelups", levelup.Key);
+            Assert.Equal((12, false, "Hunter", "Sodium Cloud"), (levelup.Value["level"], levelup.Value["is_hero"], levelup.Value["hero"], levelup.Value["monster"]));
         }
 
         const string NeedsPlayer = "runs once Player (area C) sets up a player's arrays and heroes";
