@@ -1,12 +1,12 @@
 namespace PrilaTro.Metrics
 {
     /// <summary>
-    /// Analytics event "fight", sent as a battle room starts: the hero, the player's progress and
-    /// the monsters met.
+    /// Analytics event "fight": the hero, the player's progress and the monsters met, as a battle
+    /// room starts (or ends).
     /// </summary>
     public static class fight
     {
-        public static void SetFight(Player localplayer, Hero hero, SmartObject[] monsters, bool SinglePlayer, bool PVP)
+        public static void SetFight(Player localplayer, Hero hero, SmartObject[] monsters, bool FightStart, bool FightEnd)
         {
             string[] monsterNames = new string[monsters.Length];
             int[] monsterLevels = new int[monsters.Length];
@@ -22,8 +22,8 @@ namespace PrilaTro.Metrics
             KongregateApple.mInstance.KeenAddEvent("levels_played", Player.LevelsPlayed);
             KongregateApple.mInstance.KeenAddEvent("monsters", monsterNames);
             KongregateApple.mInstance.KeenAddEvent("monster_levels", monsterLevels);
-            KongregateApple.mInstance.KeenAddEvent("single_player", SinglePlayer);
-            KongregateApple.mInstance.KeenAddEvent("pvp", PVP);
+            KongregateApple.mInstance.KeenAddEvent("fight_start", FightStart);
+            KongregateApple.mInstance.KeenAddEvent("fight_end", FightEnd);
             KongregateApple.mInstance.KeenClose();
         }
     }
