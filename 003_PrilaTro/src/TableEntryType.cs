@@ -1,7 +1,9 @@
-// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
-
 namespace PrilaTro
 {
+    /// <summary>
+    /// The rows of the uncut dice store: dice traded for gold, dice packs bought from the store,
+    /// and the monster bargain.
+    /// </summary>
     public enum TableEntryType
     {
         Gold_FromUncutDice_Lvl1,
@@ -9,12 +11,12 @@ namespace PrilaTro
         Gold_FromUncutDice_Lvl3,
         Gold_FromUncutDice_Lvl4,
         Gold_FromUncutDice_Lvl5,
-        MonsterBargainPack1,
         UncutDice_Pack_Lvl1,
         UncutDice_Pack_Lvl2,
         UncutDice_Pack_Lvl3,
         UncutDice_Pack_Lvl4,
         UncutDice_Pack_Lvl5,
         UncutDice_Pack_Lvl6,
+        MonsterBargainPack1,
     }
 }

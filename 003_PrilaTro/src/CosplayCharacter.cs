@@ -1,7 +1,8 @@
-// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
-
 namespace PrilaTro
 {
+    /// <summary>
+    /// The characters met at the cosplay convention, picked at random by CosplayInfo.
+    /// </summary>
     public enum CosplayCharacter
     {
         Adventure,
