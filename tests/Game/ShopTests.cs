@@ -1,0 +1,141 @@
+using System.Reflection;
+using Microsoft.Xna.Framework;
+using PrilaTro;
+using PrilaTro.Overworld.MapPieceTypes;
+using PrilaTro.ShopInterirors;
+using Xamarin.InAppBilling;
+using Xunit;
+
+namespace Tests.Game
+{
+    [Collection("Game")]
+    public class ShopTests
+    {
+        readonly GameFixture fixture;
+        static readonly Vector2[] NoTap = { new Vector2(-1000, -1000) };
+
+        public ShopTests(GameFixture fixture)
+        {
+            this.fixture = fixture;
+            fixture.RunUntil(() => Game1.PDelay != null && fixture.Game.localplayer != null);
+        }
+
+        Player Player => fixture.Game.localplayer;
+
+        /// <summary>
+        /// The activity the store answers: it holds the fixture's game, as its OnCreate would have
+        /// made it, and the billing connection is made again for it, as the game's start makes it.
+        /// </summary>
+        void HostTheGameInAnActivity()
+        {
+            var activity = new Activity1();
+            typeof(Activity1).GetField("game", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(activity, fixture.Game);
+            Game1.purchaseObserver = new InAppPurchaseObserver(fixture.Game);
+        }
+
+        [Fact]
+        public void AStorePurchaseComesBackUnpaidAndLeavesTheUncutDice()
+        {
+            HostTheGameInAnActivity();
+            PrilaTro.Player.UncutDiceCount = 3;
+
+            fixture.Game.AttemptPurchase(TableEntryType.UncutDice_Pack_Lvl2);
+
+            Assert.Equal(3, PrilaTro.Player.UncutDiceCount);
+        }
+
+        [Fact]
+        public void ASuccessfulPurchaseAddsThePacksUncutDice()
+        {
+            HostTheGameInAnActivity();
+            PrilaTro.Player.UncutDiceCount = 3;
+
+            InAppBillingStandIn.ApproveNextPurchase();
+            fixture.Game.AttemptPurchase(TableEntryType.UncutDice_Pack_Lvl2);
+
+            Assert.Equal(3 + GameBalancing_UncutDiceToGold.UnctDiceIAPLvl2, PrilaTro.Player.UncutDiceCount);
+        }
+
+        [Theory]
+        [InlineData(Game1.IdentifierUncutDice_Pack_Lvl1, "$1.99")]
+        [InlineData(Game1.IdentifierUncutDice_Pack_Lvl6, "$99.99")]
+        [InlineData(Game1.IdentifierMonsterBargain_02, "$6.99")]
+        [InlineData("not.a.product", " ")]
+        public void WithoutTheStoresPricesTheGamesOwnPricesAreShown(string identifier, string shown)
+            => Assert.Equal(shown, GameBalancing_UncutDiceToGold.GetCostForThisIAP(identifier, Game1.retrieveObserver));
+
+        [Theory]
+        [InlineData(1)]
+        [InlineData(5)]
+        [InlineData(10)]
+        public void SmashingSpendsTheLoadedDiceForShardsByTheSmashersOdds(int dice)
+        {
+            PrilaTro.Player.UncutDiceCount = dice + 2;
+            DiceMachineClass.NumberOfDiceToSmash = dice;
+            DiceShardInventory shards = Player.DiceShardInventory;
+            int normal = shards.NormalShardCount, rare = shards.RareShardCount + shards.FireShardCount + shards.ForestShardCount + shards.WaterShardCount + shards.HealthShardCount, ultra = shards.VeryRareShardCount;
+
+            var explosion = new DiceSmasherExplosion();
+            explosion.SetUp();
+            explosion.UpdateDiceSmasherExplosions(0.1f, NoTap, Player);
+
+            GameBalancing_DiceSmasher_PercentageChanceOfSuccess.GetPercentageChanceFromSmashV2(out int shardcount, out _, out _, dice, out int rareminimum, out int ultraminimum, out _);
+            int gainedrare = shards.RareShardCount + shards.FireShardCount + shards.ForestShardCount + shards.WaterShardCount + shards.HealthShardCount - rare;
+            int gainedultra = shards.VeryRareShardCount - ultra;
+            Assert.Equal(2, PrilaTro.Player.UncutDiceCount);
+            Assert.Equal(shardcount, shards.NormalShardCount - normal + gainedrare + gainedultra);
+            Assert.True(gainedrare >= rareminimum && gainedultra >= ultraminimum);
+        }
+
+        /// <summary>
+        /// Opens the Phoenix Up shop, picks the Phoenix Up and presses buy, letting each slide end.
+        /// </summary>
+        ShopInteriorManager BuyAPhoenixUpInTheShop()
+        {
+            ShopInteriorManager.InteriorThatWillBeActivated = MapPieceType.Structure_HomeVillage_PhoenixUpgradeShop;
+            var shop = new ShopInteriorManager(Player, fixture.Game.GameFont, 0);
+            Run(shop, NoTap);
+            Run(shop, new[] { new Vector2(265, 350) });
+            Run(shop, NoTap);
+            Run(shop, new[] { new Vector2(600, 500) });
+            return shop;
+        }
+
+        void Run(ShopInteriorManager shop, Vector2[] taps)
+        {
+            bool emptyinputs = false;
+            shop.UpdateShopInteriorManager(0.01f, taps, Player, fixture.Game.GameFont, 0, fixture.Game, ref emptyinputs);
+            for (int i = 0; i < 10; i++)
+                shop.UpdateShopInteriorManager(0.5f, NoTap, Player, fixture.Game.GameFont, 0, fixture.Game, ref emptyinputs);
+        }
+
+        [Fact]
+        public void BuyingWithCoinsTakesTheCoinsAndGivesTheItem()
+        {
+            int cost = PurchaseInformation.GetItemCost(Player, fixture.Game, ShopButtonType.PheonixUp);
+            Player.Coins = cost + 10;
+            int stored = PrilaTro.Player.ShopItems_PhoenixUpItemsStored;
+
+            BuyAPhoenixUpInTheShop();
+
+            Assert.Equal(10, Player.Coins);
+            Assert.Equal(stored + 1, PrilaTro.Player.ShopItems_PhoenixUpItemsStored);
+        }
+
+        [Fact]
+        public void ShortOfCoinsTheShopSellsNothingAndOffersTheUncutDiceStore()
+        {
+            int cost = PurchaseInformation.GetItemCost(Player, fixture.Game, ShopButtonType.PheonixUp);
+            Player.Coins = cost - 1;
+            int stored = PrilaTro.Player.ShopItems_PhoenixUpItemsStored;
+
+            BuyAPhoenixUpInTheShop();
+
+            Assert.Equal(cost - 1, Player.Coins);
+            Assert.Equal(stored, PrilaTro.Player.ShopItems_PhoenixUpItemsStored);
+            Assert.True(IAP_OverLayController.IAPViewerActive);
+            // The store is left closed again for the tests that follow.
+            IAP_OverLayController.IAPViewerActive = false;
+        }
+    }
+}
