@@ -26,11 +26,12 @@ namespace Tests.Game
         /// The activity the store answers: it holds the fixture's game, as its OnCreate would have
         /// made it, and the billing connection is made again for it, as the game's start makes it.
         /// </summary>
-        void HostTheGameInAnActivity()
+        Activity1 HostTheGameInAnActivity()
         {
             var activity = new Activity1();
             typeof(Activity1).GetField("game", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(activity, fixture.Game);
             Game1.purchaseObserver = new InAppPurchaseObserver(fixture.Game);
+            return activity;
         }
 
         [Fact]
@@ -54,6 +55,21 @@ namespace Tests.Game
             fixture.Game.AttemptPurchase(TableEntryType.UncutDice_Pack_Lvl2);
 
             Assert.Equal(3 + GameBalancing_UncutDiceToGold.UnctDiceIAPLvl2, PrilaTro.Player.UncutDiceCount);
+        }
+
+        [Fact]
+        public void AMovieWatchedInTheCinemaEarnsAStamp()
+        {
+            Com.Dalvanex.SponsorPay.Start("YOUR_SPONSORPAY_APP_ID", "", "", HostTheGameInAnActivity());
+            int stamps = Game1.CinemaStampsCollected;
+            var cinema = new WatchMovieManager(Player);
+            for (int i = 0; i < 10; i++)
+                cinema.UpdateWatchMovieManager(0.5f, NoTap, Player, fixture.Game.GameFont, fixture.Game);
+
+            cinema.UpdateWatchMovieManager(0.01f, new[] { new Vector2(307, 450) }, Player, fixture.Game.GameFont, fixture.Game);
+            cinema.UpdateWatchMovieManager(0.01f, NoTap, Player, fixture.Game.GameFont, fixture.Game);
+
+            Assert.Equal(stamps + 1, Game1.CinemaStampsCollected);
         }
 
         [Theory]
