@@ -138,18 +138,20 @@ namespace PrilaTro
         public void HandleProductResponse(bool PurchaseSucceeded)
         {
             bool granted = false;
-            if (PurchaseSucceeded && purchaseObserver.PurchasedProductID != null && purchaseObserver.PurchasedProductID == GetIdentifierForThisEntry(PurchaseInProgress))
+            string identifier = GetIdentifierForThisEntry(PurchaseInProgress);
+            if (PurchaseSucceeded && purchaseObserver.PurchasedProductID != null && purchaseObserver.PurchasedProductID == identifier)
             {
                 purchaseObserver.PurchasedProductID = null;
                 granted = true;
 
+                int dice;
                 if (PurchaseInProgress == TableEntryType.MonsterBargainPack1)
                 {
-                    GrantMonsterBargain();
+                    dice = GrantMonsterBargain();
                 }
                 else
                 {
-                    int dice = GameBalancing_UncutDiceToGold.GetUncutDiceCountForThisIAP(PurchaseInProgress);
+                    dice = GameBalancing_UncutDiceToGold.GetUncutDiceCountForThisIAP(PurchaseInProgress);
                     // During a sale the table promises 40% more dice, rounded up.
                     if (TableDisplay.SaleActiveThirtyPercent)
                         dice = (int)Math.Ceiling(dice * 1.4f);
@@ -157,13 +159,19 @@ namespace PrilaTro
                     Player.Stat_UncutDicePurchasedWithIAP += dice;
                     UncutDice.AddUncutDice(dice, localplayer);
                 }
+
+                // The publisher tracks the purchase by the last part of the product identifier.
+                KongregateApple.mInstance.SubmitNumOfUncutDice(identifier.Substring(identifier.LastIndexOf('.') + 1), dice);
             }
 
             if (PDelay != null)
                 PDelay.StopPurchaseMessage(granted);
         }
 
-        void GrantMonsterBargain()
+        /// <summary>
+        /// Gives the bargain's contents and returns its uncut dice.
+        /// </summary>
+        int GrantMonsterBargain()
         {
             if (Player.PlayerHasPurchasedFirstTimeBuyerPack == 1)
             {
@@ -174,6 +182,7 @@ namespace PrilaTro
                 Player.Stat_UncutDicePurchasedWithIAP += GameBalancing_UncutDiceToGold.MonsterBargain02_UncutDice;
                 Player.PlayerHasPurchasedFirstTimeBuyerPack = 2;
                 UncutDice.AddUncutDice(GameBalancing_UncutDiceToGold.MonsterBargain02_UncutDice, localplayer);
+                return GameBalancing_UncutDiceToGold.MonsterBargain02_UncutDice;
             }
             else
             {
@@ -183,6 +192,7 @@ namespace PrilaTro
                 Player.Stat_UncutDicePurchasedWithIAP += GameBalancing_UncutDiceToGold.MonsterBargain01_UncutDice;
                 Player.PlayerHasPurchasedFirstTimeBuyerPack = 1;
                 UncutDice.AddUncutDice(GameBalancing_UncutDiceToGold.MonsterBargain01_UncutDice, localplayer);
+                return GameBalancing_UncutDiceToGold.MonsterBargain01_UncutDice;
             }
         }
     }

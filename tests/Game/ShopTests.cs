@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Reflection;
+using Com.Sollenex.Android.Api;
 using Microsoft.Xna.Framework;
 using PrilaTro;
 using PrilaTro.Overworld.MapPieceTypes;
@@ -24,13 +26,15 @@ namespace Tests.Game
 
         /// <summary>
         /// The activity the store answers: it holds the fixture's game, as its OnCreate would have
-        /// made it, and the billing connection is made again for it, as the game's start makes it.
+        /// made it, and the billing connection and the publisher SDK are started for it, as the
+        /// game's start does.
         /// </summary>
         Activity1 HostTheGameInAnActivity()
         {
             var activity = new Activity1();
             typeof(Activity1).GetField("game", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(activity, fixture.Game);
             Game1.purchaseObserver = new InAppPurchaseObserver(fixture.Game);
+            APIBootstrap.InitializeNativeAPI(activity.ApplicationContext, 0L, "YOUR_KONG_API_KEY", new Dictionary<string, Java.Lang.Object>());
             return activity;
         }
 
@@ -55,6 +59,7 @@ namespace Tests.Game
             fixture.Game.AttemptPurchase(TableEntryType.UncutDice_Pack_Lvl2);
 
             Assert.Equal(3 + GameBalancing_UncutDiceToGold.UnctDiceIAPLvl2, PrilaTro.Player.UncutDiceCount);
+            Assert.Equal(Game1.IdentifierUncutDice_Pack_Lvl2, PublisherSdkStandIn.Purchases[^1]);
         }
 
         [Fact]
