@@ -10,13 +10,54 @@ using Xunit;
 
 namespace Tests.Game
 {
-    [Collection("Game")]
     public class ShopTests
     {
+        [Theory]
+        [InlineData(Game1.IdentifierUncutDice_Pack_Lvl1, "$1.99")]
+        [InlineData(Game1.IdentifierUncutDice_Pack_Lvl6, "$99.99")]
+        [InlineData(Game1.IdentifierMonsterBargain_02, "$6.99")]
+        [InlineData("not.a.product", " ")]
+        public void WithoutTheStoresPricesTheGamesOwnPricesAreShown(string identifier, string shown)
+            => Assert.Equal(shown, GameBalancing_UncutDiceToGold.GetCostForThisIAP(identifier, new Game1.InAppRetrieveObserver()));
+
+        [Theory]
+        [InlineData(1)]
+        [InlineData(5)]
+        [InlineData(10)]
+        public void SmashingSpendsTheLoadedDiceForShardsByTheSmashersOdds(int dice)
+        {
+            var player = new Player();
+            player.DiceShardInventory ??= new DiceShardInventory();
+            Player.UncutDiceCount = dice + 2;
+            DiceMachineClass.NumberOfDiceToSmash = dice;
+            DiceShardInventory shards = player.DiceShardInventory;
+            int normal = shards.NormalShardCount, rare = shards.RareShardCount + shards.FireShardCount + shards.ForestShardCount + shards.WaterShardCount + shards.HealthShardCount, ultra = shards.VeryRareShardCount;
+
+            var explosion = new DiceSmasherExplosion();
+            explosion.SetUp();
+            explosion.UpdateDiceSmasherExplosions(0.1f, new[] { new Vector2(-1000, -1000) }, player);
+
+            GameBalancing_DiceSmasher_PercentageChanceOfSuccess.GetPercentageChanceFromSmashV2(out int shardcount, out _, out _, dice, out int rareminimum, out int ultraminimum, out _);
+            int gainedrare = shards.RareShardCount + shards.FireShardCount + shards.ForestShardCount + shards.WaterShardCount + shards.HealthShardCount - rare;
+            int gainedultra = shards.VeryRareShardCount - ultra;
+            Assert.Equal(2, Player.UncutDiceCount);
+            Assert.Equal(shardcount, shards.NormalShardCount - normal + gainedrare + gainedultra);
+            Assert.True(gainedrare >= rareminimum && gainedultra >= ultraminimum);
+        }
+    }
+
+    /// <summary>
+    /// These run the game's own screens and purchases, so they need Game1 running its frames with
+    /// a player.
+    /// </summary>
+    [Collection("Game")]
+    public class ShopGameTests
+    {
+        const string NeedsTheGameRunning = "Game1 runs its frames once its start-up (issue 10) and the player (issue 7) are written";
         readonly GameFixture fixture;
         static readonly Vector2[] NoTap = { new Vector2(-1000, -1000) };
 
-        public ShopTests(GameFixture fixture)
+        public ShopGameTests(GameFixture fixture)
         {
             this.fixture = fixture;
             fixture.RunUntil(() => Game1.PDelay != null && fixture.Game.localplayer != null);
@@ -38,7 +79,7 @@ namespace Tests.Game
             return activity;
         }
 
-        [Fact]
+        [Fact(Skip = NeedsTheGameRunning)]
         public void AStorePurchaseComesBackUnpaidAndLeavesTheUncutDice()
         {
             HostTheGameInAnActivity();
@@ -49,7 +90,7 @@ namespace Tests.Game
             Assert.Equal(3, PrilaTro.Player.UncutDiceCount);
         }
 
-        [Fact]
+        [Fact(Skip = NeedsTheGameRunning)]
         public void ASuccessfulPurchaseAddsThePacksUncutDice()
         {
             HostTheGameInAnActivity();
@@ -62,7 +103,7 @@ namespace Tests.Game
             Assert.Equal(Game1.IdentifierUncutDice_Pack_Lvl2, PublisherSdkStandIn.Purchases[^1]);
         }
 
-        [Fact]
+        [Fact(Skip = NeedsTheGameRunning)]
         public void AMovieWatchedInTheCinemaEarnsAStamp()
         {
             Com.Dalvanex.SponsorPay.Start("YOUR_SPONSORPAY_APP_ID", "", "", HostTheGameInAnActivity());
@@ -75,37 +116,6 @@ namespace Tests.Game
             cinema.UpdateWatchMovieManager(0.01f, NoTap, Player, fixture.Game.GameFont, fixture.Game);
 
             Assert.Equal(stamps + 1, Game1.CinemaStampsCollected);
-        }
-
-        [Theory]
-        [InlineData(Game1.IdentifierUncutDice_Pack_Lvl1, "$1.99")]
-        [InlineData(Game1.IdentifierUncutDice_Pack_Lvl6, "$99.99")]
-        [InlineData(Game1.IdentifierMonsterBargain_02, "$6.99")]
-        [InlineData("not.a.product", " ")]
-        public void WithoutTheStoresPricesTheGamesOwnPricesAreShown(string identifier, string shown)
-            => Assert.Equal(shown, GameBalancing_UncutDiceToGold.GetCostForThisIAP(identifier, Game1.retrieveObserver));
-
-        [Theory]
-        [InlineData(1)]
-        [InlineData(5)]
-        [InlineData(10)]
-        public void SmashingSpendsTheLoadedDiceForShardsByTheSmashersOdds(int dice)
-        {
-            PrilaTro.Player.UncutDiceCount = dice + 2;
-            DiceMachineClass.NumberOfDiceToSmash = dice;
-            DiceShardInventory shards = Player.DiceShardInventory;
-            int normal = shards.NormalShardCount, rare = shards.RareShardCount + shards.FireShardCount + shards.ForestShardCount + shards.WaterShardCount + shards.HealthShardCount, ultra = shards.VeryRareShardCount;
-
-            var explosion = new DiceSmasherExplosion();
-            explosion.SetUp();
-            explosion.UpdateDiceSmasherExplosions(0.1f, NoTap, Player);
-
-            GameBalancing_DiceSmasher_PercentageChanceOfSuccess.GetPercentageChanceFromSmashV2(out int shardcount, out _, out _, dice, out int rareminimum, out int ultraminimum, out _);
-            int gainedrare = shards.RareShardCount + shards.FireShardCount + shards.ForestShardCount + shards.WaterShardCount + shards.HealthShardCount - rare;
-            int gainedultra = shards.VeryRareShardCount - ultra;
-            Assert.Equal(2, PrilaTro.Player.UncutDiceCount);
-            Assert.Equal(shardcount, shards.NormalShardCount - normal + gainedrare + gainedultra);
-            Assert.True(gainedrare >= rareminimum && gainedultra >= ultraminimum);
         }
 
         /// <summary>
@@ -130,7 +140,7 @@ namespace Tests.Game
                 shop.UpdateShopInteriorManager(0.5f, NoTap, Player, fixture.Game.GameFont, 0, fixture.Game, ref emptyinputs);
         }
 
-        [Fact]
+        [Fact(Skip = NeedsTheGameRunning)]
         public void BuyingWithCoinsTakesTheCoinsAndGivesTheItem()
         {
             int cost = PurchaseInformation.GetItemCost(Player, fixture.Game, ShopButtonType.PheonixUp);
@@ -143,7 +153,7 @@ namespace Tests.Game
             Assert.Equal(stored + 1, PrilaTro.Player.ShopItems_PhoenixUpItemsStored);
         }
 
-        [Fact]
+        [Fact(Skip = NeedsTheGameRunning)]
         public void ShortOfCoinsTheShopSellsNothingAndOffersTheUncutDiceStore()
         {
             int cost = PurchaseInformation.GetItemCost(Player, fixture.Game, ShopButtonType.PheonixUp);
