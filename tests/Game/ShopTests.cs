@@ -12,6 +12,14 @@ namespace Tests.Game
 {
     public class ShopTests
     {
+        public ShopTests()
+        {
+            HeroData.SetUpHeroArray();
+            ItemArray.SetUpItems();
+            BossDataArray.SetUpBossDataArray();
+            MonsterData.SetUpMonsterArray();
+        }
+
         [Theory]
         [InlineData(Game1.IdentifierUncutDice_Pack_Lvl1, "$1.99")]
         [InlineData(Game1.IdentifierUncutDice_Pack_Lvl6, "$99.99")]
