@@ -114,6 +114,13 @@ namespace PrilaTro
                         if (!IsSavedFileVersionNewerThanGameVersion())
                         {
                             SaveSelectionHandler.LoadForCorrectDataSystem(mGame1LocalPlayer, new MemoryStream(save), true);
+
+                            // The battle timers stay as they were on this device.
+                            if (Player.DateTimesBeforeCloudSave != null)
+                            {
+                                mGame1LocalPlayer.TimeLastBattleEnded = Player.DateTimesBeforeCloudSave[0];
+                                mGame1LocalPlayer.TimeSinceLastPVPBattle = Player.DateTimesBeforeCloudSave[1];
+                            }
                         }
                         downloaded = true;
                     }

@@ -83,8 +83,9 @@ namespace PrilaTro
         /// </summary>
         static void WriteVersion1156(BinaryWriter writer, Player localplayer)
         {
-            // LoadUncutDiceCount (LoadVallidators reads nothing)
+            // LoadUncutDiceCount, LoadVallidators
             writer.Write(Player.UncutDiceCount);
+            writer.Write(Player.UncutDiceVallidator);
 
             // LoadDateTime
             TimeClockSystem.UptadeCurretTime();
@@ -298,6 +299,7 @@ namespace PrilaTro
 
             // LoadV116Variables
             writer.Write(Player.PlayerHasPurchasedFirstTimeBuyerPack);
+            writer.Write(Player.Stat_QuestsCompleted);
 
             // LoadTownCinema
             writer.Write(Game1.CinemaStampsCollected);

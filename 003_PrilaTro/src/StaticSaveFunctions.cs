@@ -295,12 +295,12 @@ namespace PrilaTro
 		}
 
 		/// <summary>
-		/// Sets the uncut dice validator from the count just loaded; nothing of it is read from the
-		/// file.
+		/// The uncut dice validator as saved; Player.VallidateStaticVariables checks the count
+		/// against it once the load is done.
 		/// </summary>
 		public static void LoadVallidators(System.IO.BinaryReader reader, Player localplayer)
 		{
-			Player.SetUncutDiceVallidator();
+			Player.UncutDiceVallidator = reader.ReadInt32();
 		}
 
 		/// <summary>
@@ -498,6 +498,7 @@ namespace PrilaTro
 		public static void LoadV116Variables(System.IO.BinaryReader reader, Player localplayer)
 		{
 			Player.PlayerHasPurchasedFirstTimeBuyerPack = reader.ReadInt32();
+			Player.Stat_QuestsCompleted = reader.ReadInt32();
 		}
 
 		public static void LoadTownCinema(System.IO.BinaryReader reader, Player localplayer)

@@ -98,15 +98,20 @@ namespace Tests.Game
             Assert.Equal((12, false, "Hunter", "Sodium Cloud"), (levelup.Value["level"], levelup.Value["is_hero"], levelup.Value["hero"], levelup.Value["monster"]));
         }
 
-        const string NeedsPlayer = "runs once Player (area C) sets up a player's arrays and heroes";
 
         /// <summary>A player with something in each part of the save, saved as the game saves (its version set as Game1's constructor sets it).</summary>
         static Player SavedPlayer(int coins)
         {
+            HeroData.SetUpHeroArray();
+            ItemArray.SetUpItems();
+            BossDataArray.SetUpBossDataArray();
+            MonsterData.SetUpMonsterArray();
+            Player.ResetStaticVariablesToDefaults();
             Game1.VersionNumber = Game1.migrationVersionNumber;
             var player = new Player { Coins = coins };
             player.heroes[0].battledata.CurrentXPLevel = 7;
             Player.UncutDiceCount = 56;
+            Player.SetUncutDiceVallidator();
             Game1.CinemaStampsCollected = 3;
             SaveLoad.SaveScores(player);
             Player.UncutDiceCount = 0;
@@ -114,7 +119,7 @@ namespace Tests.Game
             return player;
         }
 
-        [Fact(Skip = NeedsPlayer)]
+        [Fact]
         public void ASavedPlayerLoadsBackAsItWasSaved()
         {
             SavedPlayer(1234);
@@ -123,7 +128,7 @@ namespace Tests.Game
             Assert.Equal((1234, 56, 3, 7), (loaded.Coins, Player.UncutDiceCount, Game1.CinemaStampsCollected, loaded.heroes[0].battledata.CurrentXPLevel));
         }
 
-        [Fact(Skip = NeedsPlayer)]
+        [Fact]
         public void ACloudSaveComesBackIntoThePlayer()
         {
             UseTables(DynamoDB);
