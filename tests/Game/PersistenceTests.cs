@@ -98,16 +98,15 @@ namespace Tests.Game
             Assert.Equal((12, false, "Hunter", "Sodium Cloud"), (levelup.Value["level"], levelup.Value["is_hero"], levelup.Value["hero"], levelup.Value["monster"]));
         }
 
-
-        /// <summary>A player with something in each part of the save, saved as the game saves (its version set as Game1's constructor sets it).</summary>
-        static Player SavedPlayer(int coins)
+        /// <summary>A player with something in each part of the save, saved as a game of that version saves.</summary>
+        static Player SavedPlayer(int coins, float version)
         {
             HeroData.SetUpHeroArray();
             ItemArray.SetUpItems();
             BossDataArray.SetUpBossDataArray();
             MonsterData.SetUpMonsterArray();
             Player.ResetStaticVariablesToDefaults();
-            Game1.VersionNumber = Game1.migrationVersionNumber;
+            Game1.VersionNumber = version;
             var player = new Player { Coins = coins };
             player.heroes[0].battledata.CurrentXPLevel = 7;
             Player.UncutDiceCount = 56;
@@ -122,28 +121,32 @@ namespace Tests.Game
         [Fact]
         public void ASavedPlayerLoadsBackAsItWasSaved()
         {
-            SavedPlayer(1234);
+            SavedPlayer(1234, Game1.migrationVersionNumber);
             var loaded = new Player();
             SaveSelectionHandler.LoadForCorrectDataSystem(loaded);
             Assert.Equal((1234, 56, 3, 7), (loaded.Coins, Player.UncutDiceCount, Game1.CinemaStampsCollected, loaded.heroes[0].battledata.CurrentXPLevel));
         }
 
-        [Fact]
-        public void ACloudSaveComesBackIntoThePlayer()
+        [Theory]
+        [InlineData(false, 4321)]
+        [InlineData(true, 0)]
+        public void ACloudSaveComesBackIntoThePlayerUnlessANewerGameWroteIt(bool newerGame, int coinsAfter)
         {
             UseTables(DynamoDB);
             SignInController.mInstance.SetPlayerID(NewPlayerId());
-            SavedPlayer(4321);
+            SavedPlayer(4321, newerGame ? Game1.migrationVersionNumber + 1 : Game1.migrationVersionNumber);
             CloudSave.Upload();
             SpinWait.SpinUntil(() => !CloudSave.IsUploading, 30000);
             Assert.True(CloudSave.IsUploadingSuccessful);
             CloudSave.Reset();
 
+            Game1.VersionNumber = Game1.migrationVersionNumber;
             var downloaded = new Player();
             CloudSave.Download(downloaded);
             SpinWait.SpinUntil(() => !CloudSave.IsDownloading, 30000);
             Assert.True(CloudSave.IsDownloadingSuccessful);
-            Assert.Equal((4321, 56, 7), (downloaded.Coins, Player.UncutDiceCount, downloaded.heroes[0].battledata.CurrentXPLevel));
+            Assert.Equal(newerGame, CloudSave.IsSavedFileVersionNewerThanGameVersion());
+            Assert.Equal(coinsAfter, downloaded.Coins);
             CloudSave.Reset();
         }
 
