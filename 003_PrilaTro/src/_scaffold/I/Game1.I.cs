@@ -8,6 +8,5 @@ namespace PrilaTro
         internal static PVP_NetworkEvents.GotDataDice GotOpponentDice;
         public void SetUpPVPLobby() { }
         public void UpdatePVP_Lobby() { }
-        public bool needToMigratePlayer;
     }
 }
