@@ -18,6 +18,7 @@ namespace Tests.Game
             ItemArray.SetUpItems();
             BossDataArray.SetUpBossDataArray();
             MonsterData.SetUpMonsterArray();
+            Player.ResetStaticVariablesToDefaults();
         }
 
         [Theory]
