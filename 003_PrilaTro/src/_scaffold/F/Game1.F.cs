@@ -10,7 +10,6 @@ namespace PrilaTro
         public bool CaptureEnemy(int monsterid) { return default; }
         public CharacterDamagePercentOverlay CharacterDamagePercentOverlay;
         public void CheckForDeadPlayerAndMonsters_AndSetToDying() { }
-        public bool CheckForPokemansScreen() { return default; }
         public bool CheckToSeeIfEveryoneHasFinishedDying() { return default; }
         public void CreateAttackButton() { }
         public void CreateCoins(int monsterid) { }
@@ -31,7 +30,6 @@ namespace PrilaTro
         public void SetUpHeroDice(SmartObject p0, int CurrentAttackValue) { }
         public void SetUpMonsterDice(SmartObject p0) { }
         public void SetUpPheonixUpRound() { }
-        public void SetUpResults() { }
         internal void SpawnExplodingThings(Vector2 p0, ExplosionEmitterGraphics.TypeToUse p1, int CurrentHealthBonusValue) { }
         public bool SpawnGameCoinsWithValues(int p0, Vector2 p1, LootObject p2 = default) { return default; }
         public void SubdueSuccess(int MonsterID_ForMonsterinCapture, int SpecialLevelOfMonsterJustCaptured) { }
@@ -45,7 +43,6 @@ namespace PrilaTro
         public void UpdateMonsters() { }
         public void UpdatePlayerAttack(out bool PlayerAttackComplete) { PlayerAttackComplete = default; }
         public void UpdatePlayerRoundOverSetUp() { }
-        public void UpdateResults() { }
         public void resetPlayerOrOponentForRound(Hero p0) { }
         public bool useRollAllButton;
     }
