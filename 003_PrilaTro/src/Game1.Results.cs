@@ -13,8 +13,7 @@ namespace PrilaTro
         /// A passed level adds its bonus XP (rooms cleared and the finish; the first ever level a
         /// fixed amount) to the hero and the party; the round's XP is then scaled for PVP, the tower
         /// and a tired hero, the shop's XP items act on it, and party members still dead lose
-        /// theirs. A passed level is also recorded as completed, the next one unlocked and its loot
-        /// given to the player.
+        /// theirs. A passed level is also recorded as completed and its loot given to the player.
         /// </summary>
         public void SetUpResults()
         {
@@ -94,7 +93,8 @@ namespace PrilaTro
         }
 
         /// <summary>
-        /// ActiveLevel less the area's modifier is the level's number in its area.
+        /// ActiveLevel less the area's modifier is the level's number in its area. The levels it
+        /// opens are opened by LevelUnlockingCalculator when the map next looks.
         /// </summary>
         void RecordLevelCompleted()
         {
@@ -104,14 +104,9 @@ namespace PrilaTro
                 return;
             }
             int LevelInArea = ActiveLevel - ActiveLevelAreaModifier;
-            Player.LevelsPlayed++;
             if (Player.CompletedLevelsPerArea[Area] < LevelInArea)
             {
                 Player.CompletedLevelsPerArea[Area] = (byte)LevelInArea;
-            }
-            if (Player.UnlockedLevelsPerArea[Area] < LevelInArea + 1)
-            {
-                Player.UnlockedLevelsPerArea[Area] = (byte)(LevelInArea + 1);
             }
         }
 

@@ -45,6 +45,7 @@ namespace PrilaTro
             localplayer = _localplayer;
             scrollingbackground = scrollingbackgroundformenu;
             SomethingLevelledUp = false;
+            ResultsScreen_ShowMonstersForNewHeroLevel.PlayerLeveledUp = false;
             stage = ResultsStage.XPBars;
             StageTimer = 0f;
 
