@@ -1,0 +1,10 @@
+namespace PrilaTro
+{
+    public enum DemoState
+    {
+        Moving,
+        WaitingToFadeOut,
+        WaitingToFadeUpAndStartToMove,
+        WaitingToRestart,
+    }
+}
