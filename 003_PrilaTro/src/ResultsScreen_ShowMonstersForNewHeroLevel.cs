@@ -106,6 +106,8 @@ namespace PrilaTro
 		public void UpdateScreen(float DeltaTime, Vector2[] MultiTouchTapArray)
 		{
 			lerper.UpdateLerpHandler (DeltaTime);
+			// The outline slides by the lerper's value, down through the middle of the screen.
+			MonsterOutline.vLocation = new Vector2 (Game1.ReferenceScreenRes.X * 0.5f, Game1.ReferenceScreenRes.Y * 0.5f + lerper.Value);
 
 			timer += DeltaTime;
 
