@@ -110,7 +110,8 @@ namespace PrilaTro
 			BossActiveNow = false;
 			PlayerTakingTurn = true;
 
-			CurrentRoom = 0;
+			// A tower climbed on by the next hero goes on from the floor its flag stands on.
+			CurrentRoom = RiskyTowerActive && RiskyTowerResumed ? Player.RiskyTowerFlagPosition : 0;
 			MaximumRoomsOnThisLevel = 3;
 			if (PVP_Active)
 			{
@@ -139,6 +140,7 @@ namespace PrilaTro
 				member.IsOpponnet = false;
 			}
 
+			Player.LevelsPlayed++;
 			gameroundstate = GameRoundState.DungeonIntroSetUp;
 		}
 
@@ -212,10 +214,15 @@ namespace PrilaTro
 					FinishLevel();
 					return;
 				}
-				// The tower's stores come as story rooms on their floors (StoryCheck may step the
-				// floor back so the store does not use one up).
+				// The tower's stores come as story rooms between floors. StoryCheck is asked on the
+				// floor just left and on the next: it counts the floors it has seen, and steps the
+				// floor back when a store takes the room, so the store uses no floor up.
 				StoryRoomActiveNow = StoryCheck.CheckLevelCompleteForStory(ActiveLevel);
 				CurrentRoom++;
+				if (StoryRoomActiveNow == false)
+				{
+					StoryRoomActiveNow = StoryCheck.CheckLevelCompleteForStory(ActiveLevel);
+				}
 			}
 			else if (StoryRoomJustPlayed)
 			{

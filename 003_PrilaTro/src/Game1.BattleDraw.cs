@@ -4,7 +4,8 @@ using PrilaTro.attack;
 namespace PrilaTro
 {
 	/// <summary>
-	/// The battle on screen: the dungeon, the characters with their capture notes, the attacks,
+	/// The battle on screen: the dungeon, the characters with their capture notes, the treasure
+	/// or freedom room, the attacks,
 	/// the coins and bursts in the world; over them the dice tray, the points and the attack
 	/// button, the pause button, and whatever overlay owns the screen (the capture dice game, the
 	/// story's text, the Phoenix-Up offer, the premium offer, the pause screen).
@@ -31,6 +32,10 @@ namespace PrilaTro
 					Vector2 AboveHead = TranslateLocationToWorldOffsetandScale(monsters[i].vLocation - new Vector2(0, (monsters[i].DrawRect.Height + monsters[i].FlightHeight) * monsters[i].scale));
 					monsters[i].battledata.capturemessage.DrawCanCapture(AboveHead, pointspritebatchtoplayer, GameFont, SpriteSheet);
 				}
+			}
+			if (TreasureRoomActiveNow)
+			{
+				treasureroom.DrawTreasureRoom(pointspritebatch, pointspritebatchtoplayer, SpriteSheet, GameFont);
 			}
 			if (FreedomRoomActive)
 			{
