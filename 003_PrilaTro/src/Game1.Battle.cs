@@ -805,6 +805,13 @@ namespace PrilaTro
 			{
 				AttackPowerCalculator.metrics_enemy_onesrolled++;
 				gameroundstate = GameRoundState.AIRoundOverSetUp;
+				// In the first quest the first enemy one is explained, the battle held until the
+				// box is tapped away.
+				if (IsTutorialQuest() && tutorialIndex == 4)
+				{
+					AddTutorialBoxes(new[] { ActiveTutorialMode.EnemyRollsAOneHold }, new[] { AllGameText.Tutorial_MonstersRollOne }, ActiveTutorialMode.None);
+					tutorialIndex = 5;
+				}
 			}
 			ResetAttack_Health_Poison_Values();
 			WaitTimer = 0;
