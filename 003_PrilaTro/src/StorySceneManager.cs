@@ -34,10 +34,10 @@ namespace PrilaTro
             StoryComplete = false;
             AutoSkipToEndOfCutScene = false;
             TutorialCaptureGame_GoToNextPhase = false;
-            LoadStoryEvent(Game1Instance.localplayer, GameFont);
+            LoadStoryEvent(Game1Instance, Game1Instance.localplayer, GameFont);
         }
 
-        void LoadStoryEvent(Player localplayer, SpriteFont GameFont)
+        void LoadStoryEvent(Game1 Game1Instance, Player localplayer, SpriteFont GameFont)
         {
             string BoxText;
             Vector2 Position;
@@ -48,9 +48,7 @@ namespace PrilaTro
 
             if (BeyondLastEvent)
             {
-                StoryComplete = true;
-                BlockCaptureDiceRollButton = false;
-                textbox.DeactivateBox();
+                EndStory(Game1Instance);
                 return;
             }
 
@@ -65,6 +63,21 @@ namespace PrilaTro
             }
         }
 
+        /// <summary>
+        /// The conversation is over: a capture dice demo still running ends with it.
+        /// </summary>
+        void EndStory(Game1 Game1Instance)
+        {
+            StoryComplete = true;
+            BlockCaptureDiceRollButton = false;
+            textbox.DeactivateBox();
+            if (Game1.tutorialmode == ActiveTutorialMode.CaptureDiceGameDemo01)
+            {
+                GameOverlayController.gameloopOverLayMode = GameLoopOverLayMode.NoOverlay;
+                Game1Instance.DeactivateTutorial();
+            }
+        }
+
         public void updateStoryRoom(float DeltaTime, Vector2[] MultiTouchTapArray, SpriteFont GameFont, Game1 Game1Instance, Player localplayer)
         {
             if (StoryComplete)
@@ -75,9 +88,7 @@ namespace PrilaTro
             if (localplayer.playerinput.BackbuttonPressed)
             {
                 AutoSkipToEndOfCutScene = true;
-                StoryComplete = true;
-                BlockCaptureDiceRollButton = false;
-                textbox.DeactivateBox();
+                EndStory(Game1Instance);
                 return;
             }
 
@@ -100,7 +111,7 @@ namespace PrilaTro
                     Game1Instance.SpawnGameCoinsWithValues(Game1.Rnd.Next(20, 50), localplayer.heroes[Game1Instance.SelectedLocalPlayerID].vLocation - new Vector2(0, 100));
                 }
                 StoryID++;
-                LoadStoryEvent(localplayer, GameFont);
+                LoadStoryEvent(Game1Instance, localplayer, GameFont);
             }
         }
 
