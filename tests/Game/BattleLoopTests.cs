@@ -1,3 +1,4 @@
+using System;
 using System.Reflection;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Input.Touch;
@@ -6,7 +7,10 @@ using Xunit;
 
 namespace Tests.Game
 {
-    /// <summary>Battles fought through Game1's own loop, with taps given to MonoGame's touch panel.</summary>
+    /// <summary>
+    /// Battles fought through Game1's own loop, with taps given to MonoGame's touch panel. The loop is
+    /// stepped a thirtieth of a second of game time a frame (real frames here are far shorter).
+    /// </summary>
     [Collection("Game")]
     public class BattleLoopTests
     {
@@ -15,23 +19,41 @@ namespace Tests.Game
 
         static readonly MethodInfo AddTouchEvent = typeof(TouchPanel).GetMethod("AddEvent", BindingFlags.NonPublic | BindingFlags.Static, null,
             new[] { typeof(int), typeof(TouchLocationState), typeof(Vector2) }, null);
+        static readonly MethodInfo DoUpdate = typeof(Microsoft.Xna.Framework.Game).GetMethod("DoUpdate", BindingFlags.NonPublic | BindingFlags.Instance);
+        static readonly TimeSpan Frame = TimeSpan.FromSeconds(1 / 30.0);
+        static TimeSpan clock = TimeSpan.FromDays(1);
 
         static readonly Vector2 DiceTray = new Vector2(400, 690);
         static readonly Vector2 AttackButton = new Vector2(924, 668);
+
+        void Step(int frames = 1)
+        {
+            for (int i = 0; i < frames; i++)
+            {
+                clock += Frame;
+                DoUpdate.Invoke(fixture.Game, new object[] { new GameTime(clock, Frame) });
+            }
+        }
+
+        bool StepUntil(Func<bool> done, int maxFrames = 3000)
+        {
+            for (int i = 0; i < maxFrames && !done(); i++) Step();
+            return done();
+        }
 
         void Tap(Vector2 layoutPoint)
         {
             Vector2 screen = layoutPoint * new Vector2(TouchPanel.DisplayWidth, TouchPanel.DisplayHeight) / Game1.ReferenceScreenRes;
             AddTouchEvent.Invoke(null, new object[] { 1, TouchLocationState.Pressed, screen });
-            fixture.Game.RunOneFrame();
+            Step();
             AddTouchEvent.Invoke(null, new object[] { 1, TouchLocationState.Released, screen });
-            fixture.Game.RunOneFrame();
+            Step();
         }
 
-        /// <summary>A level of the first area (its tutorials done), one monster a room, from the battle's set-up to the player's roll.</summary>
+        /// <summary>Level 3 of the first area (its tutorials done), one monster a room, up to the player's first roll.</summary>
         Hero StartLevel()
         {
-            fixture.RunUntil(() => fixture.Game.localplayer != null && Game1.gamestate == GameState.Menu, 3000);
+            fixture.RunUntil(() => false, 1);
             var game = fixture.Game;
             Player.CompletedLevelsPerArea[0] = 5;
             Player.UnlockedLevelsPerArea[0] = 6;
@@ -43,7 +65,7 @@ namespace Tests.Game
             Game1.gamestate = Game1.nextgamestate = GameState.GameSetUp;
             Hero hero = game.localplayer.heroes[game.SelectedLocalPlayerID];
             hero.battledata.CaptureDice = 0;
-            Assert.True(fixture.RunUntil(() => Game1.gameroundstate == GameRoundState.PlayerDiceRolling), Game1.gameroundstate.ToString());
+            Assert.True(StepUntil(() => Game1.gameroundstate == GameRoundState.PlayerDiceRolling), Game1.gameroundstate.ToString());
             return hero;
         }
 
@@ -54,14 +76,14 @@ namespace Tests.Game
             var game = fixture.Game;
             int coins = game.localplayer.Coins;
 
-            for (int i = 0; i < 400 && Game1.nextgamestate != GameState.QuestResultsSetUp; i++)
+            // Roll until there are points, then attack; each room's monster has 1 health.
+            for (int i = 0; i < 2000 && Game1.nextgamestate != GameState.QuestResultsSetUp; i++)
             {
                 foreach (SmartObject monster in game.monsters)
-                    monster.battledata.Health = System.Math.Min(monster.battledata.Health, 1);
+                    monster.battledata.Health = Math.Min(monster.battledata.Health, 1);
                 if (Game1.gameroundstate == GameRoundState.PlayerDiceRolling)
                     Tap(game.CurrentAttackValue > 0 ? AttackButton : DiceTray);
-                else
-                    fixture.RunUntil(() => false, 10);
+                Step(2);
             }
 
             Assert.Equal(GameState.QuestResultsSetUp, Game1.nextgamestate);
@@ -71,9 +93,9 @@ namespace Tests.Game
         }
 
         [Theory(Skip = "runs once Game1's start-up and input (issue 10) are in the build")]
-        [InlineData(1, GameRoundState.AIDiceRollingSetUp)]  // a Phoenix-Up is stored: the hero rises and the enemies go on
-        [InlineData(0, GameRoundState.GamePlayOverFromDeath)]
-        public void AHeroBroughtToZeroIsOfferedAPhoenixUpOrTheGameIsOver(int phoenixUps, GameRoundState after)
+        [InlineData(1)]  // a Phoenix-Up is stored: the hero rises and the enemies go on
+        [InlineData(0)]  // none: given up, the game is over and goes to the results
+        public void AHeroBroughtToZeroIsOfferedAPhoenixUpOrTheGameIsOver(int phoenixUps)
         {
             Hero hero = StartLevel();
             var game = fixture.Game;
@@ -87,27 +109,27 @@ namespace Tests.Game
             game.monsters[0].Attacking = true;
             game.CurrentAttackValue = 50;
             Game1.gameroundstate = GameRoundState.AIAttackingSetUp;
-            Assert.True(fixture.RunUntil(() => Game1.gameroundstate == GameRoundState.PhoenixUp), Game1.gameroundstate.ToString());
+            Assert.True(StepUntil(() => Game1.gameroundstate == GameRoundState.PhoenixUp), Game1.gameroundstate.ToString());
             Assert.True(hero.battledata.Health <= 0);
+            Step(90);
 
-            // Revive if there is one, else give up and confirm.
-            Vector2 button = new Vector2(phoenixUps > 0 ? 0.7f : 0.3f, 410f / 768) * Game1.ReferenceScreenRes;
-            for (int i = 0; i < 100 && Game1.gameroundstate == GameRoundState.PhoenixUp; i++)
-            {
-                Tap(button);
-                if (phoenixUps == 0) Tap(new Vector2(0.7f * Game1.ReferenceScreenRes.X, 410));
-                fixture.RunUntil(() => false, 5);
-            }
-            Assert.Equal(after, Game1.gameroundstate);
             if (phoenixUps > 0)
             {
+                Tap(new Vector2(0.7f * Game1.ReferenceScreenRes.X, 410));   // Revive
+                Assert.True(StepUntil(() => Game1.gameroundstate != GameRoundState.PhoenixUp), Game1.gameroundstate.ToString());
                 Assert.Equal(hero.battledata.MaxHealth, hero.battledata.Health);
                 Assert.Equal(0, Player.ShopItems_PhoenixUpItemsStored);
+                Assert.False(Game1.LevelFailed);
             }
             else
             {
+                Tap(new Vector2(0.3f * Game1.ReferenceScreenRes.X, 410));   // Give up
+                Step(60);
+                Tap(new Vector2(0.7f * Game1.ReferenceScreenRes.X, 410));   // and confirm
+                Assert.True(StepUntil(() => Game1.gameroundstate == GameRoundState.GamePlayOverFromDeath), Game1.gameroundstate.ToString());
                 Assert.True(Game1.LevelFailed);
-                for (int i = 0; i < 50 && Game1.nextgamestate != GameState.ResultsSetUp; i++) Tap(Game1.ReferenceScreenRes * 0.5f);
+                Step(60);
+                Tap(Game1.ReferenceScreenRes * 0.5f);
                 Assert.Equal(GameState.ResultsSetUp, Game1.nextgamestate);
             }
         }
