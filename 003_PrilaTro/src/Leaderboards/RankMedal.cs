@@ -158,8 +158,9 @@ namespace PrilaTro.Leaderboards
         {
             screenTimer = 0;
             Exiting = false;
-        // Counts as ranked up when the current tier number is greater than the last received one.
-        rankmedal = new RankMedal(Player.LastRecievedLeaderboardTier < LeaderBoardEntryManager.CurrentLeaderboardTier);
+        // Counts as ranked up when the current tier number is lower than the last received one
+        // (tier 0, Ultimate, is the top).
+        rankmedal = new RankMedal(Player.LastRecievedLeaderboardTier > LeaderBoardEntryManager.CurrentLeaderboardTier);
 
         }
 
