@@ -5,6 +5,5 @@ namespace PrilaTro
     public partial class Game1
     {
         public void SaveScoreToIosGameCenter() { }
-        public bool needToMigratePlayer;
     }
 }
