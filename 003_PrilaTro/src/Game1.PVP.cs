@@ -5,7 +5,8 @@ using PrilaTro.PVP_Mode;
 namespace PrilaTro
 {
     /// <summary>
-    /// Game1's PVP lobby (the hunting grounds) and the arrival of an opponent's dice data.
+    /// Game1's PVP lobby (the hunting grounds), the arrival of an opponent's dice data, and the
+    /// drawing of the PVP parts of a battle.
     /// </summary>
     public partial class Game1
     {
@@ -71,6 +72,32 @@ namespace PrilaTro
                 return;
             }
             huntinggroundsmanager.UpdateHuntingGrounds(DeltaTime, MultiTouchTapArray, ReleaseTapArray, DragActive, DragVectorThisFrame, localplayer, SelectedLocalPlayerID, GameFont, screenfade);
+        }
+
+        /// <summary>
+        /// The PVP parts of the battle screen, over the battle: the crate in the world, the locks,
+        /// and whichever PVP screen the round is in.
+        /// </summary>
+        internal void DrawPVP_Battle()
+        {
+            if (!PVP_Active)
+            {
+                return;
+            }
+            pvp_trphyChestManager.DrawTrophyChest(pointspritebatch, SpriteSheet, HUDSheet);
+            pvp_criticalManager.DrawCriticals(pointspritebatchtoplayer, GameFont);
+            switch (gameroundstate)
+            {
+                case GameRoundState.PVP_DiceStakes:
+                    stakesmanager.DrawPVPBattleIntro(pointspritebatchtoplayer, GameFont);
+                    break;
+                case GameRoundState.PVP_EarnedTrophies:
+                    gettrophydicedisplay.DrawGameOver_DiceRewards(pointspritebatchtoplayer, SpriteSheet, GameFont);
+                    break;
+                case GameRoundState.ActivateShuffle_Purchase:
+                    ShufflePopUp.DrawShufflePopUp(pointspritebatchtoplayer, SpriteSheet, GameFont);
+                    break;
+            }
         }
 
         public void DrawPVP_Lobby()

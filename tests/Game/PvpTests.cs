@@ -1,0 +1,184 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Amazon.DynamoDBv2;
+using Amazon.Runtime;
+using PrilaTro;
+using PrilaTro.Database;
+using PrilaTro.PVP_Criticals;
+using PrilaTro.PVP_Mode;
+using PrilaTro.PVP_UpgradeTree;
+using Xunit;
+
+namespace Tests.Game
+{
+    /// <summary>PVP: opponents, trophy dice, battle records (against the local DynamoDB at the setting
+    /// DYNAMODB_ENDPOINT), the trophy dice rules and the upgrade tree.</summary>
+    public class PvpTests
+    {
+        public PvpTests()
+        {
+            HeroData.SetUpHeroArray();
+            ItemArray.SetUpItems();
+            BossDataArray.SetUpBossDataArray();
+            MonsterData.SetUpMonsterArray();
+            Player.ResetStaticVariablesToDefaults();
+        }
+
+        /// <summary>The tables' client as sign-in makes it, and the server time.</summary>
+        static void UseTables()
+        {
+            var client = new AmazonDynamoDBClient(new BasicAWSCredentials("local", "local"),
+                new AmazonDynamoDBConfig { ServiceURL = "http://" + (Environment.GetEnvironmentVariable("DYNAMODB_ENDPOINT") ?? "127.0.0.1:4567") });
+            PlayerDataClient.SetClient(client);
+            HeroPartyClient.SetClient(client);
+            ServerDateTime.GetServerDateTime();
+            SpinWait.SpinUntil(() => !ServerDateTime.GettingDateTimeFromServer, 30000);
+        }
+
+        static string SignIn(string name)
+        {
+            string id = Guid.NewGuid().ToString("N");
+            SignInController.mInstance.SetPlayerID(id);
+            SignInController.mInstance.SetDisplayName(name);
+            return id;
+        }
+
+        static Player PlayerAtLevel(int level)
+        {
+            var player = new Player();
+            player.heroes[0].battledata.CurrentXPLevel = level;
+            return player;
+        }
+
+        [Fact]
+        public void AnUploadedPartyIsFoundByAnotherPlayerOfThatLevel()
+        {
+            UseTables();
+            int level = new Random().Next(20, 95);
+            string alice = SignIn("Alice");
+            PVP_GameManager.UploadLocalParty(PlayerAtLevel(level), 0);
+            int code = -1;
+            Assert.True(SpinWait.SpinUntil(() => HeroPartyClient.GetRandomValueAttributeFromHeroPartyTable(level, alice, ref code) != "", 30000));
+
+            SignIn("Bob");
+            Server_HeroParty.storeRangeKey = "";
+            Game1.OpponentDiceArrived = false;
+            PVP_GameManager.RetrieveRandomEnemy(level, PlayerAtLevel(level), 0);
+
+            Assert.True(SpinWait.SpinUntil(() => PVP_GameManager.OpponentID == alice && Game1.OpponentDiceArrived, 60000));
+            Assert.Equal("Alice", PVP_GameManager.OpponentDisplayName);
+            Assert.Equal(level, PVP_GameManager.PVPOpponentHero.battledata.CurrentXPLevel);
+        }
+
+        [Fact]
+        public void AWinMovesTheOpponentsTrophyDiceToThePlayer()
+        {
+            UseTables();
+            string bob = Guid.NewGuid().ToString("N");
+            // Bob last fought long ago, so all his dice that can be lost are thawed: 20 of 40.
+            PlayerDataClient.WriteMultiplayerDataDice(bob, new PlayerDataClient.MultiPlayerDiceStruct(40, 40, 40) { TimeStampString = "2001010000" });
+            string alice = SignIn("Alice");
+            var player = PlayerAtLevel(1);
+            Player.TrophyDiceCount = 10;
+            SignInController.PlayerDiceData = new PlayerDataClient.MultiPlayerDiceStruct(5, 10, 10, alice);
+
+            Game1.OpponentDiceArrived = false;
+            PVP_GameManager.OpponentID = bob;
+            PVP_NetworkEvents.GetMultiPlayerDataDice(bob, Game1.GotOpponentDice);
+            Assert.True(SpinWait.SpinUntil(() => Game1.OpponentDiceArrived, 30000));
+            Assert.Equal(20, PVP_GameManager.OponentVulnerableDice);
+
+            // Every lock on Bob's crate broken: the whole stake.
+            PVP_Critical_Manager.CriticalTarget = PVP_Critical_Manager.CritcalsEarned = 4;
+            Game1.LevelFailed = false;
+            PVPBattleRecord_Manager.ThisIsARevengeBattle = false;
+            Assert.True(PVP_GameManager.GetDiceTrophyDiceFromEnemy(player, 0));
+            Assert.Equal(30, Player.TrophyDiceCount);
+
+            var bobsDice = new PlayerDataClient.MultiPlayerDiceStruct();
+            var alicesDice = new PlayerDataClient.MultiPlayerDiceStruct();
+            Assert.True(SpinWait.SpinUntil(() =>
+            {
+                PlayerDataClient.ReadMultiplayerDataDice(bob, ref bobsDice);
+                PlayerDataClient.ReadMultiplayerDataDice(alice, ref alicesDice);
+                return bobsDice.TrophyDice == 20 && alicesDice.TrophyDice == 30;
+            }, 30000));
+            // What Bob has left is frozen from now.
+            Assert.Equal(20, bobsDice.FrozenDice);
+        }
+
+        [Fact]
+        public void ABattleRecordWrittenForTheOpponentIsReadBackByThem()
+        {
+            UseTables();
+            string bob = Guid.NewGuid().ToString("N");
+            string alice = SignIn("Alice");
+            PVP_GameManager.WriteBattleRecordIntoOpponentSlot(bob, alice, "Alice", 2, 7, 1, true, new byte[] { 10, 20, 30 }, new byte[] { 40, 50, 60 }, 1, 0);
+            var records = new List<MemoryStream>();
+            string version = "";
+            Assert.True(SpinWait.SpinUntil(() => PlayerDataClient.GetBattleEntryFromTable(bob, ref records, ref version) == 0 && records.Count == 1, 30000));
+
+            SignInController.mInstance.SetPlayerID(bob);
+            PVPBattleRecord_Manager.LoadlocalbattleRecords(PlayerAtLevel(1));
+            Assert.True(SpinWait.SpinUntil(() => PVPBattleRecord_Manager.BattleRecords.Any(r => r.opponentID == alice), 30000));
+
+            PVPBattleRecord record = PVPBattleRecord_Manager.BattleRecords.Single(r => r.opponentID == alice);
+            Assert.Equal(("Alice", (byte)2, 7, (byte)1, true, (byte)1), (record.opponentDisplayName, record.opponentHeroIndex, record.trophyDiceStolen, record.heroIndex, record.hasLocalHeroLost, record.skin));
+            Assert.Equal(new byte[] { 40, 50, 60 }, record.tertiaryColor);
+            // Read once: the server's copy is cleared.
+            Assert.True(SpinWait.SpinUntil(() => { records = new List<MemoryStream>(); return PlayerDataClient.GetBattleEntryFromTable(bob, ref records, ref version) == 0 && records.Count == 0; }, 30000));
+        }
+
+        [Theory]
+        [InlineData(7, 4, 7, 0)]   // every lock broken: the whole stake
+        [InlineData(7, 1, 4, 0)]   // only beaten: half, rounded up
+        [InlineData(0, 4, 0, 1)]   // a shielded opponent: one die, earned
+        public void AWinTakesTheStakeByTheLocksBroken(int atStake, int locksBroken, int taken, int earned)
+        {
+            PVP_GameManager.OponentVulnerableDice = atStake;
+            PVP_Critical_Manager.CriticalTarget = 4;
+            PVP_Critical_Manager.CritcalsEarned = locksBroken;
+
+            PVP_ELOSystem.GetDiceFromLocalWin();
+
+            Assert.Equal((taken, earned, earned > 0), (PVP_GameManager.OponentVulnerableDice, PVP_GameManager.PVP_BonusDIceStakeIfOpponentTooLow, PVP_GameManager.TrophyDIceEarnedRatherThanTaken));
+            Assert.Equal((1, 1), (Player.Stat_AllTime_MultiplayerGamesWon, Player.ConsecutivePVPWins));
+        }
+
+        [Theory]
+        [InlineData("2001010000", "2001010759", 10, 0, false)]  // within the first cycle nothing thaws
+        [InlineData("2001010000", "2001011600", 10, 10, false)] // two cycles, 5 that can be lost each
+        [InlineData("2001010800", "2001010000", 10, 0, true)]   // a battle after the server time
+        [InlineData("", "2001010000", 10, 0, true)]             // no battle time stored
+        public void FrozenDiceThawEachCycleSinceTheLastBattle(string lastBattle, string now, int privateDice, int thawed, bool invalid)
+        {
+            GameBalancing_PVPDiceVallidator.GetDefrostedDice(privateDice, privateDice, PlayerDataClient.ConvertStringToDateTime(lastBattle), PlayerDataClient.ConvertStringToDateTime(now),
+                out _, out int defrosted, out bool dataInvalid);
+            Assert.Equal((thawed, invalid), (defrosted, dataInvalid));
+        }
+
+        [Theory]
+        [InlineData(0, 0, 0, UpgradeTree_EntryState.Locked_NotEnoughTrophyDice)]
+        [InlineData(0, 0, 10, UpgradeTree_EntryState.Locked)]
+        [InlineData(0, 1, 60, UpgradeTree_EntryState.Locked_PreviousMustBePurchasedFirst)]
+        [InlineData(1, 1, 30, UpgradeTree_EntryState.Locked_NotEnoughTrophyDice)]
+        [InlineData(1, 0, 10, UpgradeTree_EntryState.Unlockd)]
+        [InlineData(2, 1, 30, UpgradeTree_EntryState.Unlocked_NotEnoughTrophyDice)]
+        public void AnUpgradeIsOpenByTheTiersBoughtAndTheTrophyDiceHeld(byte bought, int tier, int trophyDice, UpgradeTree_EntryState state)
+        {
+            Player.Progress_PVP_Tree_Ladder1 = bought;
+            Player.TrophyDiceCount = trophyDice;
+
+            var entry = new UpgradeTreeEntry(1, tier, new Player());
+
+            Assert.Equal(state, entry.status);
+            // The upgrade works only while its entry is open: Investment tier 0 widens the dice shard drops by 2%.
+            int uncut = 10, shards = 400;
+            PVP_UpgradeTree_EventChecker.CheckDrop(null, null, ref uncut, ref shards);
+            Assert.Equal(bought > 0 && trophyDice > 0 ? 408 : 400, shards);
+        }
+    }
+}
