@@ -161,12 +161,12 @@ namespace Tests.Game
         }
 
         [Theory]
-        [InlineData(0, 0, 0, UpgradeTree_EntryState.Locked_NotEnoughTrophyDice)]
-        [InlineData(0, 0, 10, UpgradeTree_EntryState.Locked)]
+        [InlineData(0, 0, 0, UpgradeTree_EntryState.Unlocked_NotEnoughTrophyDice)]   // next, no dice
+        [InlineData(0, 0, 10, UpgradeTree_EntryState.Unlockd)]                        // next: for sale
         [InlineData(0, 1, 60, UpgradeTree_EntryState.Locked_PreviousMustBePurchasedFirst)]
-        [InlineData(1, 1, 30, UpgradeTree_EntryState.Locked_NotEnoughTrophyDice)]
-        [InlineData(1, 0, 10, UpgradeTree_EntryState.Unlockd)]
-        [InlineData(2, 1, 30, UpgradeTree_EntryState.Unlocked_NotEnoughTrophyDice)]
+        [InlineData(0, 1, 30, UpgradeTree_EntryState.Locked_NotEnoughTrophyDice)]
+        [InlineData(1, 0, 10, UpgradeTree_EntryState.Locked)]                         // bought, kept
+        [InlineData(2, 1, 30, UpgradeTree_EntryState.Locked_NotEnoughTrophyDice)]     // bought, lost again
         public void AnUpgradeIsOpenByTheTiersBoughtAndTheTrophyDiceHeld(byte bought, int tier, int trophyDice, UpgradeTree_EntryState state)
         {
             Player.Progress_PVP_Tree_Ladder1 = bought;

@@ -3,15 +3,15 @@ namespace PrilaTro.PVP_UpgradeTree
     /// <summary>
     /// Applies the bought PVP upgrades where the game asks for them: XP earned, the first dice
     /// rolling a one, shop prices and loot drop chances. An upgrade counts while it is bought and
-    /// the player still holds the trophy dice its tier needs (the entry's Unlockd state); the
-    /// percentages are the ones its text shows the player. The coin and over-roll health upgrades
+    /// the player still holds the trophy dice its tier needs (the entry is Locked, not Locked for
+    /// lack of trophy dice); the percentages are the ones its text shows the player. The coin and over-roll health upgrades
     /// have no place in the game that asks for them.
     /// </summary>
     static class PVP_UpgradeTree_EventChecker
     {
         /// <summary>
-        /// Same rule as an entry's Unlockd state: bought (progress past the tier) and the trophy
-        /// dice reach the tier's threshold.
+        /// Same rule as a bought entry's state: progress past the tier, and the trophy dice reach
+        /// the tier's threshold.
         /// </summary>
         static bool Active(PVP_UpgradeType upgrade)
         {

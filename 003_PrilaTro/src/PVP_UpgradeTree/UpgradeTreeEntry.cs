@@ -93,14 +93,16 @@ namespace PrilaTro.PVP_UpgradeTree
             upgradetype = PVP_UpgradeData.GetUpgradeType(this.UpgradeClass, this.EntryIndex);
         }
         /// <summary>
-        /// Purchased tiers (index below progress) report Unlockd when the trophy dice are enough,
-        /// otherwise Unlocked_NotEnoughTrophyDice; other tiers are locked. TrophyDice &gt; 0 stops
-        /// tier 0, whose threshold is 0, from opening with no dice.
+        /// The next tier to buy (index equal to progress) reports Unlockd, with its price and buy
+        /// button, when the trophy dice are enough, otherwise Unlocked_NotEnoughTrophyDice. Bought
+        /// tiers (index below progress) report Locked while the trophy dice keep them, and later
+        /// tiers need the earlier ones bought first. TrophyDice &gt; 0 stops tier 0, whose
+        /// threshold is 0, from opening with no dice.
         /// </summary>
         UpgradeTree_EntryState GetState(int Progress_PVP_Tree_Ladder, int EntryLevel, int TrophyDice)
         {
             UpgradeTree_EntryState result;
-            if (Progress_PVP_Tree_Ladder > EntryLevel)
+            if (Progress_PVP_Tree_Ladder == EntryLevel)
             {
                 if (TrophyDice >= (EntryLevel * GameBalanceStats.PVP_UpgradeTreeTrophyDiceCostPerTeir) && TrophyDice>0)
                 {
@@ -115,7 +117,7 @@ namespace PrilaTro.PVP_UpgradeTree
             {
                 if (TrophyDice >= (EntryLevel * GameBalanceStats.PVP_UpgradeTreeTrophyDiceCostPerTeir) && TrophyDice>0)
                 {
-                    // The next tier to buy (index equal to progress) gets Locked; any tier past it
+                    // A bought tier (index below progress) gets Locked; any tier past the next
                     // needs the earlier ones bought first.
                     if (EntryLevel >= (1 + Progress_PVP_Tree_Ladder))
                     {
