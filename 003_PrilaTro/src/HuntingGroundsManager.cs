@@ -87,6 +87,7 @@ namespace PrilaTro
                     {
                         PVP_GameManager.PlayerOldFrozenDiceForFreezingScreen = SignInController.PlayerDiceData.FrozenDice;
                         SignInController.SetUpDataFromPlayerDataDice();
+                        LeaderBoardEntryManager.CurrentLeaderboardTier = LeaderBoardEntryManager.GetTierForTrophyDice(Player.TrophyDiceCount);
                         PVP_GameManager.ShowUpdatedFreezingMode = true;
                         Game1.HasComeFromWorldMap_NewTrophyDiceReveal = false;
                         huntingGroundMode = NextHuntingGroundsMode;

@@ -1,21 +1,22 @@
 namespace PrilaTro
 {
     /// <summary>
-    /// The leaderboard tiers, from 0 (Ultimate, the top) down to 5 (Wood), and the trophy dice
-    /// each one starts at.
+    /// The leaderboard tiers, from 0 (Wood, where every player starts) up to Ultimate, and the
+    /// trophy dice each one starts at.
     /// </summary>
     public static class LeaderBoardEntryManager
     {
         public static int CurrentLeaderboardTier;
 
-        static readonly int[] TrophyDiceForTier = { 1000, 600, 300, 150, 50, 0 };
+        static readonly int[] TrophyDiceForTier = { 0, 50, 150, 300, 600, 1000 };
+        internal static readonly int TopTier = TrophyDiceForTier.Length - 1;
 
         internal static int GetTierForTrophyDice(int TrophyDice)
         {
-            int tier = 0;
-            while (TrophyDice < TrophyDiceForTier[tier])
+            int tier = TopTier;
+            while (tier > 0 && TrophyDice < TrophyDiceForTier[tier])
             {
-                tier++;
+                tier--;
             }
             return tier;
         }
@@ -26,7 +27,7 @@ namespace PrilaTro
         internal static int GetDiceRequiredForNextRank(int TrophyDice)
         {
             int tier = GetTierForTrophyDice(TrophyDice);
-            return tier == 0 ? -1 : TrophyDiceForTier[tier - 1] - TrophyDice;
+            return tier == TopTier ? -1 : TrophyDiceForTier[tier + 1] - TrophyDice;
         }
     }
 }

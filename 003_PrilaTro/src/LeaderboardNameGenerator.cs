@@ -14,14 +14,14 @@ namespace PrilaTro
             string name;
             switch (Tier)
             {
-                case 0: name = AllGameText.LeaderboardNameGen_Ultimate; break;
-                case 1: name = AllGameText.LeaderboardNameGen_Gold; break;
-                case 2: name = AllGameText.LeaderboardNameGen_Silver; break;
-                case 3: name = AllGameText.LeaderboardNameGen_Bronze; break;
-                case 4: name = AllGameText.LeaderboardNameGen_Tin; break;
-                default: name = AllGameText.LeaderboardNameGen_Wood; break;
+                case 0: name = AllGameText.LeaderboardNameGen_Wood; break;
+                case 1: name = AllGameText.LeaderboardNameGen_Tin; break;
+                case 2: name = AllGameText.LeaderboardNameGen_Bronze; break;
+                case 3: name = AllGameText.LeaderboardNameGen_Silver; break;
+                case 4: name = AllGameText.LeaderboardNameGen_Gold; break;
+                default: name = AllGameText.LeaderboardNameGen_Ultimate; break;
             }
-            if (Tier != 0)
+            if (Tier < LeaderBoardEntryManager.TopTier)
             {
                 name += SubRank + 1;
             }

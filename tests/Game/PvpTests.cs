@@ -149,6 +149,20 @@ namespace Tests.Game
         }
 
         [Theory]
+        [InlineData(49, 0, 1)]      // Wood, one die short of Tin
+        [InlineData(650, 4, 350)]   // Gold
+        [InlineData(1000, 5, -1)]   // Ultimate, the top
+        public void TheLeaderboardPlacesThePlayerInTheTierOfTheirTrophyDice(int trophyDice, int tier, int toNextTier)
+        {
+            Assert.Equal(toNextTier, LeaderBoardEntryManager.GetDiceRequiredForNextRank(trophyDice));
+            LeaderboardViewManager.LeaderBoardsRetrieved(new[] { new LeaderboardEntry("Alice", trophyDice) }, toNextTier, 0, 0);
+
+            Assert.Equal(tier, LeaderBoardEntryManager.CurrentLeaderboardTier);
+            // A new tier is shown to the player once.
+            Assert.Equal(tier != 0, PrilaTro.Leaderboards.RankUpScreen.ShouldPlayerBeShownNewRankUpScreen());
+        }
+
+        [Theory]
         [InlineData("2001010000", "2001010759", 10, 0, false)]  // within the first cycle nothing thaws
         [InlineData("2001010000", "2001011600", 10, 10, false)] // two cycles, 5 that can be lost each
         [InlineData("2001010800", "2001010000", 10, 0, true)]   // a battle after the server time

@@ -115,8 +115,8 @@ namespace PrilaTro.Leaderboards
             {
                 col = Color.Goldenrod;
             }
-            // Tier 0 adds three flashing lines above the usual text.
-            if (LeaderBoardEntryManager.CurrentLeaderboardTier == 0)
+            // The top tier (Ultimate) adds three flashing lines above the usual text.
+            if (LeaderBoardEntryManager.CurrentLeaderboardTier == LeaderBoardEntryManager.TopTier)
             {
                 TextFunctions.DrawJustifiedText(AllGameText.RankedUpLeaderBoardUltimate1, 4, new Vector2(512, 60 + lerper.Value), col, CharacterSelect.FastFlashingLessExtreme.fRed, GameFont, pointspritebatch, true, true);
                 TextFunctions.DrawJustifiedText(AllGameText.RankedUpLeaderBoardUltimate2, 4, new Vector2(512, 100 + lerper.Value), col, CharacterSelect.FastFlashingLessExtreme.fRed, GameFont, pointspritebatch, true, true);
@@ -158,9 +158,8 @@ namespace PrilaTro.Leaderboards
         {
             screenTimer = 0;
             Exiting = false;
-        // Counts as ranked up when the current tier number is lower than the last received one
-        // (tier 0, Ultimate, is the top).
-        rankmedal = new RankMedal(Player.LastRecievedLeaderboardTier > LeaderBoardEntryManager.CurrentLeaderboardTier);
+        // Counts as ranked up when the current tier number is greater than the last received one.
+        rankmedal = new RankMedal(Player.LastRecievedLeaderboardTier < LeaderBoardEntryManager.CurrentLeaderboardTier);
 
         }
 
