@@ -162,7 +162,7 @@ namespace PrilaTro
         float ReRollTimer = ReRollTimerStart;
         int SpecialLevelOfMonsterJustCaptured;
 
-        internal static PrilaTro.Quests.QuestTrackintVessel QuestTracker;
+        internal static PrilaTro.Quests.QuestTrackintVessel QuestTracker = new PrilaTro.Quests.QuestTrackintVessel();
 
         PrilaTro.PVP_BattleIntro.PVP_BattleIntroManager stakesmanager;
 

@@ -61,8 +61,11 @@ namespace PrilaTro
                     monster.element = AreaElements[Area];
                     LevelTurn++;
                 }
-                monster.StickerSet = (monsters.Count - 1) / 5;
-                monster.StickerSetteir = (monsters.Count - 1) % 5;
+                // Five stickers to a set and five sets to a tier, over the eight tiers the sticker
+                // groups are named for (rev_StickerGroupName); later monsters are not in the album.
+                int StickerIndex = monsters.Count - 1;
+                monster.StickerSet = StickerIndex / 5 % 5;
+                monster.StickerSetteir = StickerIndex < 200 ? StickerIndex / 25 : -1;
                 monsters.Add(monster);
             }
             monstersdataobjects = monsters.ToArray();

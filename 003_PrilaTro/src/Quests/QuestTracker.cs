@@ -1,0 +1,68 @@
+using System.Collections.Generic;
+
+namespace PrilaTro.Quests
+{
+    /// <summary>
+    /// Collects what happens in a level that quests can count (kills, items and shards found) and,
+    /// when the level is over, hands it to the quests. Only a level that ends on the quest results
+    /// screen is counted: nothing is recorded in PVP or while quests do not show.
+    /// </summary>
+    public class QuestTracker
+    {
+        internal List<int> MonstersKilled = new List<int>();
+        internal int RareMonstersKilled;
+        internal int ItemsFound;
+        internal int ShardsFound;
+
+        static bool Recording()
+        {
+            return !Game1.PVP_Active && QuestResultsScreen.QuestResultsScreenManager.CheckWhetherQuestsShouldShow();
+        }
+
+        /// <summary>
+        /// A monster with a special level (mega, hyper, ultra) counts as a rare one.
+        /// </summary>
+        public void MonsterKilled(int MonsterID, int SpecialMonsterLevel, bool BossActiveNow)
+        {
+            if (Recording())
+            {
+                MonstersKilled.Add(MonsterID);
+                if (SpecialMonsterLevel > 0)
+                {
+                    RareMonstersKilled++;
+                }
+            }
+        }
+
+        public void ItemFound(int ItemID)
+        {
+            if (Recording())
+            {
+                ItemsFound++;
+            }
+        }
+
+        public void ShardFound(DiceShardType shardtype)
+        {
+            if (Recording())
+            {
+                ShardsFound++;
+            }
+        }
+
+        /// <summary>
+        /// The level is won when the hero is still standing. The counts start again for the next
+        /// level.
+        /// </summary>
+        public void LevelIsOverCheckQuests(Player localplayer, int SelectedLocalPlayerID)
+        {
+            bool BattleIsWin = localplayer.heroes[SelectedLocalPlayerID].battledata.Health > 0;
+            QuestManager.CheckForCompletedQuestsAtResultsSetUp(new QuestEntryManager(this, localplayer, SelectedLocalPlayerID), BattleIsWin);
+
+            MonstersKilled.Clear();
+            RareMonstersKilled = 0;
+            ItemsFound = 0;
+            ShardsFound = 0;
+        }
+    }
+}
