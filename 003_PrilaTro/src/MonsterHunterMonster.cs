@@ -1,0 +1,23 @@
+using Microsoft.Xna.Framework;
+
+namespace PrilaTro
+{
+    /// <summary>
+    /// A monster kept in the monster catcher (Player.MonsterCatcherMonstersStored) away from any
+    /// hero: what it needs to join a hero's slots again as it was.
+    /// </summary>
+    public class MonsterHunterMonster
+    {
+        public int MonsterID;
+        public int HP;
+        public int XPLevel;
+        public int XPProgressInToThisLevel;
+        public int Rank;
+        public float GrowthScale;
+        public Vector3 SecondaryColour;
+        public int CaptureDiceStored;
+        public int[] DiceLevel;
+        public byte[] DiceUnlocked_ZeroLocked_onePlansPurchased_TwoBuilt;
+        public byte HeroTypeThatCaptyredIt;
+    }
+}

@@ -1,0 +1,229 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Microsoft.Xna.Framework;
+using PrilaTro;
+using PrilaTro.Overworld;
+using PrilaTro.Overworld.MapPieceTypes;
+using PrilaTro.Quests;
+using PrilaTro.Quests.QuestResultsScreen;
+using PrilaTro.StickerCollectionScreen;
+using PrilaTro.StickerCollectionScreen.TradeUp;
+using PrilaTro.WeeklyMonsters;
+using PrilaTro.WheelOfFortune;
+using Xunit;
+
+namespace Tests.Game
+{
+    /// <summary>Quests, sticker album, wheel of fortune and weekly monsters, through the game's own tables.</summary>
+    public abstract class SideModeSetUp
+    {
+        protected static readonly Vector2[] NoTap = { new Vector2(-1000, -1000) };
+        protected readonly Player player;
+
+        protected SideModeSetUp()
+        {
+            HeroData.SetUpHeroArray();
+            ItemArray.SetUpItems();
+            BossDataArray.SetUpBossDataArray();
+            MonsterData.SetUpMonsterArray();
+            Player.ResetStaticVariablesToDefaults();
+            player = new Player();
+            for (int i = 0; i < 3; i++)
+                SetQuest(i, -1, QuestObjecteType.BeatLevel, -1, -1);
+            Game1.PVP_Active = false;
+            Game1.ActiveLevel = 3;
+        }
+
+        protected static void BuildQuestHouse()
+        {
+            MapPieceType house = MapPieceType.Structure_HomeVillage_QuestHouse;
+            Player.BuildingConstructionLevel[BuildingRevealManager.GetPieceTypeToInt(house)] = BuildingRevealManager.GetMinimumConstructionLevelForThisBuilding(house);
+        }
+
+        protected static void SetQuest(int slot, int level, QuestObjecteType type, int target, int extra)
+        {
+            switch (slot)
+            {
+                case 0: QuestManager.Quest1_Level = level; QuestManager.Quest1_ObjectiveType = (int)type; QuestManager.Quest1_ObjectiveTargetValue = target; QuestManager.Quest1_ObjectiveProgressValue = 0; QuestManager.Quest1_ExtraValue = extra; break;
+                case 1: QuestManager.Quest2_Level = level; QuestManager.Quest2_ObjectiveType = (int)type; QuestManager.Quest2_ObjectiveTargetValue = target; QuestManager.Quest2_ObjectiveProgressValue = 0; QuestManager.Quest2_ExtraValue = extra; break;
+                default: QuestManager.Quest3_Level = level; QuestManager.Quest3_ObjectiveType = (int)type; QuestManager.Quest3_ObjectiveTargetValue = target; QuestManager.Quest3_ObjectiveProgressValue = 0; QuestManager.Quest3_ExtraValue = extra; break;
+            }
+        }
+
+        protected void EndLevel(bool won)
+        {
+            Hero hero = player.heroes[0];
+            hero.battledata.Health = won ? hero.battledata.MaxHealth : 0;
+            Game1.QuestTracker.questtracker.LevelIsOverCheckQuests(player, 0);
+        }
+
+    }
+
+    public class SideModeTests : SideModeSetUp
+    {
+        [Fact]
+        public void AQuestCountsEachWonLevelTowardItsTargetAndCompletesAtIt()
+        {
+            SetQuest(0, -1, QuestObjecteType.BeatLevel, 2, -1);
+            int completed = Player.Stat_QuestsCompleted;
+
+            EndLevel(true);
+            Assert.Equal(1, QuestManager.Quest1_ObjectiveProgressValue);
+            Assert.Equal(completed, Player.Stat_QuestsCompleted);
+            Assert.True(QuestManager.quests_list[0].HadSomeActionThisBattle);
+
+            EndLevel(true);
+            EndLevel(true);
+            Assert.Equal(2, QuestManager.Quest1_ObjectiveProgressValue);
+            Assert.Equal(completed + 1, Player.Stat_QuestsCompleted);
+            Assert.True(new QuestEntryTextManager(0).IsComplete);
+        }
+
+        /// <summary>Kills count for their monster while quests show, won or not; a quest with a level counts only there.</summary>
+        [Theory]
+        [InlineData(true, -1, true, 2)]
+        [InlineData(true, -1, false, 2)]
+        [InlineData(true, 104, true, 0)]
+        [InlineData(true, 3, true, 2)]
+        [InlineData(false, -1, true, 0)]
+        public void KillsOfTheQuestsMonsterCount(bool questhousebuilt, int level, bool won, int progress)
+        {
+            if (questhousebuilt)
+                BuildQuestHouse();
+            SetQuest(1, level, QuestObjecteType.KillMonster, 3, 7);
+            QuestTracker tracker = Game1.QuestTracker.questtracker;
+
+            tracker.MonsterKilled(7, 0, false);
+            tracker.MonsterKilled(8, 0, false);
+            tracker.MonsterKilled(7, 0, false);
+            EndLevel(won);
+
+            Assert.Equal(progress, QuestManager.Quest2_ObjectiveProgressValue);
+        }
+
+        [Fact]
+        public void ALostLevelDoesNotCountTowardBeatingIt()
+        {
+            SetQuest(2, -1, QuestObjecteType.BeatLevel, 1, -1);
+            EndLevel(false);
+            Assert.Equal(0, QuestManager.Quest3_ObjectiveProgressValue);
+        }
+
+        [Fact]
+        public void CyclingAQuestSpendsOneUncutDieForANewQuest()
+        {
+            SetQuest(0, -1, QuestObjecteType.BeatLevel, 4, -1);
+            QuestManager.Quest1_ObjectiveProgressValue = 1;
+            EndLevel(false);
+            Player.UncutDiceCount = 5;
+            Player.SetUncutDiceVallidator();
+            var screen = new QuestResultsScreenManager(null, player, 0);
+
+            screen.UpdateQuestResultsManager(0.01f, new[] { new Vector2(300, 120) }, new ScreenFade(), null, player, 0);
+            screen.UpdateQuestResultsManager(0.01f, new[] { new Vector2(Game1.ReferenceScreenRes.X * 0.7f, 510) }, new ScreenFade(), null, player, 0);
+
+            Assert.Equal(4, Player.UncutDiceCount);
+            Assert.False(QuestDetail_Manager.CycleQuest);
+            Assert.Equal(0, QuestManager.Quest1_ObjectiveProgressValue);
+            Assert.NotEqual(-1, QuestManager.Quest1_ObjectiveTargetValue);
+        }
+
+        [Theory]
+        [InlineData(2014, 8, 1, 233, 2014, 8, 7)]
+        [InlineData(2014, 8, 7, 252, 2014, 8, 14)]
+        [InlineData(2014, 9, 20, 233, 2014, 9, 25)]
+        public void WeeklyMonstersFollowTheWeekOfTheDate(int y, int m, int d, int firstmonster, int ey, int em, int ed)
+        {
+            ServerDateTime.ServerDataTime = new DateTime(y, m, d, 12, 0, 0);
+            MonstersAvailableByID.SetMonsters();
+
+            Assert.Equal(firstmonster, MonstersAvailableByID.MonstersAvailable[0]);
+            Assert.Equal(new DateTime(ey, em, ed), MonstersAvailableByID.TimeThisSetWillEnd);
+        }
+    }
+
+    /// <summary>The sticker trade-up and the wheel's prize hand the running game their input and reveals.</summary>
+    [Collection("Game")]
+    public class SideModeGameTests : SideModeSetUp
+    {
+        const string NeedsTheGameRunning = "Game1 runs its frames once its start-up (issue 10) is written";
+        readonly GameFixture fixture;
+
+        public SideModeGameTests(GameFixture fixture) => this.fixture = fixture;
+
+        /// <summary>Opens the trade-up panel and lets its buttons slide in.</summary>
+        TradeUpController OpenTradeUp(rev_StickerSetFrame[,] frames)
+        {
+            var tradeup = new TradeUpController();
+            tradeup.ActvateRedemtion(frames, null, player);
+            for (int i = 0; i < 40; i++)
+                tradeup.UpdateTradeUpController(0.05f, fixture.Game, NoTap, player, null, frames);
+            return tradeup;
+        }
+
+        [Fact(Skip = NeedsTheGameRunning)]
+        public void AFullStickerSetTradesUpForAStickerOfTheNextTier()
+        {
+            List<int> set = Enumerable.Range(0, MonsterData.monstersdataobjects.Length)
+                .Where(i => MonsterData.monstersdataobjects[i].StickerSetteir == 0 && MonsterData.monstersdataobjects[i].StickerSet == 0).ToList();
+            Assert.Equal(5, set.Count);
+            StickerCollectedDuringCurrentTower.StickerIDs_CollectedInLastTower = new List<int>(set);
+            new rev_StickerCollectionManager(player, new ScrollingBackground(new Random(1)), null);
+
+            var frame = new rev_StickerSetFrame(0, 0, player);
+            set.ForEach(id => frame.SetUpIndividualSticker(id, player));
+            frame.CheckStickerSetComplete();
+            Assert.True(frame.SetComplete);
+
+            frame.SelectedForTradeUp = true;
+            StickerCollectedDuringCurrentTower.StickerIDs_CollectedInLastTower = null;
+            var frames = new rev_StickerSetFrame[,] { { frame } };
+            var tradeup = OpenTradeUp(frames);
+            bool closed = tradeup.UpdateTradeUpController(0.01f, fixture.Game, new[] { new Vector2(Game1.ReferenceScreenRes.X * 0.7f, 510) }, player, null, frames);
+
+            Assert.True(closed);
+            Assert.All(set, id => Assert.Equal(0, player.MonsterStickersCollected[id]));
+            Assert.False(frame.SetComplete);
+            int won = Assert.Single(StickerCollectedDuringCurrentTower.StickerIDs_CollectedInLastTower);
+            Assert.Equal(1, MonsterData.monstersdataobjects[won].StickerSetteir);
+            Assert.Equal(1, player.MonsterStickersCollected[won]);
+        }
+
+        [Fact(Skip = NeedsTheGameRunning)]
+        public void AnIncompleteStickerSetCannotBeTradedIn()
+        {
+            var frame = new rev_StickerSetFrame(0, 0, player);
+            frame.SetUpIndividualSticker(1, player);
+            frame.CheckStickerSetComplete();
+            frame.SelectedForTradeUp = true;
+            var frames = new rev_StickerSetFrame[,] { { frame } };
+            var tradeup = OpenTradeUp(frames);
+
+            Assert.False(tradeup.UpdateTradeUpController(0.01f, fixture.Game, new[] { new Vector2(Game1.ReferenceScreenRes.X * 0.7f, 510) }, player, null, frames));
+            Assert.Equal(-1, player.MonsterStickersCollected[1]);
+        }
+
+        /// <summary>The outcome is applied once the prize slides away after a tap; a re-spin (outcome 0) spins the wheel again.</summary>
+        [Theory(Skip = NeedsTheGameRunning)]
+        [InlineData(WheelOutcome.Gold, 50, 0, 0)]
+        [InlineData(WheelOutcome.UncutDice, 0, 1, 0)]
+        [InlineData(WheelOutcome.ReSpin, 0, 0, 1)]
+        public void TheWheelsOutcomeGivesItsReward(WheelOutcome outcome, int coins, int uncutdice, int rerolls)
+        {
+            int startcoins = player.Coins, startdice = Player.UncutDiceCount;
+            BattleVictoryDisplay.ReRollActive = 0;
+            var viewer = new GameCompleteViewer(outcome, 50, 1);
+            var fade = new ScreenFade();
+
+            viewer.UpdateCompleteViewer(0.01f, new[] { new Vector2(500, 500) }, fade, player, fixture.Game);
+            for (int i = 0; i < 100; i++)
+                viewer.UpdateCompleteViewer(0.05f, NoTap, fade, player, fixture.Game);
+
+            Assert.Equal(startcoins + coins, player.Coins);
+            Assert.Equal(startdice + uncutdice, Player.UncutDiceCount);
+            Assert.Equal(rerolls, BattleVictoryDisplay.ReRollActive);
+            Assert.Equal(rerolls == 1 ? GameState.WheelOfFortuneSetUp : GameState.HuntingGroundsSetUp, Game1.nextgamestate);
+        }
+    }
+}
