@@ -85,6 +85,8 @@ namespace PrilaTro
                 UnlockableDiceList = DiceToLearn,
                 LockedDice = 1,
                 LevelsFoundIn = LevelsFoundIn,
+                // Out of the sticker album (the null monster) until placed in a set.
+                StickerSetteir = -1,
                 AttackOrigin = new Vector2(MonsterSprite.Width * 0.5f, MonsterSprite.Height * 0.5f),
                 WeakpointPrimary = new Vector2(MonsterSprite.Width * 0.5f, MonsterSprite.Height * 0.5f),
             };

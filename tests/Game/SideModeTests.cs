@@ -16,10 +16,11 @@ using Xunit;
 namespace Tests.Game
 {
     /// <summary>Quests, sticker album, wheel of fortune and weekly monsters, through the game's own tables.</summary>
-    public abstract class SideModeSetUp
+    public abstract class SideModeSetUp : IDisposable
     {
         protected static readonly Vector2[] NoTap = { new Vector2(-1000, -1000) };
         protected readonly Player player;
+        readonly GameState nextgamestate = Game1.nextgamestate;
 
         protected SideModeSetUp()
         {
@@ -33,6 +34,13 @@ namespace Tests.Game
                 SetQuest(i, -1, QuestObjecteType.BeatLevel, -1, -1);
             Game1.PVP_Active = false;
             Game1.ActiveLevel = 3;
+        }
+
+        /// <summary>The test game must not go on to a sticker reveal or a screen a test asked for.</summary>
+        public void Dispose()
+        {
+            StickerCollectedDuringCurrentTower.StickerIDs_CollectedInLastTower = null;
+            Game1.nextgamestate = nextgamestate;
         }
 
         protected static void BuildQuestHouse()
@@ -57,7 +65,6 @@ namespace Tests.Game
             hero.battledata.Health = won ? hero.battledata.MaxHealth : 0;
             Game1.QuestTracker.questtracker.LevelIsOverCheckQuests(player, 0);
         }
-
     }
 
     public class SideModeTests : SideModeSetUp
