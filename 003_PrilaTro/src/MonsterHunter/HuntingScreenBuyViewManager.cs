@@ -82,7 +82,7 @@ namespace PrilaTro.MonsterHunter
                     monsterportrait.DrawRect = monster.DrawRectangle;
                     monsterportrait.SetDrawOriginToCentre();
                     monsterportrait.Draw(pointspritebatchtoplayer, SpriteSheet, Place, 5 * Game1.ScreenRationReductionMultiplier.Y, 0, true);
-                    TextFunctions.DrawJustifiedText(monster.Name, 2, Place + new Vector2(0, 80), Color.White, 1, GameFont, pointspritebatchtoplayer, true);
+                    TextFunctions.DrawJustifiedText(monster.Name, 1.5f, Place + new Vector2(0, 80), Color.White, 1, GameFont, pointspritebatchtoplayer, true);
                 }
             }
             huntbutton.DrawButton(pointspritebatchtoplayer, SpriteSheet, GameFont, SpriteSheet, pointspritebatchtoplayer, new Vector2(XOffset, 0));

@@ -65,9 +65,9 @@ namespace PrilaTro.Quests
         /// </summary>
         public void DrawTextManager(SpriteBatch PointSpriteBatch, SpriteFont GameFont, Vector2 Location)
         {
-            TextFunctions.DrawTextWithDropShadow(Headerstring, 3, Location + new Vector2(30, 20), Color.White, fAlpha, GameFont, PointSpriteBatch, Game1.ReferenceScreenRes);
-            TextFunctions.DrawTextWithDropShadow(TransitionalText.QuestObjective + " " + Progressstring, 2.5f, Location + new Vector2(30, 55), IsComplete ? Color.Green : Color.Goldenrod, fAlpha, GameFont, PointSpriteBatch, Game1.ReferenceScreenRes);
-            TextFunctions.DrawTextWithDropShadow(Levelstring, 2.5f, Location + new Vector2(30, 85), Color.LightBlue, fAlpha, GameFont, PointSpriteBatch, Game1.ReferenceScreenRes);
+            TextFunctions.DrawTextWithDropShadow(Headerstring, 3, Location + new Vector2(30, 12), Color.White, fAlpha, GameFont, PointSpriteBatch, Game1.ReferenceScreenRes);
+            TextFunctions.DrawTextWithDropShadow(TransitionalText.QuestObjective + " " + Progressstring, 2.5f, Location + new Vector2(30, 42), IsComplete ? Color.Green : Color.Goldenrod, fAlpha, GameFont, PointSpriteBatch, Game1.ReferenceScreenRes);
+            TextFunctions.DrawTextWithDropShadow(Levelstring, 2.5f, Location + new Vector2(30, 68), Color.LightBlue, fAlpha, GameFont, PointSpriteBatch, Game1.ReferenceScreenRes);
         }
     }
 }
