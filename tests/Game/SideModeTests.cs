@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Com.Sollenex.Android.Api;
 using Microsoft.Xna.Framework;
 using PrilaTro;
 using PrilaTro.Overworld;
@@ -125,6 +126,8 @@ namespace Tests.Game
             EndLevel(false);
             Player.UncutDiceCount = 5;
             Player.SetUncutDiceVallidator();
+            // The spend is reported to the publisher's analytics, started as the game's start does.
+            APIBootstrap.InitializeNativeAPI(new Android.App.Activity(), 0L, "YOUR_KONG_API_KEY", new Dictionary<string, Java.Lang.Object>());
             var screen = new QuestResultsScreenManager(null, player, 0);
 
             screen.UpdateQuestResultsManager(0.01f, new[] { new Vector2(300, 120) }, new ScreenFade(), null, player, 0);
