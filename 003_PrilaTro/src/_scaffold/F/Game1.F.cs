@@ -48,5 +48,6 @@ namespace PrilaTro
         public void UpdateResults() { }
         public void resetPlayerOrOponentForRound(Hero p0) { }
         public bool useRollAllButton;
+        public void DrawGameLoop() { }
     }
 }

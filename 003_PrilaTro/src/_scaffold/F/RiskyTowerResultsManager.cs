@@ -9,5 +9,6 @@ namespace PrilaTro
         public RiskyTowerResultsManager(CharacterSelect p0, Player localplayer, ref int SelectedLocalPlayerID, ScrollingBackground scrollingbackgroundformenu, SpriteFont GameFont) { }
         public void SetToTowerFloorView(ScrollingBackground scrollingbackgroundformenu, Player localplayer) { }
         public void updateriskytowerresultsmanager(float DeltaTime, Vector2[] MultiTouchTapArray, ScrollingBackground scrollingbackgroundformenu, Game1 p3) { }
+        public void drawriskytowerresultsmanager(SpriteBatch pointspritebatch, Texture2D SpriteSheet, SpriteFont GameFont, Texture2D HUDSheet, SpriteBatch pointspritebatchtoplayer) { }
     }
 }

@@ -5,9 +5,5 @@ namespace PrilaTro
     public partial class Game1
     {
         public static string GetLevelName(int p0, WorldMapZone p1) { return default; }
-        public void SetCustomizationHUD(bool p0, bool p1, bool p2) { }
-        public void SetMenuHero_ScaleAndOffset(bool p0, bool p1, UpgradeBtnResult p2, bool p3, int SelectedLocalPlayerID, bool p5) { }
-        public void SetUpCustomizableDiceList() { }
-        public void SwitchToBondedMonsterView(bool MonsterBonded) { }
     }
 }

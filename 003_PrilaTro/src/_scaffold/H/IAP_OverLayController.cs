@@ -12,5 +12,6 @@ namespace PrilaTro
         public static bool IAPViewerActive;
         public bool ReturnToInGamePheonixScreen;
         public void UpdateIAP(float DeltaTime, Vector2[] MultiTouchTapArray, Game1 p2, SpriteFont GameFont) { }
+        public void DrawIAP(SpriteBatch pointspritebatch, Texture2D SpriteSheet, SpriteFont GameFont, Texture2D HUDSheet) { }
     }
 }

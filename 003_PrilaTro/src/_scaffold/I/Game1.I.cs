@@ -10,5 +10,6 @@ namespace PrilaTro
         public void SetUpPVPLobby() { }
         public void UpdatePVP_Lobby() { }
         public bool needToMigratePlayer;
+        public void DrawPVP_Lobby() { }
     }
 }

@@ -9,5 +9,6 @@ namespace PrilaTro.Quests.QuestResultsScreen
         public QuestResultsScreenManager(SpriteFont GameFont, Player localplayer, int SelectedLocalPlayerID) { }
         public static bool CheckWhetherQuestsShouldShow() { return default; }
         public void UpdateQuestResultsManager(float DeltaTime, Vector2[] MultiTouchTapArray, ScreenFade screenfade, SpriteFont GameFont, Player localplayer, int SelectedLocalPlayerID) { }
+        public void DrawQuestResultsManager(SpriteBatch pointspritebatch, Texture2D SpriteSheet, SpriteFont GameFont, Texture2D HUDSheet, SpriteBatch pointspritebatchtoplayer) { }
     }
 }
