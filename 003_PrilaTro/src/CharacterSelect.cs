@@ -110,6 +110,8 @@ namespace PrilaTro
             }
 
             CustomizeButton = new FramedButton(ButtonResult.OK, new Vector2(Game1.ReferenceScreenRes.X * 0.75f, 480), false, 1, 1f, true, 0, true, false, false, false, localplayer);
+            CustomizeButton.scale = 4f;
+            CustomizeButton.DrawRect.Width = 60;
             CustomizeButton.SetButtonText(false, AllGameText.Menu_HeroesCustomize, "");
             LockedHeroMessage = null;
             LockedHeroShown = -1;

@@ -52,6 +52,11 @@ namespace PrilaTro
             MonsterSwapButtons[0].SetButtonText(false, AllGameText.Menu_SelectMonster, "");
             MonsterSwapButtons[1] = new FramedButton(ButtonResult.GoBack, new Vector2(ReferenceScreenRes.X * 0.1f, 450), false, 1, 1f, true, 0, true, false, false, true, localplayer);
             MonsterSwapButtons[1].SetButtonText(false, AllGameText.Menu_Heroes, "");
+            foreach (FramedButton button in MonsterSwapButtons)
+            {
+                button.scale = 3f;
+                button.DrawRect.Width = 60;
+            }
 
             monstercustomizationControler = new MonsterCustomizationController[] { CharacterSelect.customizationController };
             Monsters = new Monster[RalleVelX, RalleVelY];

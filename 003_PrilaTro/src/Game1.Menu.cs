@@ -37,6 +37,11 @@ namespace PrilaTro
         float OverlayExitTimer;
 
         /// <summary>
+        /// The level the area's level list starts at.
+        /// </summary>
+        int SubMenuFirstLevel;
+
+        /// <summary>
         /// Builds the menu each time it is entered and opens the page asked for in NextMenuState:
         /// the title on the first visit, the options when a sign-in from there closed, the area
         /// just played when coming back from its results, else the map.
@@ -232,6 +237,8 @@ namespace PrilaTro
             for (int i = 0; i < ModeButtonPages.Length; i++)
             {
                 FramedButton button = new FramedButton(ButtonResult.OK, new Vector2(Spacing * (i + 0.5f), ReferenceScreenRes.Y - 50), false, 1, 1f, true, 0, false, true, false, false, localplayer);
+                button.scale = 4f;
+                button.DrawRect.Width = 55;
                 button.SetButtonText(false, Names[i], "");
                 if (ModeButtonPages[i] == menustate)
                 {
@@ -322,6 +329,7 @@ namespace PrilaTro
         public void setupsubmenubuttons(int FirstLevel)
         {
             submenubuttons = new List<FramedButton>();
+            SubMenuFirstLevel = FirstLevel;
             WorldMapZone zone = WorldMap.ActiveAreainWorldMap;
             int Area = LevelUnlockingCalculator.GetWorldZoneToInt(zone);
 
@@ -345,10 +353,14 @@ namespace PrilaTro
                 }
             }
 
-            const float ButtonSpacing = 75f;
+            // List space: the scroller places the list's top-left at its window's.
+            Rectangle Window = new Rectangle((int)(ReferenceScreenRes.X * 0.42f), 130, (int)(ReferenceScreenRes.X * 0.55f), (int)(ReferenceScreenRes.Y * 0.6f));
+            const float ButtonSpacing = 60f;
             for (int i = 0; i < Names.Count; i++)
             {
-                FramedButton button = new FramedButton(ButtonResult.OK, new Vector2(ReferenceScreenRes.X * 0.68f, ButtonSpacing * i), false, 1, 1f, true, FirstLevel + i + 1, true, false, false, false, localplayer);
+                FramedButton button = new FramedButton(ButtonResult.OK, new Vector2(Window.Width * 0.5f, ButtonSpacing * (i + 0.5f)), false, 1, 1f, true, i, true, false, false, false, localplayer);
+                button.scale = 3f;
+                button.DrawRect.Width = 80;
                 button.SetButtonText(false, Names[i], "");
                 if (FirstLevel + i < Completed)
                 {
@@ -358,7 +370,7 @@ namespace PrilaTro
             }
 
             submenuscroller = new FramedButtonScroller();
-            submenuscroller.SetNewScrollWindow(new Rectangle((int)(ReferenceScreenRes.X * 0.42f), 130, (int)(ReferenceScreenRes.X * 0.55f), (int)(ReferenceScreenRes.Y * 0.6f)));
+            submenuscroller.SetNewScrollWindow(Window);
         }
 
         void UpdateLevelSelect()
@@ -402,7 +414,7 @@ namespace PrilaTro
 
             int Area = Math.Max(0, LevelUnlockingCalculator.GetWorldZoneToInt(zone));
             ActiveLevelAreaModifier = Area * 100;
-            ActiveLevel = ActiveLevelAreaModifier + ButtonIndex + 1;
+            ActiveLevel = ActiveLevelAreaModifier + SubMenuFirstLevel + ButtonIndex + 1;
 
             PlaySpecificSoundEffect(SoundEffectType.MenuBtn_Confirm);
             TransitionButtonsBakToOrigin(submenubuttons);
@@ -488,15 +500,15 @@ namespace PrilaTro
         {
             ScreenHeading.CycleNewScreenHeading(ScreenHeadingMode.Options);
 
-            mAchievement = OptionButton(new Vector2(150, 250), AllGameText.MenuOptions_Achievements);
-            mCloud = OptionButton(new Vector2(150, 325), AllGameText.MenuOptions_CloudSave);
-            mSupport = OptionButton(new Vector2(150, 400), AllGameText.MenuOptions_Support);
-            mLeaderBoard = OptionButton(new Vector2(574, 250), AllGameText.MenuOptions_Leaderboard);
-            mCredits = OptionButton(new Vector2(574, 325), AllGameText.MenuOptions_Credits);
-            mManual = OptionButton(new Vector2(574, 400), AllGameText.MenuOptions_Manual);
+            mAchievement = OptionButton(new Vector2(300, 250), AllGameText.MenuOptions_Achievements);
+            mCloud = OptionButton(new Vector2(300, 325), AllGameText.MenuOptions_CloudSave);
+            mSupport = OptionButton(new Vector2(300, 400), AllGameText.MenuOptions_Support);
+            mLeaderBoard = OptionButton(new Vector2(724, 250), AllGameText.MenuOptions_Leaderboard);
+            mCredits = OptionButton(new Vector2(724, 325), AllGameText.MenuOptions_Credits);
+            mManual = OptionButton(new Vector2(724, 400), AllGameText.MenuOptions_Manual);
 
-            mSoundFX = VolumeButton(new Vector2(150, 490), AllGameText.Paused_SFX, SFXVolume);
-            mMusicFX = VolumeButton(new Vector2(574, 490), AllGameText.Paused_Music, MusicVolume);
+            mSoundFX = VolumeButton(new Vector2(300, 490), AllGameText.Paused_SFX, SFXVolume);
+            mMusicFX = VolumeButton(new Vector2(724, 490), AllGameText.Paused_Music, MusicVolume);
 
             googleAchievementsButton = null;
             if (GameCenter.IsAuthenticated)

@@ -19,7 +19,7 @@ namespace PrilaTro
             Game1.ScreenHeading.CycleNewScreenHeading(ScreenHeadingMode.Options);
             mIsLerping = false;
 
-            mEmail = new UIButton(new Vector2(Game1.ReferenceScreenRes.X * 0.5f - 150, 300), new Vector2(300, 4));
+            mEmail = new UIButton(new Vector2(Game1.ReferenceScreenRes.X * 0.5f, 300), new Vector2(300, 4));
             mEmail.SetupLerper(UIObject.LERP_TYPE.RIGHT, mLerpSpeed);
             mEmail.SetTitle(AllGameText.MenuOptions_Support);
 
