@@ -41,7 +41,7 @@ namespace PrilaTro
 
             if (iapoverlay != null && IAP_OverLayController.IAPViewerActive)
             {
-                iapoverlay.DrawIAP(pointspritebatchtoplayer, SpriteSheet, GameFont, HUDSheet);
+                iapoverlay.DrawIAP(pointspritebatchtoplayer, SpriteSheet, HUDSheet, DungeonTiles, GameFont, localplayer);
             }
 
             spriteBatch.End();
@@ -257,13 +257,13 @@ namespace PrilaTro
                     break;
                 case OverlayMode.ResetStamina:
                 case OverlayMode.ResetMultiPlayerStamina:
-                    StaminaResetManager.DrawPurchaseSomethingForUncutDice(batch, SpriteSheet, GameFont, HUDSheet, localplayer);
+                    StaminaResetManager.DrawResetStamina(batch, SpriteSheet, HUDSheet, GameFont, localplayer);
                     break;
                 case OverlayMode.InfoAboutCaptureDice:
                     infooverlay.DrawInfoOverlay(batch, SpriteSheet, GameFont, HUDSheet, localplayer);
                     break;
                 case OverlayMode.BuyCaptureDice:
-                    buyCaptureDiceOverLay.DrawOverlayForBuyingCaptureDice(batch, SpriteSheet, GameFont, HUDSheet, localplayer);
+                    buyCaptureDiceOverLay.DrawBuyCaptureDice(batch, SpriteSheet, HUDSheet, GameFont);
                     break;
                 case OverlayMode.Fusion:
                     fusionmanager.DrawMonsterPediaFusionManager(batch, SpriteSheet, GameFont, HUDSheet, localplayer);
@@ -272,7 +272,7 @@ namespace PrilaTro
                     huntinggroundsintro.DrawHuntingGroundsIntro(batch, SpriteSheet, GameFont, HUDSheet, localplayer);
                     break;
                 case OverlayMode.BuildingInterior:
-                    shopinteriormanager.DrawShopInteriorManager(batch, SpriteSheet, GameFont, HUDSheet, localplayer);
+                    shopinteriormanager.DrawShopInteriorManager(batch, blendbatch, SpriteSheet, HUDSheet, GameFont, localplayer, SelectedLocalPlayerID);
                     break;
                 case OverlayMode.MonsterHunterScreen:
                     monsterhunterscreenmanager.DrawMonsterHunterScreenManager(batch, SpriteSheet, GameFont, HUDSheet, localplayer);
@@ -284,7 +284,7 @@ namespace PrilaTro
                     keyboardcontrols.DrawWebControlDescription(batch, SpriteSheet, GameFont, HUDSheet);
                     break;
                 case OverlayMode.BuyPremiumMonsterSlot:
-                    Buying_PremiumMonsterSlot.DrawOverlayForBuyingMonsterSlot(batch, SpriteSheet, GameFont, HUDSheet, localplayer);
+                    Buying_PremiumMonsterSlot.DrawBuyMonsterSlot(batch, SpriteSheet, GameFont);
                     break;
             }
         }

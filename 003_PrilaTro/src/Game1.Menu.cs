@@ -233,12 +233,15 @@ namespace PrilaTro
         {
             string[] Names = { AllGameText.Menu_Map, AllGameText.Menu_Heroes, AllGameText.Menu_Monsters, AllGameText.Menu_Options };
             framedbuttons = new List<FramedButton>();
-            float Spacing = ReferenceScreenRes.X / ModeButtonPages.Length;
+            // Centred along the bottom, clear of the town arrow on the left and the sign-in button
+            // on the right.
+            const float Spacing = 175f;
             for (int i = 0; i < ModeButtonPages.Length; i++)
             {
-                FramedButton button = new FramedButton(ButtonResult.OK, new Vector2(Spacing * (i + 0.5f), ReferenceScreenRes.Y - 50), false, 1, 1f, true, 0, false, true, false, false, localplayer);
+                float X = ReferenceScreenRes.X * 0.5f + Spacing * (i - (ModeButtonPages.Length - 1) * 0.5f);
+                FramedButton button = new FramedButton(ButtonResult.OK, new Vector2(X, ReferenceScreenRes.Y - 60), false, 1, 1f, true, 0, false, true, false, false, localplayer);
                 button.scale = 4f;
-                button.DrawRect.Width = 55;
+                button.DrawRect.Width = 40;
                 button.SetButtonText(false, Names[i], "");
                 if (ModeButtonPages[i] == menustate)
                 {
@@ -882,11 +885,14 @@ namespace PrilaTro
                     bool PVPStamina = overlaymode == OverlayMode.ResetMultiPlayerStaminaSetUp;
                     StartOverlay(PVPStamina ? OverlayMode.ResetMultiPlayerStamina : OverlayMode.ResetStamina);
                     StaminaResetManager = new PurchaseSomethingForUncutDiceManager();
-                    StaminaResetManager.SetUpPurchaseSomethingForUncutDice(localplayer, GameFont, SelectedLocalPlayerID, PVPStamina);
+                    StaminaResetManager.SetUpResetStamina(localplayer, SelectedLocalPlayerID, PVPStamina);
                     break;
                 case OverlayMode.ResetStamina:
                 case OverlayMode.ResetMultiPlayerStamina:
-                    StaminaResetManager.UpdatePurchaseSomethingForUncutDice(DeltaTime, MultiTouchTapArray, localplayer, GameFont);
+                    if (StaminaResetManager.UpdateResetStamina(DeltaTime, MultiTouchTapArray, localplayer, GameFont))
+                    {
+                        overlaymode = OverlayMode.None;
+                    }
                     break;
 
                 case OverlayMode.InfoAboutCaptureDiceSetUp:
@@ -901,10 +907,16 @@ namespace PrilaTro
                 case OverlayMode.BuyCaptureDiceSetUp:
                     StartOverlay(OverlayMode.BuyCaptureDice);
                     buyCaptureDiceOverLay = new OverlayForBuyingCaptureDice();
-                    buyCaptureDiceOverLay.SetUpOverlayForBuyingCaptureDice(localplayer, GameFont, SelectedLocalPlayerID);
+                    SmartObject Character = HeroSelectedForCustomizationRatherThanMonster || CharacterSelect.SelectedPetMonsterControllerID < 0
+                        ? (SmartObject)hero
+                        : hero.PetMonsters[CharacterSelect.SelectedPetMonsterControllerID].petmonster;
+                    buyCaptureDiceOverLay.SetUpBuyCaptureDice(Character, localplayer, GameFont);
                     break;
                 case OverlayMode.BuyCaptureDice:
-                    buyCaptureDiceOverLay.UpdateOverlayForBuyingCaptureDice(DeltaTime, MultiTouchTapArray, localplayer, GameFont);
+                    if (buyCaptureDiceOverLay.UpdateBuyCaptureDice(DeltaTime, MultiTouchTapArray, localplayer))
+                    {
+                        overlaymode = OverlayMode.None;
+                    }
                     break;
 
                 case OverlayMode.FusionSetUp:
@@ -927,11 +939,16 @@ namespace PrilaTro
 
                 case OverlayMode.BuildingInteriorSetUp:
                     StartOverlay(OverlayMode.BuildingInterior);
-                    shopinteriormanager = new ShopInterirors.ShopInteriorManager();
-                    shopinteriormanager.SetUpShopInteriorManager(localplayer, GameFont, SelectedLocalPlayerID);
+                    shopinteriormanager = new ShopInterirors.ShopInteriorManager(localplayer, GameFont, SelectedLocalPlayerID);
                     break;
                 case OverlayMode.BuildingInterior:
-                    shopinteriormanager.UpdateShopInteriorManager(DeltaTime, MultiTouchTapArray, localplayer, GameFont);
+                    // While it is open the town below takes no taps.
+                    bool EmptyAllInputs = true;
+                    shopinteriormanager.UpdateShopInteriorManager(DeltaTime, MultiTouchTapArray, localplayer, GameFont, SelectedLocalPlayerID, this, ref EmptyAllInputs);
+                    if (EmptyAllInputs)
+                    {
+                        EmptyInput_EachFrame();
+                    }
                     break;
 
                 case OverlayMode.MonsterHunterScreenSetUp:
@@ -968,10 +985,13 @@ namespace PrilaTro
                 case OverlayMode.BuyPremiumMonsterSlotSetUp:
                     StartOverlay(OverlayMode.BuyPremiumMonsterSlot);
                     Buying_PremiumMonsterSlot = new OverlayForBuyingMonsterSlotInDiceCustomizationScreen();
-                    Buying_PremiumMonsterSlot.SetUpOverlayForBuyingMonsterSlot(localplayer, GameFont, SelectedLocalPlayerID);
+                    Buying_PremiumMonsterSlot.SetUpBuyMonsterSlot(localplayer, SelectedLocalPlayerID);
                     break;
                 case OverlayMode.BuyPremiumMonsterSlot:
-                    Buying_PremiumMonsterSlot.UpdateOverlayForBuyingMonsterSlot(DeltaTime, MultiTouchTapArray, localplayer, GameFont);
+                    if (Buying_PremiumMonsterSlot.UpdateBuyMonsterSlot(DeltaTime, MultiTouchTapArray, localplayer, GameFont, SelectedLocalPlayerID))
+                    {
+                        overlaymode = OverlayMode.None;
+                    }
                     break;
             }
 

@@ -54,6 +54,9 @@ namespace PrilaTro
         {
             new CSVReader().SetUpAllText(CSVReader.Languages.English);
             HeroData.SetUpHeroArray();
+            ItemArray.SetUpItems();
+            BossDataArray.SetUpBossDataArray();
+            MonsterData.SetUpMonsterArray();
 
             MultiTouchTapArray = new Vector2[TouchLocationArrayLength];
             ReleaseTapArray = new Vector2[TouchLocationArrayLength];
@@ -118,7 +121,6 @@ namespace PrilaTro
         /// </summary>
         public void PerformPriorityLoad()
         {
-            BossDataArray.SetUpBossDataArray();
             ColourConverter.SetUpColourArray();
             AwesomeRay.SetUpAwesomeRay();
             Exclaimation_Yellow.SetUpExclaimation_Yellow();
@@ -241,6 +243,9 @@ namespace PrilaTro
         public void GetScreenResolution()
         {
             ScreenResolution = new Vector2(GraphicsDevice.PresentationParameters.BackBufferWidth, GraphicsDevice.PresentationParameters.BackBufferHeight);
+            // Touches come in the screen's pixels.
+            TouchPanel.DisplayWidth = (int)ScreenResolution.X;
+            TouchPanel.DisplayHeight = (int)ScreenResolution.Y;
 
             float ReferenceShape = ReferenceScreenRes.Y / ReferenceScreenRes.X;
             float ScreenShape = ScreenResolution.Y / ScreenResolution.X;

@@ -31,23 +31,38 @@ namespace Tests.Game
             fixture.Game.RunOneFrame();
         }
 
-        /// <summary>Taps (every few frames) until the condition holds.</summary>
-        bool TapUntil(Vector2 layoutPoint, System.Func<bool> done, int tries = 200)
+        /// <summary>Runs frames for about this many seconds of game time (the game times its screens by the clock).</summary>
+        void Wait(float seconds)
+        {
+            var clock = System.Diagnostics.Stopwatch.StartNew();
+            while (clock.Elapsed.TotalSeconds < seconds)
+            {
+                fixture.Game.RunOneFrame();
+                System.Threading.Thread.Sleep(5);
+            }
+        }
+
+        /// <summary>Taps every tenth of a second until the condition holds.</summary>
+        bool TapUntil(Vector2 layoutPoint, System.Func<bool> done, int tries = 100)
         {
             for (int i = 0; i < tries && !done(); i++)
             {
                 Tap(layoutPoint);
-                fixture.RunUntil(() => false, 3);
+                Wait(0.1f);
             }
             return done();
         }
 
-        void ReachMenu()
+        /// <summary>The states the start goes through, in order.</summary>
+        static readonly GameState[] StartStates = { GameState.Splash, GameState.google40Splash, GameState.Preview, GameState.Menu };
+
+        /// <summary>Taps through the start to the menu; returns the start's states seen on the way.</summary>
+        List<GameState> ReachMenu()
         {
-            var seen = new HashSet<GameState>();
-            bool reached = fixture.RunUntil(() => { seen.Add(Game1.gamestate); return Game1.gamestate == GameState.Menu; }, 100)
-                || TapUntil(Game1.ReferenceScreenRes * 0.5f, () => { seen.Add(Game1.gamestate); return Game1.gamestate == GameState.Menu; });
-            Assert.True(reached, "states seen: " + string.Join(", ", seen));
+            var seen = new List<GameState>();
+            bool Seen() { if (StartStates.Contains(Game1.gamestate) && !seen.Contains(Game1.gamestate)) seen.Add(Game1.gamestate); return Game1.gamestate == GameState.Menu; }
+            Assert.True(TapUntil(Game1.ReferenceScreenRes * 0.5f, Seen), "states seen: " + string.Join(", ", seen));
+            return seen;
         }
 
         /// <summary>Back to the map page with nothing open over it.</summary>
@@ -57,25 +72,20 @@ namespace Tests.Game
             var game = fixture.Game;
             if (game.menustate == MenuState.TitleScreen)
             {
-                Assert.True(TapUntil(Game1.ReferenceScreenRes * 0.5f, () => game.menustate == MenuState.Quests));
+                Assert.True(TapUntil(Game1.ReferenceScreenRes * 0.5f, () => game.menustate == MenuState.Quests, 20));
             }
             Game1.overlaymode = OverlayMode.None;
             Game1.NextMenuState = MenuState.Quests;
             fixture.RunUntil(() => game.menustate == MenuState.Quests && WorldMap.ViewingMapNotQuests, 200);
-            fixture.RunUntil(() => false, 60);
+            Wait(0.8f);
         }
 
         [Fact]
-        public void TheStartRunsThroughTheSplashesAndThePreviewToTheMenusTitle()
+        public void TheStartRunsThroughTheSplashesAndThePreviewToTheMenu()
         {
-            var seen = new List<GameState>();
-            fixture.RunUntil(() => { if (!seen.Contains(Game1.gamestate)) seen.Add(Game1.gamestate); return Game1.gamestate == GameState.Menu; }, 100);
-            if (Game1.gamestate != GameState.Menu)
-            {
-                TapUntil(Game1.ReferenceScreenRes * 0.5f, () => { if (!seen.Contains(Game1.gamestate)) seen.Add(Game1.gamestate); return Game1.gamestate == GameState.Menu; });
-                Assert.Equal(new[] { GameState.Splash, GameState.google40Splash, GameState.Preview, GameState.Menu }, seen.Where(s => s != GameState.FirstLoop && s != GameState.PreviewSetUp && s != GameState.MenuSetUp));
-            }
-            Assert.Equal(GameState.Menu, Game1.gamestate);
+            List<GameState> seen = ReachMenu();
+            // Whatever part of the start was left when this test began, it was run in order.
+            Assert.Equal(StartStates.Skip(StartStates.Length - seen.Count), seen);
         }
 
         [Fact]
@@ -84,13 +94,13 @@ namespace Tests.Game
             OnMapPage();
             var game = fixture.Game;
             // The mode buttons along the bottom: map, heroes, monsters, options.
-            Vector2 options = new Vector2(Game1.ReferenceScreenRes.X * 7 / 8, Game1.ReferenceScreenRes.Y - 50);
-            Vector2 map = new Vector2(Game1.ReferenceScreenRes.X / 8, Game1.ReferenceScreenRes.Y - 50);
+            Vector2 map = game.framedbuttons[0].TargetLocation;
+            Vector2 options = game.framedbuttons[3].TargetLocation;
 
             Assert.True(TapUntil(options, () => game.menustate == MenuState.Options, 20));
             Assert.True(Game1.inOptionsOrMonstersPage);
 
-            fixture.RunUntil(() => false, 60);
+            Wait(0.8f);
             Assert.True(TapUntil(map, () => game.menustate == MenuState.Quests, 20));
             Assert.False(Game1.inOptionsOrMonstersPage);
         }
@@ -101,10 +111,10 @@ namespace Tests.Game
             OnMapPage();
             var game = fixture.Game;
             Game1.NextMenuState = MenuState.Options;
-            fixture.RunUntil(() => false, 90);
+            Wait(1f);
 
             Assert.True(TapUntil(new Vector2(724, 325), () => Game1.overlaymode == OverlayMode.OptionScreenSelection, 20));
-            fixture.RunUntil(() => false, 90);
+            Wait(1f);
 
             // Back leaves the credits for the options' buttons again.
             Assert.True(TapUntil(new Vector2(100, 550), () => Game1.overlaymode == OverlayMode.None, 20));
@@ -126,7 +136,7 @@ namespace Tests.Game
                 Player.UnlockedLevelsPerArea[0] = 3;
                 Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
                 Game1.NextMenuState = MenuState.Quests;
-                fixture.RunUntil(() => false, 30);
+                Wait(0.5f);
 
                 MapIconButton village = game.worldmap.MapIcons.Single(i => i.worldmapzone == WorldMapZone.NearbyVillage);
                 MapIconButton valley = game.worldmap.MapIcons.Single(i => i.worldmapzone == WorldMapZone.ValleyofTombs);
@@ -134,7 +144,7 @@ namespace Tests.Game
                 Assert.False(valley.Enabled);
 
                 // Tapping the open area lists its three levels.
-                fixture.RunUntil(() => false, 60);
+                Wait(0.8f);
                 Assert.True(TapUntil(village.vLocation, () => !WorldMap.ViewingMapNotQuests, 20));
                 Assert.Equal(WorldMapZone.NearbyVillage, WorldMap.ActiveAreainWorldMap);
                 Assert.Equal(3, game.submenubuttons.Count);
@@ -144,7 +154,7 @@ namespace Tests.Game
                 completed.CopyTo(Player.CompletedLevelsPerArea, 0);
                 unlocked.CopyTo(Player.UnlockedLevelsPerArea, 0);
                 Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
-                fixture.RunUntil(() => false, 5);
+                Wait(0.2f);
             }
         }
     }
