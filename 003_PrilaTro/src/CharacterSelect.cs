@@ -90,7 +90,7 @@ namespace PrilaTro
         /// <summary>
         /// Where the chosen hero stands beside an area's levels.
         /// </summary>
-        static readonly Vector2 LevelSelectHeroLocation = new Vector2(200, 420);
+        static readonly Vector2 LevelSelectHeroLocation = new Vector2(230, 330);
 
         /// <summary>
         /// One portrait per hero, in a row across the top, the chosen one lit.
@@ -139,7 +139,7 @@ namespace PrilaTro
         {
             Hero hero = localplayer.heroes[SelectedLocalPlayerID];
             hero.Draw(pointspritebatch, SpriteSheet, LevelSelectHeroLocation, Largescale * 0.5f, 0f, true);
-            TextFunctions.DrawJustifiedText(hero.CharacterName, 3f, LevelSelectHeroLocation + new Vector2(0, 110), Color.White, 1f, GameFont, pointspritebatch, true, true);
+            TextFunctions.DrawJustifiedText(hero.CharacterName, 3f, LevelSelectHeroLocation + new Vector2(0, 90), Color.White, 1f, GameFont, pointspritebatch, true, true);
         }
 
         /// <summary>

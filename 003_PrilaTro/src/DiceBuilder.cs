@@ -153,7 +153,7 @@ namespace PrilaTro
             Message.DrawTutorialBox(GameFont, pointspritebatch, HUDSheet);
             for (int i = 0; i < Buildable.Length; i++)
             {
-                Buildable[i].DrawDice(pointspritebatch, SpriteSheet, GameFont, Vector2.Zero, i, false, true, GlobalInstances.GameInstance, 0, false);
+                Buildable[i].DrawDice(pointspritebatch, SpriteSheet, GameFont, Vector2.Zero, 1, Built[i], false, GlobalInstances.GameInstance, i, false);
             }
             localplayer.DiceShardInventory.DrawInvenmtroy(pointspritebatch, SpriteSheet, GameFont, new Vector2(0, 0), HUDSheet);
             mBack.DrawButton(pointspritebatch, SpriteSheet, GameFont);

@@ -29,13 +29,18 @@ namespace PrilaTro
             upgradeoverlay = null;
 
             SetUpHeroCustomization();
+            string[] PerksText = { AllGameText.Menu_Back, AllGameText.Menu_OK, AllGameText.Menu_OK, AllGameText.Menu_ConfirmMonsterSelected, AllGameText.Menu_Cancel };
+            for (int i = 0; i < PerksButtons.Length; i++)
+            {
+                PerksButtons[i].SetButtonText(false, PerksText[i], "");
+            }
 
             float PageX = -ReferenceScreenRes.X;
             upgradebuttons = new UpgradeButton[]
             {
                 new UpgradeButton(UpgradeBtnResult.AssignBondedMonsters, new Vector2(PageX + 780, 260), AllGameText.Store_SelectMonsters),
-                new UpgradeButton(UpgradeBtnResult.SpendMoneyOnHealth, new Vector2(PageX + 780, 340), AllGameText.Store_AddHealth),
-                new UpgradeButton(UpgradeBtnResult.Items, new Vector2(PageX + 780, 420), AllGameText.Store_SelectItems),
+                new UpgradeButton(UpgradeBtnResult.SpendMoneyOnHealth, new Vector2(PageX + 780, 350), AllGameText.Store_AddHealth),
+                new UpgradeButton(UpgradeBtnResult.Items, new Vector2(PageX + 780, 450), AllGameText.Store_SelectItems),
             };
             GameobjectsForTextAlpha = new GameObject[] { new GameObject(), new GameObject(), new GameObject() };
 
@@ -48,14 +53,14 @@ namespace PrilaTro
             }
 
             MonsterSwapButtons = new FramedButton[2];
-            MonsterSwapButtons[0] = new FramedButton(ButtonResult.SelectMonster, new Vector2(ReferenceScreenRes.X * 0.1f, 375), false, 1, 1f, true, 0, true, false, false, true, localplayer);
+            MonsterSwapButtons[0] = new FramedButton(ButtonResult.SelectMonster, new Vector2(ReferenceScreenRes.X * 0.13f, 375), false, 1, 1f, true, 0, true, false, false, true, localplayer);
             MonsterSwapButtons[0].SetButtonText(false, AllGameText.Menu_SelectMonster, "");
-            MonsterSwapButtons[1] = new FramedButton(ButtonResult.GoBack, new Vector2(ReferenceScreenRes.X * 0.1f, 450), false, 1, 1f, true, 0, true, false, false, true, localplayer);
+            MonsterSwapButtons[1] = new FramedButton(ButtonResult.GoBack, new Vector2(ReferenceScreenRes.X * 0.13f, 450), false, 1, 1f, true, 0, true, false, false, true, localplayer);
             MonsterSwapButtons[1].SetButtonText(false, AllGameText.Menu_Heroes, "");
             foreach (FramedButton button in MonsterSwapButtons)
             {
                 button.scale = 3f;
-                button.DrawRect.Width = 60;
+                button.DrawRect.Width = 70;
             }
 
             monstercustomizationControler = new MonsterCustomizationController[] { CharacterSelect.customizationController };
@@ -300,7 +305,7 @@ namespace PrilaTro
             };
             for (int i = 0; i < Record.Length; i++)
             {
-                TextFunctions.DrawTextWithDropShadow(Record[i], 2.5f, Page + new Vector2(430, 240 + i * 35), Color.White, TextAlpha, GameFont, pointspritebatch, ReferenceScreenRes);
+                TextFunctions.DrawTextWithDropShadow(Record[i], 2.5f, Page + new Vector2(330, 240 + i * 35), Color.White, TextAlpha, GameFont, pointspritebatch, ReferenceScreenRes);
             }
             foreach (UpgradeButton button in upgradebuttons)
             {
@@ -322,7 +327,7 @@ namespace PrilaTro
             // The dice HUD along the bottom of the screen, sliding up and down.
             for (int i = 0; i < Gamedice.Length; i++)
             {
-                Gamedice[i].DrawDice(pointspritebatchtoplayer, SpriteSheet, GameFont, Customization_VerticalOffset, i, false, true, this, 0, false);
+                Gamedice[i].DrawDice(pointspritebatchtoplayer, SpriteSheet, GameFont, Customization_VerticalOffset, 1, false, false, this, i, false);
             }
 
             if (upgradeoverlay != null)

@@ -180,6 +180,11 @@ namespace PrilaTro
                     break;
             }
 
+            if (menustate != MenuState.TitleScreen)
+            {
+                menustatusbar.DrawMenuStatusBar(pointspritebatchtoplayer, GameFont, HUDSheet, localplayer, SelectedLocalPlayerID, SpriteSheet);
+            }
+            // The mode buttons sit on the status bar's base.
             foreach (FramedButton button in framedbuttons)
             {
                 button.DrawButton(pointspritebatchtoplayer, SpriteSheet, GameFont, SpriteSheet, pointspritebatchtoplayer, Vector2.Zero);
@@ -187,10 +192,6 @@ namespace PrilaTro
             foreach (Coins c in coins)
             {
                 c.DrawCoins(pointspritebatchtoplayer, SpriteSheet, true);
-            }
-            if (menustate != MenuState.TitleScreen)
-            {
-                menustatusbar.DrawMenuStatusBar(pointspritebatchtoplayer, GameFont, HUDSheet, localplayer, SelectedLocalPlayerID, SpriteSheet);
             }
             ScreenHeading.DrawScreenHeader(pointspritebatchtoplayer, GameFont, HUDSheet);
         }

@@ -357,7 +357,7 @@ namespace PrilaTro
             }
 
             // List space: the scroller places the list's top-left at its window's.
-            Rectangle Window = new Rectangle((int)(ReferenceScreenRes.X * 0.42f), 130, (int)(ReferenceScreenRes.X * 0.55f), (int)(ReferenceScreenRes.Y * 0.6f));
+            Rectangle Window = new Rectangle((int)(ReferenceScreenRes.X * 0.42f), 190, (int)(ReferenceScreenRes.X * 0.55f), 380);
             const float ButtonSpacing = 60f;
             for (int i = 0; i < Names.Count; i++)
             {

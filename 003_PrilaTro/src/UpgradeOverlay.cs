@@ -225,7 +225,7 @@ namespace PrilaTro
                     {
                         for (int i = 0; i < CustomDiceListForSelectedCharacter.Length; i++)
                         {
-                            CustomDiceListForSelectedCharacter[i].DrawDice(pointspritebatch, SpriteSheet, GameFont, Offset, i, false, true, GlobalInstances.GameInstance, 0, false);
+                            CustomDiceListForSelectedCharacter[i].DrawDice(pointspritebatch, SpriteSheet, GameFont, Offset, 1, false, false, GlobalInstances.GameInstance, i, false);
                         }
                     }
                     break;
