@@ -93,11 +93,10 @@ namespace PrilaTro
                     break;
                 case GameState.MonsterRevealed:
                 case GameState.HeroRevaled:
-                    PokemansRevaelaScreen.DrawPokemansScreen(pointspritebatch, SpriteSheet, GameFont, HUDSheet, pointspritebatchtoplayer);
+                    PokemansRevaelaScreen.DrawPokemansRevealScreen(pointspritebatch, spriteBatch, SpriteSheet, GameFont);
                     break;
                 case GameState.RiskyTowerRewardScreen:
-                    scrollingbackgroundformenu.DrawScrollingBackGround(pointspritebatch, SpriteSheet);
-                    riskytowerresultsmanager.drawriskytowerresultsmanager(pointspritebatch, SpriteSheet, GameFont, HUDSheet, pointspritebatchtoplayer);
+                    riskytowerresultsmanager.DrawRiskyTowerResultsManager(pointspritebatch, SpriteSheet, HUDSheet, GameFont, scrollingbackgroundformenu);
                     break;
                 case GameState.WheelOfFortune:
                     scrollingbackgroundformenu.DrawScrollingBackGround(pointspritebatch, SpriteSheet);
@@ -111,7 +110,7 @@ namespace PrilaTro
                     tipscreencontroller.DrawTipScreenController(pointspritebatch, SpriteSheet, GameFont, HUDSheet, pointspritebatchtoplayer);
                     break;
                 case GameState.RiskyTowerIntro:
-                    riskytowerintro.DrawRiskyTowerIntroManager(pointspritebatch, SpriteSheet, GameFont, HUDSheet, pointspritebatchtoplayer);
+                    riskytowerintro.DrawRiskyTowerIntroManager(pointspritebatch, SpriteSheet, GameFont, localplayer.heroes[SelectedLocalPlayerID]);
                     break;
                 case GameState.Game:
                     DrawGameLoop();
@@ -120,7 +119,7 @@ namespace PrilaTro
                     questresultsscreen.DrawQuestResultsManager(pointspritebatch, SpriteSheet, GameFont, HUDSheet, pointspritebatchtoplayer);
                     break;
                 case GameState.Results:
-                    resultsscreencontroller.DrawResultsController(pointspritebatch, SpriteSheet, GameFont, HUDSheet, pointspritebatchtoplayer);
+                    resultsscreencontroller.DrawResultsController(pointspritebatch, HUDSheet, SpriteSheet, GameFont);
                     break;
                 case GameState.StickerViewer:
                     scrollingbackgroundformenu.DrawScrollingBackGround(pointspritebatch, SpriteSheet);
@@ -135,7 +134,7 @@ namespace PrilaTro
                     break;
                 case GameState.serverMigration:
                     scrollingbackgroundformenu.DrawScrollingBackGround(pointspritebatch, SpriteSheet);
-                    migrationScreen.DrawMigrationRewardScreen(pointspritebatch, SpriteSheet, GameFont, HUDSheet, pointspritebatchtoplayer);
+                    migrationScreen.DrawMigrationRewardScreen(pointspritebatchtoplayer, GameFont, HUDSheet, SpriteSheet);
                     break;
                 case GameState.SignInChange:
                     SignInChanger.DrawSigninCHange(GameFont, pointspritebatch, HUDSheet, scrollingbackgroundformenu, SpriteSheet);
@@ -231,7 +230,7 @@ namespace PrilaTro
                     autohintscreen.DrawAutoHintScreen(batch, SpriteSheet, GameFont, Vector2.Zero, HUDSheet);
                     break;
                 case OverlayMode.CloudSaveReminder:
-                    cloudSaveReminerScreen.DrawCloudSaveReminderScreen(batch, SpriteSheet, GameFont, HUDSheet, localplayer);
+                    cloudforcesave.DrawForceCloudSaveScreen(batch, GameFont, Vector2.Zero, HUDSheet, SpriteSheet);
                     break;
                 case OverlayMode.DiceBuilder:
                     dicebuilder.DrawDiceBuilder(batch, SpriteSheet, GameFont, HUDSheet, localplayer);

@@ -42,6 +42,11 @@ namespace PrilaTro
         int SubMenuFirstLevel;
 
         /// <summary>
+        /// The cloud save reminder's screen: backs the save up when the player is signed in.
+        /// </summary>
+        CloudSaveReminder.CloudSaveAndroid_ForceSave cloudforcesave;
+
+        /// <summary>
         /// Builds the menu each time it is entered and opens the page asked for in NextMenuState:
         /// the title on the first visit, the options when a sign-in from there closed, the area
         /// just played when coming back from its results, else the map.
@@ -68,6 +73,13 @@ namespace PrilaTro
             worldmap.ResetForMenu(localplayer, partyportraits, this);
             worldmap.CheckWorldMapNewAreaReveal(GameFont);
             MapWasInView = true;
+
+            // Due every tenth level won: the save goes up to the cloud as the menu comes back.
+            if (CloudSaveReminder.CloudSaveReminder.CloudSaveReminderReadyToDeploy)
+            {
+                CloudSaveReminder.CloudSaveReminder.CloudSaveReminderReadyToDeploy = false;
+                overlaymode = OverlayMode.CloudSaveReminderSetUp;
+            }
 
             menustate = MenuState.SetUpScreen;
             if (CameFromResultsScreen && NextMenuState != MenuState.TitleScreen)
@@ -797,12 +809,15 @@ namespace PrilaTro
                     break;
 
                 case OverlayMode.CloudSaveReminderSetUp:
-                    StartOverlay(OverlayMode.CloudSaveReminder);
-                    cloudSaveReminerScreen = new CloudSaveReminder.CloudSaveReminderScreen();
-                    cloudSaveReminerScreen.SetUpCloudSaveReminderScreen(localplayer, GameFont, SelectedLocalPlayerID);
+                    // A signed-in player's save goes up to the cloud; otherwise there is nothing to do.
+                    cloudforcesave = new CloudSaveReminder.CloudSaveAndroid_ForceSave(GameFont, localplayer);
+                    StartOverlay(cloudforcesave.ForceSave ? OverlayMode.CloudSaveReminder : OverlayMode.None);
                     break;
                 case OverlayMode.CloudSaveReminder:
-                    cloudSaveReminerScreen.UpdateCloudSaveReminderScreen(DeltaTime, MultiTouchTapArray, localplayer, GameFont);
+                    if (cloudforcesave.UpdateCloudSaveForceSave(MultiTouchTapArray, localplayer, DeltaTime, GameFont))
+                    {
+                        overlaymode = OverlayMode.None;
+                    }
                     break;
 
                 case OverlayMode.DiceBuilder_SetUp:

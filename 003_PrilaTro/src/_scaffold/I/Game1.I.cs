@@ -9,7 +9,6 @@ namespace PrilaTro
         public void SaveScoreToIosGameCenter() { }
         public void SetUpPVPLobby() { }
         public void UpdatePVP_Lobby() { }
-        public bool needToMigratePlayer;
         public void DrawPVP_Lobby() { }
     }
 }
