@@ -132,6 +132,16 @@ namespace PrilaTro
                 }
             }
 
+            // On the plain map the map passes the back button to the phone; the other pages go
+            // back to the map.
+            if (localplayer.playerinput.BackbuttonPressed && overlaymode == OverlayMode.None &&
+                (menustate == MenuState.Monsters || menustate == MenuState.Options || (menustate == MenuState.Heroes && !HeroCustomizationActive)))
+            {
+                localplayer.playerinput.BackbuttonPressed = false;
+                PlaySpecificSoundEffect(SoundEffectType.MenuBtn_Back);
+                NextMenuState = MenuState.Quests;
+            }
+
             switch (menustate)
             {
                 case MenuState.TitleScreen:
