@@ -311,6 +311,13 @@ namespace PrilaTro
                 EmptyInput_EachFrame();
             }
 
+            // A swipe to the right on the island map brings the town in from the left.
+            if (SwipeRight && WorldMap.ViewingMapNotQuests && !WorldMap.ViewingOverWorldTown && !Feature_TownMapDisabled && overlaymode == OverlayMode.None)
+            {
+                WorldMap.ForceToTownMap = true;
+                PlaySpecificSoundEffect(SoundEffectType.SwipeToTown);
+            }
+
             bool ZoomedIn = worldmap.UpdateWorldMap(DragActive, DragVectorThisFrame, MultiTouchTapArray, DeltaTime, this, localplayer, partyportraits,
                 ref SelectedLocalPlayerID, screenfade, GameFont, ReleaseTapArray, MultTouchTouchLocations, TouchStartLocation, ref MusicMngr);
             if (ZoomedIn)
