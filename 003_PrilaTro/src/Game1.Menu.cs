@@ -109,7 +109,6 @@ namespace PrilaTro
             scrollingbackgroundformenu.UpdateScrollingBackGround(DeltaTime);
             CharacterSelect.UpdateFlashingColours(DeltaTime);
             ScreenHeading.UpdateScreenHeader(DeltaTime);
-            UpdateWorldOrigin();
 
             if (NextMenuState != menustate)
             {
