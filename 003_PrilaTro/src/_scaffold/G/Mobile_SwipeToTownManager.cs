@@ -4,6 +4,6 @@ namespace PrilaTro
 {
     public static class Mobile_SwipeToTownManager
     {
-        public static LerpHandler_Float lerperforpagesonMap;
+        public static LerpHandler_Float lerperforpagesonMap = new LerpHandler_Float();
     }
 }
