@@ -88,21 +88,36 @@ namespace Tests.Game
             Assert.Equal(StartStates.Skip(StartStates.Length - seen.Count), seen);
         }
 
-        [Fact]
-        public void AModeButtonOpensItsPageAndTheMapButtonComesBack()
+        [Theory]
+        [InlineData(1, MenuState.Heroes)]
+        [InlineData(2, MenuState.Monsters)]
+        [InlineData(3, MenuState.Options)]
+        public void AModeButtonOpensItsPageAndTheMapButtonComesBack(int button, MenuState page)
         {
             OnMapPage();
             var game = fixture.Game;
             // The mode buttons along the bottom: map, heroes, monsters, options.
             Vector2 map = game.framedbuttons[0].TargetLocation;
-            Vector2 options = game.framedbuttons[3].TargetLocation;
 
-            Assert.True(TapUntil(options, () => game.menustate == MenuState.Options, 20));
-            Assert.True(Game1.inOptionsOrMonstersPage);
-
+            Assert.True(TapUntil(game.framedbuttons[button].TargetLocation, () => game.menustate == page, 20));
             Wait(0.8f);
             Assert.True(TapUntil(map, () => game.menustate == MenuState.Quests, 20));
-            Assert.False(Game1.inOptionsOrMonstersPage);
+            Assert.True(WorldMap.ViewingMapNotQuests);
+        }
+
+        [Fact]
+        public void CustomizeOpensThePickedHerosCustomizationAndItsBackButtonReturns()
+        {
+            OnMapPage();
+            var game = fixture.Game;
+            Assert.True(TapUntil(game.framedbuttons[1].TargetLocation, () => game.menustate == MenuState.Heroes, 20));
+            Wait(1f);
+
+            Assert.True(TapUntil(new Vector2(Game1.ReferenceScreenRes.X * 0.75f, 480), () => CharacterSelect.characterSelectScreenMode == CharacterSlectScreenMode.HeroCustomization, 20));
+            Wait(1.5f);
+            // The customization page's Back button, at its right edge.
+            Assert.True(TapUntil(new Vector2(Game1.ReferenceScreenRes.X - 68, Game1.ReferenceScreenRes.Y * 0.48f), () => CharacterSelect.characterSelectScreenMode == CharacterSlectScreenMode.HeroSelect, 20));
+            Assert.Equal(MenuState.Heroes, game.menustate);
         }
 
         [Fact]
