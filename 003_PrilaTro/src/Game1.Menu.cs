@@ -305,11 +305,6 @@ namespace PrilaTro
 
         void UpdateMapPage()
         {
-            if (overlaymode != OverlayMode.None)
-            {
-                EmptyInput_EachFrame();
-            }
-
             // A swipe to the right on the island map brings the town in from the left.
             if (SwipeRight && WorldMap.ViewingMapNotQuests && !WorldMap.ViewingOverWorldTown && !Feature_TownMapDisabled && overlaymode == OverlayMode.None)
             {
@@ -748,10 +743,6 @@ namespace PrilaTro
                     break;
                 case CustomizationMode.ForceToTownView:
                     NextMenuState = MenuState.Town;
-                    if (menustate == MenuState.Quests)
-                    {
-                        WorldMap.ForceToTownMap = true;
-                    }
                     break;
                 case CustomizationMode.ForceToHeroSelect:
                     NextMenuState = MenuState.Heroes;
