@@ -1,7 +1,9 @@
-// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
-
 namespace PrilaTro
 {
+    /// <summary>
+    /// The keeper standing at a town building, which picks the hint the keeper's bubble gives. Pieces
+    /// without a keeper of their own keep the first value, which gives no bubble.
+    /// </summary>
     public enum NPCCharacterType
     {
         Architect,

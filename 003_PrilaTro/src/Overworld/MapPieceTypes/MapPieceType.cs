@@ -1,0 +1,66 @@
+namespace PrilaTro.Overworld.MapPieceTypes
+{
+    /// <summary>
+    /// Every piece the home town map is built from. The buildings come first, in the order of the
+    /// ids BuildingRevealManager.GetPieceTypeToInt gives them (0 to 33, the index into
+    /// Player.BuildingConstructionLevel); the rooftop parts and floor tiles, which have no id, follow.
+    /// </summary>
+    public enum MapPieceType
+    {
+        Structure_HomeVillage_CaptureDiceShop,
+        Structure_HomeVillage_DiceBuildingShop,
+        Structure_HomeVillage_DicePlansShop,
+        Structure_HomeVillage_DiceSmasherBuilding,
+        Structure_HomeVillage_DNAEnhanceShop,
+        Structure_HomeVillage_EcoHouse,
+        Structure_HomeVillage_inn,
+        Structure_HomeVillage_Itemsshop,
+        Structure_HomeVillage_Mine,
+        Structure_HomeVillage_MonsterSelect,
+        Structure_HomeVillage_PhoenixUpgradeShop,
+        Structure_HomeVillage_HuntersHouse,
+        Structure_HomeVillage_SpaGuysMassageHouse,
+        Structure_HomeVillage_BargainHouse,
+        Structure_HomeVillage_QuestHouse,
+        Structure_HomeVillage_doghouse,
+        Structure_HomeVillage_monsterpediabuilding,
+        Structure_HomeVillage_hallofstickers,
+        Structure_HomeVillage_cloudsavestation,
+        Structure_HomeVillage_ArchitectsOffice,
+        Structure_HomeVillage_Cinema,
+        Structure_HomeVillage_CosplayConventionCenter,
+        Structure_HomeVillage_CostumeStore,
+        Structure_HomeVillage_HallOfRecords,
+        Structure_HomeVillage_JobCenter,
+        Structure_HomeVillage_DyeShop,
+        Structure_HomeVillage_MonsterPedia,
+        Structure_HomeVillage_PunkRockClub,
+        Structure_HomeVillage_SaleCamp,
+        Structure_HomeVillage_GrowthChamber,
+        Structure_HomeVillage_StickerMuseeum,
+        Structure_HomeVillage_YardSale,
+        Structure_HomeVillage_PoliceStation,
+        Structure_HomeVillage_CryoBuilding,
+
+        Structure_HomeVillage_Top_CaptureDiceShop,
+        Structure_HomeVillage_Top_DiceBuildingShop,
+        Structure_HomeVillage_Top_DicePlansShop,
+        Structure_HomeVillage_Top_DNAEnhanceShop,
+        Structure_HomeVillage_Top_Inn,
+        Structure_HomeVillage_Top_SpaGuysHouse,
+        Structure_HomeVillage_Top_upgradeshop,
+        Floor_HomeVillage_StoneFloorPathEnd,
+        Floor_HomeVillage_DirtPathVerticalPath16,
+        Floor_HomeVillage_DirtPathVerticalPath32,
+        Floor_HomeVillage_DirtPathHorizontalPath16,
+        Floor_HomeVillage_DirtPathHorizontalPath32,
+        Floor_HomeVillage_DirtPathVerticalPathEndTop,
+        Floor_HomeVillage_DirtPathVerticalPathEndBottom,
+        Floor_HomeVillage_DirtPathHorizontalPathEndLeft,
+        Floor_HomeVillage_DirtPathHorizontalPathEndRight,
+        Floor_HomeVillage_DirtPathCornerTopLeft,
+        Floor_HomeVillage_DirtPathCornerTopRight,
+        Floor_HomeVillage_DirtPathCornerBottomLeft,
+        Floor_HomeVillage_DirtPathCornerBottomRight,
+    }
+}

@@ -1,9 +1,0 @@
-// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
-
-namespace PrilaTro
-{
-    public static class PleaseWaitMessage
-    {
-        public static bool DrawMessage;
-    }
-}
