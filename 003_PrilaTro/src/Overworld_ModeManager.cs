@@ -122,7 +122,7 @@ namespace PrilaTro
         void SetTownCamera()
         {
             CameraOutsideTown = Game1.WorldOriginandScale;
-            Game1.WorldOriginandScale = new Vector3(-Game1.ZoomOrigin / TownZoom, TownZoom);
+            Game1.WorldOriginandScale = new Vector3(Game1.ZoomOrigin / TownZoom, TownZoom);
         }
 
         void GiveBackCamera()
