@@ -161,6 +161,8 @@ namespace PrilaTro
                 OverworldManager.ForceResetHintDataFromUIBar = false;
                 hometownmanager = new HomeTownManager(localplayer, GameFont);
                 autohintuimanager = new AutoHintUIManager(localplayer, SelectedPlayerID);
+                // The new bar slides in; under a box it has to make way again.
+                HintWasActive = false;
                 SetUpKeepersHints(localplayer, SelectedPlayerID);
             }
             if (OverworldManager.ForceResetHintDataFromUIBar)
