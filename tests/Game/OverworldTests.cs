@@ -13,9 +13,11 @@ namespace Tests.Game
         /// <summary>A player at the given progress, on a phone, with the camera showing the world one to one.</summary>
         static Player TownPlayer(int CompletedInFirstArea)
         {
-            Player.BuildingConstructionLevel = new int[34];
-            Player.CompletedLevelsPerArea = new byte[5];
-            Player.UnlockedLevelsPerArea = new byte[5];
+            HeroData.SetUpHeroArray();
+            ItemArray.SetUpItems();
+            BossDataArray.SetUpBossDataArray();
+            MonsterData.SetUpMonsterArray();
+            Player.ResetStaticVariablesToDefaults();
             Player.CompletedLevelsPerArea[0] = (byte)CompletedInFirstArea;
             Game1.Platform_IsMobile = true;
             Game1.tutorialmode = ActiveTutorialMode.None;
@@ -67,6 +69,30 @@ namespace Tests.Game
 
             Assert.Equal(Opens ? OverlayMode.BuildingInteriorSetUp : OverlayMode.None, Game1.overlaymode);
             Assert.Equal(Opens ? MapPieceType.Structure_HomeVillage_PhoenixUpgradeShop : MapPieceType.Structure_HomeVillage_inn, ShopInteriorManager.InteriorThatWillBeActivated);
+        }
+
+        /// <summary>The world map's icons, as WorldMap makes them and sets them up on the menu's start.</summary>
+        static WorldMapZone[] UnlockedAreasOnTheMap(Player localplayer)
+        {
+            var unlocked = new System.Collections.Generic.List<WorldMapZone>();
+            for (int i = 0; i < WorldMap.NumberOfAreas; i++)
+            {
+                var icon = new MapIconButton(i);
+                icon.ResestForMenuStart(localplayer);
+                if (icon.Enabled && LevelUnlockingCalculator.GetWorldZoneToInt(icon.worldmapzone) > -1)
+                    unlocked.Add(icon.worldmapzone);
+            }
+            return unlocked.ToArray();
+        }
+
+        [Fact]
+        public void WorldMapListsTheUnlockedAreas()
+        {
+            Player localplayer = TownPlayer(0);
+            Assert.Equal(new[] { WorldMapZone.NearbyVillage }, UnlockedAreasOnTheMap(localplayer));
+
+            Player.UnlockedLevelsPerArea[1] = 1;
+            Assert.Equal(new[] { WorldMapZone.NearbyVillage, WorldMapZone.ValleyofTombs }, UnlockedAreasOnTheMap(localplayer));
         }
     }
 }
