@@ -24,10 +24,6 @@ namespace PrilaTro
         BuildingManager buildingmanager;
         MapPiece piece;
         /// <summary>
-        /// A tap closes the box only after this, so the tap that opened it cannot close it too.
-        /// </summary>
-        float TimeBeforeTapCloses;
-        /// <summary>
         /// Taps handed to the box while it slides away, so it takes none from the town.
         /// </summary>
         Vector2[] NoTaps;
@@ -44,7 +40,6 @@ namespace PrilaTro
             {
                 buildingmaterialsdisplay = new BuildingMaterialsDisplay();
             }
-            TimeBeforeTapCloses = 0.5f;
             OverWorldHintManagerIsActive = true;
         }
 
@@ -73,10 +68,9 @@ namespace PrilaTro
             }
 
             textboxmanager.UpdateTextBoxManager(DeltaTime, MultiTouchTapArray, localplayer);
-            TimeBeforeTapCloses -= DeltaTime;
             for (int i = 0; i < MultiTouchTapArray.Length; i++)
             {
-                if (OverWorldHintManagerIsActive && TimeBeforeTapCloses <= 0 && MultiTouchTapArray[i].X > 0)
+                if (OverWorldHintManagerIsActive && textboxmanager.CanBeClosedByTap() && MultiTouchTapArray[i].X > 0)
                 {
                     MultiTouchTapArray[i] = new Vector2(-1000, -1000);
                     CloseHint(localplayer, GameFont, SelectedLocalPlayerID);
@@ -139,7 +133,6 @@ namespace PrilaTro
                 if (BuildingRevealManager.GetMinimumConstructionLevelForThisBuilding(piece.piecetype) > 1)
                 {
                     textboxmanager.SetUpReveal(piece.piecetype, GameFont);
-                    TimeBeforeTapCloses = 0.5f;
                     OverWorldHintManagerIsActive = true;
                 }
             }

@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
 using PrilaTro;
 using PrilaTro.Overworld;
 using PrilaTro.Overworld.MapPieceTypes;
@@ -71,10 +73,49 @@ namespace Tests.Game
             Assert.Equal(Opens ? MapPieceType.Structure_HomeVillage_PhoenixUpgradeShop : MapPieceType.Structure_HomeVillage_inn, ShopInteriorManager.InteriorThatWillBeActivated);
         }
 
+        /// <summary>A font that only measures (every printable character 6 by 12), enough for the speech box to lay its text out.</summary>
+        static SpriteFont MeasuringFont()
+        {
+            var characters = new List<char>();
+            var glyphs = new List<Rectangle>();
+            var kerning = new List<Vector3>();
+            for (char c = ' '; c <= '~'; c++)
+            {
+                characters.Add(c);
+                glyphs.Add(new Rectangle(0, 0, 6, 12));
+                kerning.Add(new Vector3(0, 6, 0));
+            }
+            return new SpriteFont(null, glyphs, glyphs, characters, 12, 0, kerning, '?');
+        }
+
+        [Fact]
+        public void ClosingTheKeepersBoxRevealsTheBuildingWaitingForIt()
+        {
+            Player localplayer = TownPlayer(1);
+            var piece = new MapPiece(MapPieceType.Structure_HomeVillage_MonsterSelect, new Vector2(100, 100));
+            var building = new BuildingManager(piece);
+            var hint = OverworldManager.overworldhintmanager = new OverWorldHintManager();
+            SpriteFont GameFont = MeasuringFont();
+
+            building.UpdateBuilding(new[] { piece.vLocation + piece.OffsetToCenter }, 0.1f, piece, Vector2.Zero, localplayer, GameFont, 0);
+            Assert.True(hint.OverWorldHintManagerIsActive);
+            Assert.False(building.BuildingIsBuilt);
+
+            // The first tap only skips to the end of the text; a later one closes the box.
+            for (int frame = 0; frame < 20 && hint.OverWorldHintManagerIsActive; frame++)
+            {
+                hint.UpdateOverWorldHintManager(0.1f, new[] { new Vector2(500, 500) }, localplayer, GameFont, 0);
+            }
+
+            Assert.False(hint.OverWorldHintManagerIsActive);
+            Assert.Equal(1, Player.BuildingConstructionLevel[Level(MapPieceType.Structure_HomeVillage_MonsterSelect)]);
+            Assert.True(building.BuildingIsBuilt);
+        }
+
         /// <summary>The world map's icons, as WorldMap makes them and sets them up on the menu's start.</summary>
         static WorldMapZone[] UnlockedAreasOnTheMap(Player localplayer)
         {
-            var unlocked = new System.Collections.Generic.List<WorldMapZone>();
+            var unlocked = new List<WorldMapZone>();
             for (int i = 0; i < WorldMap.NumberOfAreas; i++)
             {
                 var icon = new MapIconButton(i);

@@ -2300,6 +2300,15 @@ namespace PrilaTro.Overworld
         }
 
 
+        /// <summary>
+        /// A tap closes the box once the short delay after it opened has run and its text is all
+        /// out; a tap while the text is still typing only skips to its end.
+        /// </summary>
+        public bool CanBeClosedByTap()
+        {
+            return tapDelay <= 0 && tutbox.paragraph.ParagraphIsComplete;
+        }
+
         public void DeactivateTextBox()
         {
             // This runs the slide in reverse, from -500 back to 0, over the same duration of 3.
