@@ -82,7 +82,8 @@ namespace PrilaTro
             buildingmanagers = new BuildingManager[TownLayout.Length];
             for (int i = 0; i < TownLayout.Length; i++)
             {
-                mappieces[i] = new MapPiece(TownLayout[i].piecetype, TownLayout[i].location);
+                // The pieces stretch upwards with the screen ratio, and the rows spread with them.
+                mappieces[i] = new MapPiece(TownLayout[i].piecetype, TownLayout[i].location * new Vector2(1, Game1.ScreenRatioUpwardsMultiplier.Y));
                 if (MapPieceComponentChecker.GetPieceClass(mappieces[i].piecetype) == MapPieceClass.Building)
                 {
                     buildingmanagers[i] = new BuildingManager(mappieces[i]);
