@@ -115,8 +115,8 @@ namespace PrilaTro.Leaderboards
             {
                 col = Color.Goldenrod;
             }
-            // Tier 0 adds three flashing lines above the usual text.
-            if (LeaderBoardEntryManager.CurrentLeaderboardTier == 0)
+            // The top tier (Ultimate) adds three flashing lines above the usual text.
+            if (LeaderBoardEntryManager.CurrentLeaderboardTier == LeaderBoardEntryManager.TopTier)
             {
                 TextFunctions.DrawJustifiedText(AllGameText.RankedUpLeaderBoardUltimate1, 4, new Vector2(512, 60 + lerper.Value), col, CharacterSelect.FastFlashingLessExtreme.fRed, GameFont, pointspritebatch, true, true);
                 TextFunctions.DrawJustifiedText(AllGameText.RankedUpLeaderBoardUltimate2, 4, new Vector2(512, 100 + lerper.Value), col, CharacterSelect.FastFlashingLessExtreme.fRed, GameFont, pointspritebatch, true, true);
