@@ -1,0 +1,176 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Input.Touch;
+using PrilaTro;
+using Xunit;
+
+namespace Tests.Game
+{
+    /// <summary>
+    /// The start, the menu and its pages, driven through Game1's own loop with taps given to
+    /// MonoGame's touch panel (as the mouse or a finger would).
+    /// </summary>
+    [Collection("Game")]
+    public class ScreenTests
+    {
+        readonly GameFixture fixture;
+        public ScreenTests(GameFixture fixture) => this.fixture = fixture;
+
+        static readonly MethodInfo AddTouchEvent = typeof(TouchPanel).GetMethod("AddEvent", BindingFlags.NonPublic | BindingFlags.Static, null,
+            new[] { typeof(int), typeof(TouchLocationState), typeof(Vector2) }, null);
+
+        /// <summary>A finger down and up at a point of the 1024x768 layout, a frame each.</summary>
+        void Tap(Vector2 layoutPoint)
+        {
+            Vector2 screen = layoutPoint * new Vector2(TouchPanel.DisplayWidth, TouchPanel.DisplayHeight) / Game1.ReferenceScreenRes;
+            AddTouchEvent.Invoke(null, new object[] { 1, TouchLocationState.Pressed, screen });
+            fixture.Game.RunOneFrame();
+            AddTouchEvent.Invoke(null, new object[] { 1, TouchLocationState.Released, screen });
+            fixture.Game.RunOneFrame();
+        }
+
+        /// <summary>Runs frames for about this many seconds of game time (the game times its screens by the clock).</summary>
+        void Wait(float seconds)
+        {
+            var clock = System.Diagnostics.Stopwatch.StartNew();
+            while (clock.Elapsed.TotalSeconds < seconds)
+            {
+                fixture.Game.RunOneFrame();
+                System.Threading.Thread.Sleep(5);
+            }
+        }
+
+        /// <summary>Taps every tenth of a second until the condition holds.</summary>
+        bool TapUntil(Vector2 layoutPoint, System.Func<bool> done, int tries = 100)
+        {
+            for (int i = 0; i < tries && !done(); i++)
+            {
+                Tap(layoutPoint);
+                Wait(0.1f);
+            }
+            return done();
+        }
+
+        /// <summary>The states the start goes through, in order.</summary>
+        static readonly GameState[] StartStates = { GameState.Splash, GameState.google40Splash, GameState.Preview, GameState.Menu };
+
+        /// <summary>Taps through the start to the menu; returns the start's states seen on the way.</summary>
+        List<GameState> ReachMenu()
+        {
+            var seen = new List<GameState>();
+            bool Seen() { if (StartStates.Contains(Game1.gamestate) && !seen.Contains(Game1.gamestate)) seen.Add(Game1.gamestate); return Game1.gamestate == GameState.Menu; }
+            Assert.True(TapUntil(Game1.ReferenceScreenRes * 0.5f, Seen), "states seen: " + string.Join(", ", seen));
+            return seen;
+        }
+
+        /// <summary>Back to the map page with nothing open over it.</summary>
+        void OnMapPage()
+        {
+            ReachMenu();
+            var game = fixture.Game;
+            if (game.menustate == MenuState.TitleScreen)
+            {
+                Assert.True(TapUntil(Game1.ReferenceScreenRes * 0.5f, () => game.menustate == MenuState.Quests, 20));
+            }
+            Game1.overlaymode = OverlayMode.None;
+            Game1.NextMenuState = MenuState.Quests;
+            fixture.RunUntil(() => game.menustate == MenuState.Quests && WorldMap.ViewingMapNotQuests, 200);
+            Wait(0.8f);
+        }
+
+        [Fact]
+        public void TheStartRunsThroughTheSplashesAndThePreviewToTheMenu()
+        {
+            List<GameState> seen = ReachMenu();
+            // Whatever part of the start was left when this test began, it was run in order.
+            Assert.Equal(StartStates.Skip(StartStates.Length - seen.Count), seen);
+        }
+
+        [Theory]
+        [InlineData(1, MenuState.Heroes)]
+        [InlineData(2, MenuState.Monsters)]
+        [InlineData(3, MenuState.Options)]
+        public void AModeButtonOpensItsPageAndTheMapButtonComesBack(int button, MenuState page)
+        {
+            OnMapPage();
+            var game = fixture.Game;
+            // The mode buttons along the bottom: map, heroes, monsters, options.
+            Vector2 map = game.framedbuttons[0].TargetLocation;
+
+            Assert.True(TapUntil(game.framedbuttons[button].TargetLocation, () => game.menustate == page, 20));
+            Wait(0.8f);
+            Assert.True(TapUntil(map, () => game.menustate == MenuState.Quests, 20));
+            Assert.True(WorldMap.ViewingMapNotQuests);
+        }
+
+        [Fact]
+        public void CustomizeOpensThePickedHerosCustomizationAndItsBackButtonReturns()
+        {
+            OnMapPage();
+            var game = fixture.Game;
+            Assert.True(TapUntil(game.framedbuttons[1].TargetLocation, () => game.menustate == MenuState.Heroes, 20));
+            Wait(1f);
+
+            Assert.True(TapUntil(new Vector2(Game1.ReferenceScreenRes.X * 0.75f, 480), () => CharacterSelect.characterSelectScreenMode == CharacterSlectScreenMode.HeroCustomization, 20));
+            Wait(1.5f);
+            // The customization page's Back button, at its right edge.
+            Assert.True(TapUntil(new Vector2(Game1.ReferenceScreenRes.X - 68, Game1.ReferenceScreenRes.Y * 0.48f), () => CharacterSelect.characterSelectScreenMode == CharacterSlectScreenMode.HeroSelect, 20));
+            Assert.Equal(MenuState.Heroes, game.menustate);
+        }
+
+        [Fact]
+        public void TheCreditsButtonOpensTheCreditsAndBackReturnsToTheOptions()
+        {
+            OnMapPage();
+            var game = fixture.Game;
+            Game1.NextMenuState = MenuState.Options;
+            Wait(1f);
+
+            Assert.True(TapUntil(new Vector2(724, 325), () => Game1.overlaymode == OverlayMode.OptionScreenSelection, 20));
+            Wait(1f);
+
+            // Back leaves the credits for the options' buttons again.
+            Assert.True(TapUntil(new Vector2(100, 550), () => Game1.overlaymode == OverlayMode.None, 20));
+            Assert.Equal(MenuState.Options, game.menustate);
+        }
+
+        [Fact]
+        public void TheWorldMapOpensTheAreasThePlayerHasReachedAndListsTheirLevels()
+        {
+            OnMapPage();
+            var game = fixture.Game;
+            byte[] completed = (byte[])Player.CompletedLevelsPerArea.Clone();
+            byte[] unlocked = (byte[])Player.UnlockedLevelsPerArea.Clone();
+            try
+            {
+                // A player who has only started: the first area is open, the second not.
+                System.Array.Clear(Player.CompletedLevelsPerArea);
+                System.Array.Clear(Player.UnlockedLevelsPerArea);
+                Player.UnlockedLevelsPerArea[0] = 3;
+                Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
+                Game1.NextMenuState = MenuState.Quests;
+                Wait(0.5f);
+
+                MapIconButton village = game.worldmap.MapIcons.Single(i => i.worldmapzone == WorldMapZone.NearbyVillage);
+                MapIconButton valley = game.worldmap.MapIcons.Single(i => i.worldmapzone == WorldMapZone.ValleyofTombs);
+                Assert.True(village.Enabled);
+                Assert.False(valley.Enabled);
+
+                // Tapping the open area lists its three levels.
+                Wait(0.8f);
+                Assert.True(TapUntil(village.vLocation, () => !WorldMap.ViewingMapNotQuests, 20));
+                Assert.Equal(WorldMapZone.NearbyVillage, WorldMap.ActiveAreainWorldMap);
+                Assert.Equal(3, game.submenubuttons.Count);
+            }
+            finally
+            {
+                completed.CopyTo(Player.CompletedLevelsPerArea, 0);
+                unlocked.CopyTo(Player.UnlockedLevelsPerArea, 0);
+                Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
+                Wait(0.2f);
+            }
+        }
+    }
+}
