@@ -1,5 +1,10 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using Com.Sollenex.Android.Api;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.Input.Touch;
 using PrilaTro;
 using Xunit;
 
@@ -59,6 +64,169 @@ namespace Tests.Game
             ItemEffectsCalculator.SetAttackerElement(a);
             ItemEffectsCalculator.SetDefenderEnemyElement(d);
             Assert.Equal(damage, ItemEffectsCalculator.ConvertAttackPointsToValueWithItems(100));
+        }
+    }
+
+    /// <summary>
+    /// Battles fought through Game1's own loop, with taps given to MonoGame's touch panel. The loop is
+    /// stepped a thirtieth of a second of game time a frame (real frames here are far shorter).
+    /// </summary>
+    [Collection("Game")]
+    public class BattleLoopTests
+    {
+        readonly GameFixture fixture;
+        public BattleLoopTests(GameFixture fixture) => this.fixture = fixture;
+
+        static readonly MethodInfo AddTouchEvent = typeof(TouchPanel).GetMethod("AddEvent", BindingFlags.NonPublic | BindingFlags.Static, null,
+            new[] { typeof(int), typeof(TouchLocationState), typeof(Vector2) }, null);
+        static readonly MethodInfo DoUpdate = typeof(Microsoft.Xna.Framework.Game).GetMethod("DoUpdate", BindingFlags.NonPublic | BindingFlags.Instance);
+        static readonly TimeSpan Frame = TimeSpan.FromSeconds(1 / 30.0);
+        static TimeSpan clock = TimeSpan.FromDays(1);
+
+        static readonly Vector2 DiceTray = new Vector2(400, 690);
+        static readonly Vector2 AttackButton = new Vector2(924, 668);
+
+        void Step(int frames = 1)
+        {
+            for (int i = 0; i < frames; i++)
+            {
+                clock += Frame;
+                DoUpdate.Invoke(fixture.Game, new object[] { new GameTime(clock, Frame) });
+            }
+        }
+
+        bool StepUntil(Func<bool> done, int maxFrames = 3000)
+        {
+            for (int i = 0; i < maxFrames && !done(); i++) Step();
+            return done();
+        }
+
+        void Tap(Vector2 layoutPoint)
+        {
+            Vector2 screen = layoutPoint * new Vector2(TouchPanel.DisplayWidth, TouchPanel.DisplayHeight) / Game1.ReferenceScreenRes;
+            AddTouchEvent.Invoke(null, new object[] { 1, TouchLocationState.Pressed, screen });
+            Step();
+            AddTouchEvent.Invoke(null, new object[] { 1, TouchLocationState.Released, screen });
+            Step();
+        }
+
+        /// <summary>
+        /// Level 3 of the first area (its tutorials done), one monster a room, the hero without capture dice, up to the
+        /// player's first roll; from wherever the game was.
+        /// </summary>
+        Hero StartLevel()
+        {
+            var game = fixture.Game;
+            // The publisher SDK, whose analytics record each fight, is started by the host's activity, which does not run here.
+            APIBootstrap.InitializeNativeAPI(new Android.App.Activity(), 0L, "YOUR_KONG_API_KEY", new Dictionary<string, Java.Lang.Object>());
+            Player.CompletedLevelsPerArea[0] = 5;
+            Player.UnlockedLevelsPerArea[0] = 6;
+            WorldMap.ActiveAreainWorldMap = WorldMapZone.NearbyVillage;
+            Game1.ActiveLevelAreaModifier = 0;
+            Game1.ActiveLevel = 3;
+            Game1.MinMonstersPerRoom = Game1.MaxMOnstersPerRoom = 1;
+            Game1.overlaymode = OverlayMode.None;
+            game.DeactivateTutorial();
+            Game1.gamestate = Game1.nextgamestate = GameState.GameSetUp;
+            game.screenfade.InstantFade(false);
+            Hero hero = game.localplayer.heroes[game.SelectedLocalPlayerID];
+            hero.battledata.CaptureDice = 0;
+            Assert.True(StepUntil(() => Game1.gameroundstate == GameRoundState.PlayerDiceRolling), Game1.gameroundstate.ToString());
+            return hero;
+        }
+
+        [Fact]
+        public void ABattleAgainstWeakMonstersIsWonWithXPAndCoins()
+        {
+            Hero hero = StartLevel();
+            var game = fixture.Game;
+            int coins = game.localplayer.Coins;
+
+            // Roll until there are points, then attack; each room's monster has 1 health.
+            for (int i = 0; i < 4000 && Game1.nextgamestate != GameState.QuestResultsSetUp; i++)
+            {
+                foreach (SmartObject monster in game.monsters)
+                    monster.battledata.Health = Math.Min(monster.battledata.Health, 1);
+                if (Game1.gameroundstate == GameRoundState.PlayerDiceRolling)
+                    Tap(game.CurrentAttackValue > 0 ? AttackButton : DiceTray);
+                else
+                    Step();
+            }
+
+            Assert.Equal(GameState.QuestResultsSetUp, Game1.nextgamestate);
+            Assert.False(Game1.LevelFailed);
+            Assert.True(hero.battledata.NewXPEarnedThisRound >= 3 * (GameBalanceStats.XPForAttack + GameBalanceStats.XPForAKill));
+            Assert.True(game.localplayer.Coins > coins);
+        }
+
+        [Theory]
+        [InlineData(1)]  // a Phoenix-Up is stored: the hero rises and the enemies go on
+        [InlineData(0)]  // none: given up, the game is over and goes to the results
+        public void AHeroBroughtToZeroIsOfferedAPhoenixUpOrTheGameIsOver(int phoenixUps)
+        {
+            Hero hero = StartLevel();
+            var game = fixture.Game;
+            Player.ShopItems_PhoenixUpItemsStored = phoenixUps;
+            Player.TutorialsCompletedArray[TutorialArrayConverter.GetTutorialToInt(TutorialType.InGame_PhoenixTutorial)] = true;
+            Player.TutorialsCompletedArray[TutorialArrayConverter.GetTutorialToInt(TutorialType.InGame_FreePhoenixesAreOver)] = true;
+
+            // The monster attacks the hero with more than its health.
+            hero.battledata.Health = 5;
+            Game1.PlayerTakingTurn = false;
+            game.monsters[0].Attacking = true;
+            game.CurrentAttackValue = 50;
+            Game1.gameroundstate = GameRoundState.AIAttackingSetUp;
+            Assert.True(StepUntil(() => Game1.gameroundstate == GameRoundState.PhoenixUp), Game1.gameroundstate.ToString());
+            Assert.True(hero.battledata.Health <= 0);
+            Step(90);
+
+            if (phoenixUps > 0)
+            {
+                Tap(new Vector2(0.7f * Game1.ReferenceScreenRes.X, 410));   // Revive
+                Assert.True(StepUntil(() => Game1.gameroundstate != GameRoundState.PhoenixUp), Game1.gameroundstate.ToString());
+                Assert.Equal(hero.battledata.MaxHealth, hero.battledata.Health);
+                Assert.Equal(0, Player.ShopItems_PhoenixUpItemsStored);
+                Assert.False(Game1.LevelFailed);
+            }
+            else
+            {
+                Tap(new Vector2(0.3f * Game1.ReferenceScreenRes.X, 410));   // Give up
+                Step(60);
+                Tap(new Vector2(0.7f * Game1.ReferenceScreenRes.X, 410));   // and confirm
+                Assert.True(StepUntil(() => Game1.gameroundstate == GameRoundState.GamePlayOverFromDeath), Game1.gameroundstate.ToString());
+                Assert.True(Game1.LevelFailed);
+                Step(60);
+                Tap(Game1.ReferenceScreenRes * 0.5f);
+                Assert.Equal(GameState.ResultsSetUp, Game1.nextgamestate);
+            }
+        }
+
+        [Theory]
+        [InlineData(0, true)]    // knocked out to exactly 0: the capture dice game starts
+        [InlineData(-1, false)]  // one point too many, and no monster catcher: the monster is just killed
+        public void OnlyAMonsterKnockedOutExactlyStartsTheCaptureGame(int healthLeft, bool captureGame)
+        {
+            Hero hero = StartLevel();
+            var game = fixture.Game;
+            hero.battledata.CaptureDice = 2;
+            Player.ShopItems_MonsterCatcherActive = false;
+            Assert.True(StepUntil(() =>
+            {
+                if (Game1.gameroundstate == GameRoundState.PlayerDiceRolling && game.CurrentAttackValue < 4) Tap(DiceTray);
+                return Game1.gameroundstate == GameRoundState.PlayerDiceRolling && game.CurrentAttackValue >= 4;
+            }));
+
+            // The attack is pressed; before it is set up, the monster is given the health its damage leaves at healthLeft.
+            Vector2 screen = AttackButton * new Vector2(TouchPanel.DisplayWidth, TouchPanel.DisplayHeight) / Game1.ReferenceScreenRes;
+            AddTouchEvent.Invoke(null, new object[] { 1, TouchLocationState.Pressed, screen });
+            Step();
+            Assert.Equal(GameRoundState.PlayerAttackSetUp, Game1.gameroundstate);
+            game.monsters[0].battledata.Health = ItemEffectsCalculator.ConvertAttackPointsToValueWithItems(game.CurrentAttackValue) + healthLeft;
+            AddTouchEvent.Invoke(null, new object[] { 1, TouchLocationState.Released, screen });
+
+            Assert.True(StepUntil(() => GameOverlayController.gameloopOverLayMode != GameLoopOverLayMode.NoOverlay || game.monsters[0].Dead));
+            Assert.Equal(captureGame, GameOverlayController.gameloopOverLayMode != GameLoopOverLayMode.NoOverlay);
+            GameOverlayController.gameloopOverLayMode = GameLoopOverLayMode.NoOverlay;
         }
     }
 }
