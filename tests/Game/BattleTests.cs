@@ -126,6 +126,7 @@ namespace Tests.Game
             Game1.ActiveLevel = 3;
             Game1.MinMonstersPerRoom = Game1.MaxMOnstersPerRoom = 1;
             Game1.overlaymode = OverlayMode.None;
+            InGamePremiumPurchase.PremiumPopUpActive = false;
             game.DeactivateTutorial();
             Game1.gamestate = Game1.nextgamestate = GameState.GameSetUp;
             game.screenfade.InstantFade(false);
