@@ -283,6 +283,8 @@ namespace PrilaTro
 			}
 
 			dungeon.SetMonsterCount_and_Height(localplayer, monsters, Rnd, TreasureRoomActiveNow, SelectedLocalPlayerID);
+			// The far background is laid out for the zoom the room has just been given.
+			dungeon.SetUpFarBackGroundLayer();
 			foreach (SmartObject member in PartyMembers(hero))
 			{
 				member.AllowCharacterMovement = true;
@@ -309,6 +311,7 @@ namespace PrilaTro
 		void FinishLevel()
 		{
 			LevelCompleteLeavingDungeon = true;
+			dungeon.SetUpFarBackGroundLayer();
 			screenfade.BeginFade(true);
 			nextgamestate = RiskyTowerActive ? GameState.RiskyTowerRewardScreenSetUp : GameState.QuestResultsSetUp;
 		}

@@ -133,6 +133,7 @@ namespace Tests.Game
             Hero hero = game.localplayer.heroes[game.SelectedLocalPlayerID];
             hero.battledata.CaptureDice = 0;
             Assert.True(StepUntil(() => Game1.gameroundstate == GameRoundState.PlayerDiceRolling), Game1.gameroundstate.ToString());
+            fixture.RunUntil(() => false, 2);   // real frames: the battle is drawn too
             return hero;
         }
 
@@ -152,6 +153,7 @@ namespace Tests.Game
                     Tap(game.CurrentAttackValue > 0 ? AttackButton : DiceTray);
                 else
                     Step();
+                if (i % 20 == 0) fixture.RunUntil(() => false, 1);   // drawn now and then
             }
 
             Assert.Equal(GameState.QuestResultsSetUp, Game1.nextgamestate);
@@ -180,6 +182,7 @@ namespace Tests.Game
             Assert.True(StepUntil(() => Game1.gameroundstate == GameRoundState.PhoenixUp), Game1.gameroundstate.ToString());
             Assert.True(hero.battledata.Health <= 0);
             Step(90);
+            fixture.RunUntil(() => false, 2);
 
             if (phoenixUps > 0)
             {
@@ -227,6 +230,7 @@ namespace Tests.Game
 
             Assert.True(StepUntil(() => GameOverlayController.gameloopOverLayMode != GameLoopOverLayMode.NoOverlay || game.monsters[0].Dead));
             Assert.Equal(captureGame, GameOverlayController.gameloopOverLayMode != GameLoopOverLayMode.NoOverlay);
+            fixture.RunUntil(() => false, 2);
             GameOverlayController.gameloopOverLayMode = GameLoopOverLayMode.NoOverlay;
         }
     }
