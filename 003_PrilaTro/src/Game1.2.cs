@@ -152,6 +152,7 @@ namespace PrilaTro
 
             Platform_Amazon = false;
             Platform_Nook = false;
+            Platform_IsMobile = true;
 
 
             base.Initialize();

@@ -43,6 +43,10 @@ namespace PrilaTro
 			}
 
 			AttackController.Draw();
+			if (gameroundstate == GameRoundState.Specials)
+			{
+				specials_ontroller.DrawSpecialsController(pointspritebatch, SpriteSheet);
+			}
 			foreach (Coins coin in coins)
 			{
 				coin.DrawCoins(pointspritebatch, SpriteSheet, false);
@@ -75,6 +79,7 @@ namespace PrilaTro
 			DrawPoints(CurrentPoisonAttackValue, Color.MediumPurple, 1);
 			DrawPoints(CurrentHealthBonusValue, Color.LightGreen, 2);
 			pausemanager.DrawPauseButton(pointspritebatchtoplayer, SpriteSheet);
+			DrawPVP_Battle();
 
 			if (StoryRoomActiveNow && storymanager != null)
 			{
@@ -87,6 +92,10 @@ namespace PrilaTro
 			if (DrawTutorialBox && tutorialbox != null)
 			{
 				tutorialbox.DrawTutorialBox(GameFont, pointspritebatchtoplayer, HUDSheet);
+			}
+			if (DrawTutorialArrow)
+			{
+				tutorialarrows.ForEach(arrow => arrow.DrawTutorialArrow(pointspritebatchtoplayer, SpriteSheet));
 			}
 			if (PheonixUpPopUpButton.PhoenixPopUpActive)
 			{

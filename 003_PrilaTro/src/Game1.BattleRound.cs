@@ -254,6 +254,7 @@ namespace PrilaTro
 			EnemiesCapturedThisRound++;
 			hero.Stat_EnemiesCaptured++;
 			MonsterCaughtinOrderDuringThisGame.Add(MonsterID_ForMonsterinCapture);
+			QuestTracker.questtracker.MonsterCaptured(SpecialLevelOfMonsterJustCaptured);
 
 			if (hero.CheckIfBackUpMonsterSlotsAreFull(MonstersCapturedThisRound_Temp))
 			{

@@ -86,6 +86,10 @@ namespace PrilaTro
                 case GameState.Menu:
                     DrawMenu();
                     DrawOverlays();
+                    if (DrawTutorialBox && tutorialbox != null)
+                    {
+                        tutorialbox.DrawTutorialBox(GameFont, pointspritebatchtoplayer, HUDSheet);
+                    }
                     break;
                 case GameState.HuntingGrounds:
                     DrawPVP_Lobby();
@@ -235,9 +239,6 @@ namespace PrilaTro
                 case OverlayMode.DiceBuilder:
                     dicebuilder.DrawDiceBuilder(batch, SpriteSheet, GameFont, HUDSheet, localplayer);
                     break;
-                case OverlayMode.DiceShop:
-                    Diceshopcontroller.DrawDiceShopController(batch, SpriteSheet, GameFont, HUDSheet, localplayer);
-                    break;
                 case OverlayMode.InventoryViewer:
                     inventoryviewer.DrawInventoryViewer(batch, SpriteSheet, GameFont, localplayer, HUDSheet);
                     inventoryviewer.DrawInventoryButtons(batch, SpriteSheet, GameFont);
@@ -264,9 +265,6 @@ namespace PrilaTro
                     break;
                 case OverlayMode.BuyCaptureDice:
                     buyCaptureDiceOverLay.DrawBuyCaptureDice(batch, SpriteSheet, HUDSheet, GameFont);
-                    break;
-                case OverlayMode.Fusion:
-                    fusionmanager.DrawMonsterPediaFusionManager(batch, SpriteSheet, GameFont, HUDSheet, localplayer);
                     break;
                 case OverlayMode.HuntingGroundsIntro:
                     huntinggroundsintro.DrawHuntingGroundsIntro(batch, SpriteSheet, GameFont, HUDSheet, localplayer);

@@ -106,6 +106,7 @@ namespace PrilaTro
         public void UpdateMenu()
         {
             MenuTimer += DeltaTime;
+            UpdateTutorial();
             scrollingbackgroundformenu.UpdateScrollingBackGround(DeltaTime);
             CharacterSelect.UpdateFlashingColours(DeltaTime);
             ScreenHeading.UpdateScreenHeader(DeltaTime);
@@ -843,14 +844,6 @@ namespace PrilaTro
                     }
                     break;
 
-                case OverlayMode.DiceShopSetUp:
-                    StartOverlay(OverlayMode.DiceShop);
-                    Diceshopcontroller.SetUpDiceShopController(localplayer, GameFont, SelectedLocalPlayerID);
-                    break;
-                case OverlayMode.DiceShop:
-                    Diceshopcontroller.UpdateDiceShopController(DeltaTime, MultiTouchTapArray, localplayer, GameFont);
-                    break;
-
                 case OverlayMode.InvetoryViewerSetUp:
                     StartOverlay(OverlayMode.InventoryViewer);
                     inventoryviewer.SetUpInventoryViewer(localplayer);
@@ -939,15 +932,6 @@ namespace PrilaTro
                     {
                         overlaymode = OverlayMode.None;
                     }
-                    break;
-
-                case OverlayMode.FusionSetUp:
-                    StartOverlay(OverlayMode.Fusion);
-                    fusionmanager = new MonsterPediaFusionManager();
-                    fusionmanager.SetUpMonsterPediaFusionManager(localplayer, GameFont, SelectedLocalPlayerID);
-                    break;
-                case OverlayMode.Fusion:
-                    fusionmanager.UpdateMonsterPediaFusionManager(DeltaTime, MultiTouchTapArray, localplayer, GameFont);
                     break;
 
                 case OverlayMode.HuntingGroundsIntroSetUp:

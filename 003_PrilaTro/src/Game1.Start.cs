@@ -80,6 +80,10 @@ namespace PrilaTro
             SFXVolume = 1f;
 
             localplayer = new Player();
+            // Screens outside the battle use these too: the store from any shop, the particles in
+            // the sticker album.
+            iapoverlay = new IAP_OverLayController();
+            poisoneffect = new PoisonDeathEffect();
 
             framedbuttons = new List<FramedButton>();
             submenubuttons = new List<FramedButton>();

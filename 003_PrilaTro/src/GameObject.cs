@@ -335,8 +335,18 @@ namespace PrilaTro
             Draw(spritebatch, texture, ScreenLocation, new Vector2(Scale * WorldScale), Rotation, true, DrawRect, fAlpha, GetColour(), DrawOrigin);
         }
 
+        /// <summary>
+        /// A negative width scale mirrors the sprite about its origin. SpriteBatch culls a quad
+        /// turned inside out, so the mirror is drawn as a flip about the mirrored origin.
+        /// </summary>
         void DrawSprite(SpriteBatch spritebatch, Texture2D texture, Vector2 Location, Vector2 Scale, float rotation, Rectangle SourceRect, Color colour, Vector2 Origin, SpriteEffects effects)
         {
+            if (Scale.X < 0f)
+            {
+                Scale.X = -Scale.X;
+                Origin.X = SourceRect.Width - Origin.X;
+                effects ^= SpriteEffects.FlipHorizontally;
+            }
             if (DrawtoRectangle && rotation == 0f && effects == SpriteEffects.None && Scale.X > 0f && Scale.Y > 0f)
             {
                 Vector2 topleft = Location - Origin * Scale;

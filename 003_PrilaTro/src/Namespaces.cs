@@ -61,3 +61,7 @@ namespace GameSparks.Core { }
 namespace AWSConnect.Messages { }
 namespace Mono.Android { }
 namespace SponsorpayXamarin { }
+namespace Amazon.CognitoIdentity { }
+namespace Amazon.GameSparks.AmazonWrapper { }
+namespace Com.Fyber.Requesters { }
+namespace Com.KongregateMobile.Mobileandroid { }

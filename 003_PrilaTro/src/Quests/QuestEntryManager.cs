@@ -52,7 +52,7 @@ namespace PrilaTro.Quests
         /// <summary>
         /// What the level did toward this quest. A quest with a level counts only in that level
         /// (levels are numbered area * 100 + level, as Game1.ActiveLevel is). Goals the level
-        /// reports nothing about (captures, rolls) count nothing.
+        /// reports nothing about (rolls, captures other than rare ones) count nothing.
         /// </summary>
         int GetNumberAchieved(QuestSlot slot, bool BattleIsWin)
         {
@@ -81,6 +81,8 @@ namespace PrilaTro.Quests
                     return tracker.MonstersKilled.Count(id => id == slot.ExtraValue);
                 case QuestObjecteType.KillThisManyRareMonsters:
                     return tracker.RareMonstersKilled;
+                case QuestObjecteType.CaptureThisManyRareMonsters:
+                    return tracker.RareMonstersCaptured;
                 case QuestObjecteType.FindAnItemInThisDungeon:
                     return tracker.ItemsFound;
                 case QuestObjecteType.FindAShardInThisDungeon:

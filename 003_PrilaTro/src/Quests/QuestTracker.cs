@@ -3,14 +3,15 @@ using System.Collections.Generic;
 namespace PrilaTro.Quests
 {
     /// <summary>
-    /// Collects what happens in a level that quests can count (kills, items and shards found) and,
-    /// when the level is over, hands it to the quests. Only a level that ends on the quest results
-    /// screen is counted: nothing is recorded in PVP or while quests do not show.
+    /// Collects what happens in a level that quests can count (kills, rare captures, items and
+    /// shards found) and, when the level is over, hands it to the quests. Only a level that ends on
+    /// the quest results screen is counted: nothing is recorded in PVP or while quests do not show.
     /// </summary>
     public class QuestTracker
     {
         internal List<int> MonstersKilled = new List<int>();
         internal int RareMonstersKilled;
+        internal int RareMonstersCaptured;
         internal int ItemsFound;
         internal int ShardsFound;
 
@@ -31,6 +32,14 @@ namespace PrilaTro.Quests
                 {
                     RareMonstersKilled++;
                 }
+            }
+        }
+
+        public void MonsterCaptured(int SpecialMonsterLevel)
+        {
+            if (Recording() && SpecialMonsterLevel > 0)
+            {
+                RareMonstersCaptured++;
             }
         }
 
@@ -61,6 +70,7 @@ namespace PrilaTro.Quests
 
             MonstersKilled.Clear();
             RareMonstersKilled = 0;
+            RareMonstersCaptured = 0;
             ItemsFound = 0;
             ShardsFound = 0;
         }

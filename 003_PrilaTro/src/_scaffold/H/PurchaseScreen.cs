@@ -1,8 +1,0 @@
-// SCAFFOLD: declarations only, replaced by the real class in its area's issue.
-
-namespace PrilaTro
-{
-    public class PurchaseScreen
-    {
-    }
-}
