@@ -15,7 +15,6 @@ namespace Tests.Game
         readonly GameFixture fixture;
         public ResultsGameTests(GameFixture fixture) => this.fixture = fixture;
 
-        const string WaitsForGame1 = "Game1 runs its first frames once the start-up drivers (issue 10) are in; the XP bars also wait for PVP_UpgradeTree_EventChecker.CheckXPBonus (issue 12)";
 
         Hero StartBattle(int HeroXP, int PetXP, int PetHealth)
         {
@@ -38,7 +37,7 @@ namespace Tests.Game
             return hero;
         }
 
-        [Fact(Skip = WaitsForGame1)]
+        [Fact]
         public void AWonBattleGivesTheHeroAndPartyTheirXPAndLevelUps()
         {
             Hero hero = StartBattle(10, 0, 50);
@@ -67,7 +66,7 @@ namespace Tests.Game
             Assert.True(ResultsScreenController.SomethingLevelledUp);
         }
 
-        [Theory(Skip = WaitsForGame1)]
+        [Theory]
         [InlineData(false, false, 55)]
         [InlineData(true, false, 27)]
         [InlineData(false, true, 99)]
@@ -84,7 +83,7 @@ namespace Tests.Game
             Assert.Equal(HeroXP, hero.battledata.NewXPEarnedThisRound);
         }
 
-        [Theory(Skip = WaitsForGame1)]
+        [Theory]
         [InlineData(false, 0)]
         [InlineData(true, 8)]
         public void ALostLevelGivesNoBonusAndAFallenPetKeepsItsXPOnlyUnderTheShield(bool XPShield, int PetXP)
@@ -99,7 +98,7 @@ namespace Tests.Game
             Assert.Equal(PetXP, hero.PetMonsters[0].petmonster.battledata.NewXPEarnedThisRound);
         }
 
-        [Fact(Skip = WaitsForGame1)]
+        [Fact]
         public void EachTowerFloorDrawsAnUnusedBossOfItsBand()
         {
             RiskyTower_MonsterData.SetUpRiskyTowerMonsterData();
@@ -115,7 +114,7 @@ namespace Tests.Game
             Assert.All(drawn, id => Assert.InRange(12, RiskyTower_MonsterData.RiskyTowerMonsterData[id].LowestLevelCanAppear, RiskyTower_MonsterData.RiskyTowerMonsterData[id].HighestLevelCanAppear + 1));
         }
 
-        [Theory(Skip = WaitsForGame1)]
+        [Theory]
         [InlineData(false, 3)]
         [InlineData(true, 0)]
         public void RiskyDicePayACoinEachFromTheHero(bool RiskyDiceDisabled, int CoinsSpawned)

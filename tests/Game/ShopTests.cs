@@ -62,7 +62,6 @@ namespace Tests.Game
     [Collection("Game")]
     public class ShopGameTests
     {
-        const string NeedsTheGameRunning = "Game1 runs its frames once its start-up (issue 10) and the player (issue 7) are written";
         readonly GameFixture fixture;
         static readonly Vector2[] NoTap = { new Vector2(-1000, -1000) };
 
@@ -88,7 +87,7 @@ namespace Tests.Game
             return activity;
         }
 
-        [Fact(Skip = NeedsTheGameRunning)]
+        [Fact]
         public void AStorePurchaseComesBackUnpaidAndLeavesTheUncutDice()
         {
             HostTheGameInAnActivity();
@@ -99,7 +98,7 @@ namespace Tests.Game
             Assert.Equal(3, PrilaTro.Player.UncutDiceCount);
         }
 
-        [Fact(Skip = NeedsTheGameRunning)]
+        [Fact]
         public void ASuccessfulPurchaseAddsThePacksUncutDice()
         {
             HostTheGameInAnActivity();
@@ -112,7 +111,7 @@ namespace Tests.Game
             Assert.Equal(Game1.IdentifierUncutDice_Pack_Lvl2, PublisherSdkStandIn.Purchases[^1]);
         }
 
-        [Fact(Skip = NeedsTheGameRunning)]
+        [Fact]
         public void AMovieWatchedInTheCinemaEarnsAStamp()
         {
             Com.Dalvanex.SponsorPay.Start("YOUR_SPONSORPAY_APP_ID", "", "", HostTheGameInAnActivity());
@@ -132,6 +131,8 @@ namespace Tests.Game
         /// </summary>
         ShopInteriorManager BuyAPhoenixUpInTheShop()
         {
+            // A purchase is reported to the publisher's analytics, which the activity starts.
+            HostTheGameInAnActivity();
             ShopInteriorManager.InteriorThatWillBeActivated = MapPieceType.Structure_HomeVillage_PhoenixUpgradeShop;
             var shop = new ShopInteriorManager(Player, fixture.Game.GameFont, 0);
             Run(shop, NoTap);
@@ -149,7 +150,7 @@ namespace Tests.Game
                 shop.UpdateShopInteriorManager(0.5f, NoTap, Player, fixture.Game.GameFont, 0, fixture.Game, ref emptyinputs);
         }
 
-        [Fact(Skip = NeedsTheGameRunning)]
+        [Fact]
         public void BuyingWithCoinsTakesTheCoinsAndGivesTheItem()
         {
             int cost = PurchaseInformation.GetItemCost(Player, fixture.Game, ShopButtonType.PheonixUp);
@@ -162,7 +163,7 @@ namespace Tests.Game
             Assert.Equal(stored + 1, PrilaTro.Player.ShopItems_PhoenixUpItemsStored);
         }
 
-        [Fact(Skip = NeedsTheGameRunning)]
+        [Fact]
         public void ShortOfCoinsTheShopSellsNothingAndOffersTheUncutDiceStore()
         {
             int cost = PurchaseInformation.GetItemCost(Player, fixture.Game, ShopButtonType.PheonixUp);

@@ -157,7 +157,6 @@ namespace Tests.Game
     [Collection("Game")]
     public class SideModeGameTests : SideModeSetUp
     {
-        const string NeedsTheGameRunning = "Game1 runs its frames once its start-up (issue 10) is written";
         readonly GameFixture fixture;
 
         public SideModeGameTests(GameFixture fixture) => this.fixture = fixture;
@@ -172,7 +171,7 @@ namespace Tests.Game
             return tradeup;
         }
 
-        [Fact(Skip = NeedsTheGameRunning)]
+        [Fact]
         public void AFullStickerSetTradesUpForAStickerOfTheNextTier()
         {
             List<int> set = Enumerable.Range(0, MonsterData.monstersdataobjects.Length)
@@ -200,7 +199,7 @@ namespace Tests.Game
             Assert.Equal(1, player.MonsterStickersCollected[won]);
         }
 
-        [Fact(Skip = NeedsTheGameRunning)]
+        [Fact]
         public void AnIncompleteStickerSetCannotBeTradedIn()
         {
             var frame = new rev_StickerSetFrame(0, 0, player);
@@ -215,7 +214,7 @@ namespace Tests.Game
         }
 
         /// <summary>The outcome is applied once the prize slides away after a tap; a re-spin (outcome 0) spins the wheel again.</summary>
-        [Theory(Skip = NeedsTheGameRunning)]
+        [Theory]
         [InlineData(WheelOutcome.Gold, 50, 0, 0)]
         [InlineData(WheelOutcome.UncutDice, 0, 1, 0)]
         [InlineData(WheelOutcome.ReSpin, 0, 0, 1)]
