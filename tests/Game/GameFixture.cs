@@ -27,7 +27,12 @@ namespace Tests.Game
             return done();
         }
 
-        public void Dispose() => Game.Dispose();
+        /// <summary>
+        /// The game is left up until the test process ends: the sound effects it loaded are
+        /// Game1's static fields, which tests outside this collection may still play, and they need
+        /// the game's audio alive.
+        /// </summary>
+        public void Dispose() { }
     }
 
     [CollectionDefinition("Game")]

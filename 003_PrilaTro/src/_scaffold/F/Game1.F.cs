@@ -45,5 +45,6 @@ namespace PrilaTro
         public void UpdatePlayerRoundOverSetUp() { }
         public void resetPlayerOrOponentForRound(Hero p0) { }
         public bool useRollAllButton;
+        public void DrawGameLoop() { }
     }
 }
