@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace Tests.Game
@@ -11,7 +12,7 @@ namespace Tests.Game
     public class HostTests
     {
         [Fact]
-        public void Activity1StartedAsAndroidDoesBringsTheGameToTheMenu()
+        public async Task Activity1StartedAsAndroidDoesBringsTheGameToTheMenu()
         {
             var start = new ProcessStartInfo("dotnet", "host.dll")
             {
@@ -26,8 +27,7 @@ namespace Tests.Game
             bool exited = host.WaitForExit(600_000);
             if (!exited)
                 host.Kill(true);
-            host.WaitForExit();
-            Assert.True(exited && host.ExitCode == 0, output.Result + errors.Result);
+            Assert.True(exited && host.ExitCode == 0, await output + await errors);
         }
     }
 }
