@@ -13,7 +13,11 @@ function daytime (now) {
 }
 
 module.exports = new Promise((resolve, reject) => {
-  const server = net.createServer(socket => socket.end(daytime(new Date())))
+  const server = net.createServer(socket => {
+    // A client that hangs up first (the game's time-out) must not stop the server.
+    socket.on('error', () => {})
+    socket.end(daytime(new Date()))
+  })
   server.on('error', reject)
   server.listen(+port, host, () => {
     console.log(`Daytime at ${host}:${port}`)
