@@ -1050,7 +1050,12 @@ namespace PrilaTro
                 UpdateWorldOrigin();
 
                
-                stickerviewer.UpdateStickerCollectionManager(DeltaTime, DragActive, DragVectorThisFrame, MultiTouchTapArray, scrollingbackgroundformenu, this, ReleaseTapArray, GameFont, localplayer, MultTouchTouchLocations);
+                // The album is left by its back button, for the menu.
+                if (stickerviewer.UpdateStickerCollectionManager(DeltaTime, DragActive, DragVectorThisFrame, MultiTouchTapArray, scrollingbackgroundformenu, this, ReleaseTapArray, GameFont, localplayer, MultTouchTouchLocations))
+                {
+                    nextgamestate = GameState.MenuSetUp;
+                    screenfade.BeginFade(true);
+                }
 
              
             }

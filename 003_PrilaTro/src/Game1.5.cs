@@ -35,7 +35,11 @@ namespace PrilaTro
         internal static bool ForcedStateCameFromResultsShortCut;
         internal static bool ForcedStateCameFromTownMapShortCut;
         internal static bool GamePausedFromAndroidPhone;
-        internal static bool HeroSelectedForCustomizationRatherThanMonster;
+        /// <summary>
+        /// The hero, not one of its pet monsters, is picked until a monster is
+        /// (CharacterSelect.SelectedPetMonsterControllerID starts at -1, no monster).
+        /// </summary>
+        internal static bool HeroSelectedForCustomizationRatherThanMonster = true;
         internal static bool inOptionsOrMonstersPage;
         internal static bool RiskyTowerActive;
         internal static bool RiskyTowerResumed;

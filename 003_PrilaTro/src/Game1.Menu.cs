@@ -306,8 +306,10 @@ namespace PrilaTro
 
         void UpdateMapPage()
         {
-            // A swipe to the right on the island map brings the town in from the left.
-            if (SwipeRight && WorldMap.ViewingMapNotQuests && !WorldMap.ViewingOverWorldTown && !Feature_TownMapDisabled && overlaymode == OverlayMode.None)
+            // A swipe to the right on the island map brings the town in from the left, as the town
+            // arrow does, and not while that arrow is blocked (it could not lead back).
+            if (SwipeRight && WorldMap.ViewingMapNotQuests && !WorldMap.ViewingOverWorldTown && !Feature_TownMapDisabled && overlaymode == OverlayMode.None &&
+                !WorldMap.horizontalmanager.BlockArrow)
             {
                 WorldMap.ForceToTownMap = true;
                 PlaySpecificSoundEffect(SoundEffectType.SwipeToTown);

@@ -66,10 +66,11 @@ namespace PrilaTro
         public void UpdatePVP_Lobby()
         {
             scrollingbackgroundformenu.UpdateScrollingBackGround(DeltaTime);
-            // An open overlay (the intro, an error) has the input.
+            // An open overlay (the intro, an error) has had the input; the lobby goes on under it,
+            // so a search that an error ended sees it.
             if (overlaymode != OverlayMode.None)
             {
-                return;
+                EmptyInput_EachFrame();
             }
             huntinggroundsmanager.UpdateHuntingGrounds(DeltaTime, MultiTouchTapArray, ReleaseTapArray, DragActive, DragVectorThisFrame, localplayer, SelectedLocalPlayerID, GameFont, screenfade);
         }

@@ -81,9 +81,10 @@ namespace PrilaTro
 
             localplayer = new Player();
             // Screens outside the battle use these too: the store from any shop, the particles in
-            // the sticker album.
+            // the sticker album, the menu's background behind the results of any battle.
             iapoverlay = new IAP_OverLayController();
             poisoneffect = new PoisonDeathEffect();
+            scrollingbackgroundformenu = new ScrollingBackground(Rnd);
 
             framedbuttons = new List<FramedButton>();
             submenubuttons = new List<FramedButton>();
@@ -154,7 +155,6 @@ namespace PrilaTro
         /// </summary>
         public void PerformLoadDuringSplash()
         {
-            scrollingbackgroundformenu = new ScrollingBackground(Rnd);
             ScreenHeading = new ScreenHeadingController();
             menustatusbar = new MenuStatusBar();
             partyportraits = new PartyPortraits();

@@ -516,6 +516,7 @@ namespace PrilaTro
 		/// </summary>
 		public void SetUpSignInCentre(SpriteFont GameFont, Hero hero, Player _localPlayer)
 		{
+			localplayer = _localPlayer;
 			cancelButton.SetUpBackButton(_localPlayer);
 
 			mIsGameCentreMode = false;

@@ -27,7 +27,7 @@ namespace PrilaTro
 
        internal static bool ForceUnBlockArrowForEcoHouseTutorial = false;
 
-       bool BlockArrow;
+       internal bool BlockArrow;
 
        internal static bool IneteriorExitid_HoldBlockArrowUntilOverLay = false;
        public WorldMapHorizontalLocationManager(Game1 GameInstance)

@@ -1,0 +1,81 @@
+using System.Reflection;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Input.Touch;
+using PrilaTro;
+using PrilaTro.Quests;
+using Xunit;
+
+namespace Tests.Game
+{
+    /// <summary>Where the areas meet, through Game1's own loop: screens that other screens open and leave.</summary>
+    [Collection("Game")]
+    public class IntegrationTests
+    {
+        readonly GameFixture fixture;
+        public IntegrationTests(GameFixture fixture) => this.fixture = fixture;
+
+        static readonly MethodInfo AddTouchEvent = typeof(TouchPanel).GetMethod("AddEvent", BindingFlags.NonPublic | BindingFlags.Static, null,
+            new[] { typeof(int), typeof(TouchLocationState), typeof(Vector2) }, null);
+
+        /// <summary>Taps a point of the 1024x768 layout every few frames until the condition holds.</summary>
+        bool TapUntil(Vector2 layoutPoint, System.Func<bool> done, int tries = 40)
+        {
+            Vector2 screen = layoutPoint * new Vector2(TouchPanel.DisplayWidth, TouchPanel.DisplayHeight) / Game1.ReferenceScreenRes;
+            for (int i = 0; i < tries && !done(); i++)
+            {
+                AddTouchEvent.Invoke(null, new object[] { 1, TouchLocationState.Pressed, screen });
+                fixture.Game.RunOneFrame();
+                AddTouchEvent.Invoke(null, new object[] { 1, TouchLocationState.Released, screen });
+                fixture.RunUntil(() => false, 6);
+                System.Threading.Thread.Sleep(50);
+            }
+            return done();
+        }
+
+        static bool StartRun;
+
+        /// <summary>The menu, set up afresh; the first time through the whole start, which loads what the menu is built from.</summary>
+        void OnTheMenu()
+        {
+            if (!StartRun)
+            {
+                Game1.gamestate = Game1.nextgamestate = GameState.SplashSetUp;
+                Assert.True(TapUntil(Game1.ReferenceScreenRes * 0.5f, () => Game1.gamestate == GameState.Menu, 400));
+                StartRun = true;
+            }
+            Game1.overlaymode = OverlayMode.None;
+            Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
+            Assert.True(fixture.RunUntil(() => Game1.gamestate == GameState.Menu && !fixture.Game.screenfade.FadeActive, 400));
+        }
+
+        [Fact]
+        public void TheStickerAlbumsBackButtonLeavesForTheMenu()
+        {
+            OnTheMenu();
+            Game1.gamestate = GameState.StickerViewerSetUp;
+            fixture.RunUntil(() => false, 30);
+            Assert.Equal(GameState.StickerViewer, Game1.gamestate);
+            Game1.nextgamestate = GameState.StickerViewer;
+
+            Assert.True(TapUntil(new Vector2(104, 710), () => Game1.nextgamestate == GameState.MenuSetUp));
+            Assert.True(fixture.RunUntil(() => Game1.gamestate == GameState.Menu, 400));
+        }
+    }
+
+    public class IntegrationQuestTests : SideModeSetUp
+    {
+        [Fact]
+        public void OnlyRareCapturesCountTowardTheRareCaptureQuest()
+        {
+            BuildQuestHouse();
+            SetQuest(0, -1, QuestObjecteType.CaptureThisManyRareMonsters, 5, -1);
+            QuestTracker tracker = Game1.QuestTracker.questtracker;
+
+            tracker.MonsterCaptured(0);
+            tracker.MonsterCaptured(2);
+            EndLevel(true);
+
+            Assert.Equal(1, QuestManager.Quest1_ObjectiveProgressValue);
+        }
+    }
+}
