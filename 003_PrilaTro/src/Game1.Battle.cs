@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
@@ -707,6 +708,7 @@ namespace PrilaTro
 			{
 				localplayer.Stat_TotalDiceRolled++;
 				localplayer.heroes[SelectedLocalPlayerID].Stat_DiceRolled++;
+				QuestTracker.questtracker.DiceRolled(Gamedice.Take(index).Count(d => IsRollableDice(d.dicetype) && d.RollResult == Rolled));
 			}
 			AttackPowerCalculator.DiceRolled(dicetype, Rolled, roller);
 

@@ -6,6 +6,7 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Input.Touch;
 using PrilaTro;
+using PrilaTro.Quests;
 using Xunit;
 
 namespace Tests.Game
@@ -232,6 +233,43 @@ namespace Tests.Game
             Assert.Equal(captureGame, GameOverlayController.gameloopOverLayMode != GameLoopOverLayMode.NoOverlay);
             fixture.RunUntil(() => false, 2);
             GameOverlayController.gameloopOverLayMode = GameLoopOverLayMode.NoOverlay;
+        }
+
+        /// <summary>Every die lands on its highest face.</summary>
+        class Sixes : Random
+        {
+            public override int Next(int minValue, int maxValue) => maxValue - 1;
+        }
+
+        /// <summary>
+        /// Three dice of the player's tray on one face: the second makes a double, the third a triple, each counted
+        /// toward its quest when the level is over.
+        /// </summary>
+        [Fact]
+        public void EqualFacesInThePlayersTrayCountTowardTheDoublesAndTriplesQuests()
+        {
+            Hero hero = StartLevel();
+            var game = fixture.Game;
+            int[] built = (int[])Player.BuildingConstructionLevel.Clone();
+            DiceType[] dice = hero.battledata.ActiveDiceList;
+            Random rnd = Game1.Rnd;
+            SideModeSetUp.BuildQuestHouse();
+            Game1.QuestTracker.questtracker.LevelIsOverCheckQuests(game.localplayer, game.SelectedLocalPlayerID);   // counts left by other tests
+            SideModeSetUp.SetQuest(0, -1, QuestObjecteType.RollThisManyDoubles, 50, -1);
+            SideModeSetUp.SetQuest(1, -1, QuestObjecteType.RollThisManyTriples, 2, -1);
+            SideModeSetUp.SetQuest(2, -1, QuestObjecteType.BeatLevel, -1, -1);
+            hero.battledata.ActiveDiceList = new[] { DiceType.Attack, DiceType.Attack, DiceType.Attack, DiceType.Locked };
+            game.SetUpHeroDice(hero, 0);
+
+            Game1.Rnd = new Sixes();
+            for (int i = 0; i < 3; i++) Tap(DiceTray);
+            Game1.Rnd = rnd;
+            hero.battledata.ActiveDiceList = dice;
+            Game1.QuestTracker.questtracker.LevelIsOverCheckQuests(game.localplayer, game.SelectedLocalPlayerID);
+            Player.BuildingConstructionLevel = built;
+
+            Assert.Equal(1, QuestManager.Quest1_ObjectiveProgressValue);
+            Assert.Equal(1, QuestManager.Quest2_ObjectiveProgressValue);
         }
     }
 }

@@ -77,5 +77,23 @@ namespace Tests.Game
 
             Assert.Equal(1, QuestManager.Quest1_ObjectiveProgressValue);
         }
+
+        /// <summary>Doubles count toward their quest in a lost level as in a won one, adding up over the levels.</summary>
+        [Fact]
+        public void DoublesCountOverLevelsWonOrLost()
+        {
+            EndLevel(true);   // what another test's battle left in the tracker goes to the empty slots
+            BuildQuestHouse();
+            SetQuest(0, -1, QuestObjecteType.RollThisManyDoubles, 50, -1);
+            QuestTracker tracker = Game1.QuestTracker.questtracker;
+
+            tracker.DiceRolled(1);
+            EndLevel(false);
+            tracker.DiceRolled(1);
+            tracker.DiceRolled(3);
+            EndLevel(true);
+
+            Assert.Equal(2, QuestManager.Quest1_ObjectiveProgressValue);
+        }
     }
 }

@@ -44,13 +44,13 @@ namespace Tests.Game
             Game1.nextgamestate = nextgamestate;
         }
 
-        protected static void BuildQuestHouse()
+        internal static void BuildQuestHouse()
         {
             MapPieceType house = MapPieceType.Structure_HomeVillage_QuestHouse;
             Player.BuildingConstructionLevel[BuildingRevealManager.GetPieceTypeToInt(house)] = BuildingRevealManager.GetMinimumConstructionLevelForThisBuilding(house);
         }
 
-        protected static void SetQuest(int slot, int level, QuestObjecteType type, int target, int extra)
+        internal static void SetQuest(int slot, int level, QuestObjecteType type, int target, int extra)
         {
             switch (slot)
             {

@@ -52,7 +52,8 @@ namespace PrilaTro.Quests
         /// <summary>
         /// What the level did toward this quest. A quest with a level counts only in that level
         /// (levels are numbered area * 100 + level, as Game1.ActiveLevel is). Goals the level
-        /// reports nothing about (rolls, captures other than rare ones) count nothing.
+        /// reports nothing about (captures other than rare ones, and the other goals QuestManager
+        /// never hands out) count nothing.
         /// </summary>
         int GetNumberAchieved(QuestSlot slot, bool BattleIsWin)
         {
@@ -87,6 +88,10 @@ namespace PrilaTro.Quests
                     return tracker.ItemsFound;
                 case QuestObjecteType.FindAShardInThisDungeon:
                     return tracker.ShardsFound;
+                case QuestObjecteType.RollThisManyDoubles:
+                    return tracker.DoublesRolled;
+                case QuestObjecteType.RollThisManyTriples:
+                    return tracker.TriplesRolled;
             }
 
             if (!BattleIsWin)

@@ -4,8 +4,9 @@ namespace PrilaTro.Quests
 {
     /// <summary>
     /// Collects what happens in a level that quests can count (kills, rare captures, items and
-    /// shards found) and, when the level is over, hands it to the quests. Only a level that ends on
-    /// the quest results screen is counted: nothing is recorded in PVP or while quests do not show.
+    /// shards found, doubles and triples rolled) and, when the level is over, hands it to the
+    /// quests. Only a level that ends on the quest results screen is counted: nothing is recorded
+    /// in PVP or while quests do not show.
     /// </summary>
     public class QuestTracker
     {
@@ -14,6 +15,8 @@ namespace PrilaTro.Quests
         internal int RareMonstersCaptured;
         internal int ItemsFound;
         internal int ShardsFound;
+        internal int DoublesRolled;
+        internal int TriplesRolled;
 
         static bool Recording()
         {
@@ -60,6 +63,25 @@ namespace PrilaTro.Quests
         }
 
         /// <summary>
+        /// A die of the player's roll showing the face of one die rolled before it in the same
+        /// tray makes a double; showing the face of two, a triple.
+        /// </summary>
+        public void DiceRolled(int SameFacesRolledBefore)
+        {
+            if (Recording())
+            {
+                if (SameFacesRolledBefore == 1)
+                {
+                    DoublesRolled++;
+                }
+                if (SameFacesRolledBefore == 2)
+                {
+                    TriplesRolled++;
+                }
+            }
+        }
+
+        /// <summary>
         /// The level is won when the hero is still standing. The counts start again for the next
         /// level.
         /// </summary>
@@ -73,6 +95,8 @@ namespace PrilaTro.Quests
             RareMonstersCaptured = 0;
             ItemsFound = 0;
             ShardsFound = 0;
+            DoublesRolled = 0;
+            TriplesRolled = 0;
         }
     }
 }
