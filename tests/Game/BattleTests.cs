@@ -144,6 +144,7 @@ namespace Tests.Game
             Hero hero = StartLevel();
             var game = fixture.Game;
             int coins = game.localplayer.Coins;
+            int xp = 0;
 
             // Roll until there are points, then attack; each room's monster has 1 health.
             for (int i = 0; i < 4000 && Game1.nextgamestate != GameState.QuestResultsSetUp; i++)
@@ -155,11 +156,13 @@ namespace Tests.Game
                 else
                     Step();
                 if (i % 20 == 0) fixture.RunUntil(() => false, 1);   // drawn now and then
+                // The XP of the level, as it stands before the results (a frame on, they may have taken it in).
+                if (Game1.gamestate == GameState.Game) xp = hero.battledata.NewXPEarnedThisRound;
             }
 
             Assert.Equal(GameState.QuestResultsSetUp, Game1.nextgamestate);
             Assert.False(Game1.LevelFailed);
-            Assert.True(hero.battledata.NewXPEarnedThisRound >= 3 * (GameBalanceStats.XPForAttack + GameBalanceStats.XPForAKill));
+            Assert.True(xp >= 3 * (GameBalanceStats.XPForAttack + GameBalanceStats.XPForAKill));
             Assert.True(game.localplayer.Coins > coins);
         }
 
