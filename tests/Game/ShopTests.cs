@@ -92,9 +92,12 @@ namespace Tests.Game
         {
             HostTheGameInAnActivity();
             PrilaTro.Player.UncutDiceCount = 3;
+            bool canceled = false;
+            Game1.ServiceConnection.BillingHandler.OnUserCanceled += () => canceled = true;
 
             fixture.Game.AttemptPurchase(TableEntryType.UncutDice_Pack_Lvl2);
 
+            Assert.True(canceled);
             Assert.Equal(3, PrilaTro.Player.UncutDiceCount);
         }
 
