@@ -113,27 +113,39 @@ namespace Tests.Game
 
         /// <summary>
         /// Level 3 of the first area (its tutorials done), one monster a room, the hero without capture dice, up to the
-        /// player's first roll; from wherever the game was.
+        /// player's first roll; from wherever the game was. A tower climb starts as the map's tower button sets it, from
+        /// the tower's intro, tapped through it and the tower's store to the first floor.
         /// </summary>
-        Hero StartLevel()
+        Hero StartLevel(bool tower = false)
         {
             var game = fixture.Game;
             // The publisher SDK, whose analytics record each fight, is started by the host's activity, which does not run here.
             APIBootstrap.InitializeNativeAPI(new Android.App.Activity(), 0L, "YOUR_KONG_API_KEY", new Dictionary<string, Java.Lang.Object>());
             Player.CompletedLevelsPerArea[0] = 5;
             Player.UnlockedLevelsPerArea[0] = 6;
-            WorldMap.ActiveAreainWorldMap = WorldMapZone.NearbyVillage;
+            WorldMap.ActiveAreainWorldMap = tower ? WorldMapZone.RiskyTower : WorldMapZone.NearbyVillage;
+            Game1.RiskyTowerActive = tower;
+            Game1.RiskyTowerResumed = false;
             Game1.ActiveLevelAreaModifier = 0;
-            Game1.ActiveLevel = 3;
+            Game1.ActiveLevel = tower ? 1 : 3;
             Game1.MinMonstersPerRoom = Game1.MaxMOnstersPerRoom = 1;
             Game1.overlaymode = OverlayMode.None;
             InGamePremiumPurchase.PremiumPopUpActive = false;
             game.DeactivateTutorial();
-            Game1.gamestate = Game1.nextgamestate = GameState.GameSetUp;
+            Game1.gamestate = Game1.nextgamestate = tower ? GameState.RiskyTowerIntroSetUp : GameState.GameSetUp;
             game.screenfade.InstantFade(false);
             Hero hero = game.localplayer.heroes[game.SelectedLocalPlayerID];
             hero.battledata.CaptureDice = 0;
-            Assert.True(StepUntil(() => Game1.gameroundstate == GameRoundState.PlayerDiceRolling), Game1.gameroundstate.ToString());
+            if (tower)
+            {
+                Step(40);
+                Tap(Game1.ReferenceScreenRes * 0.5f);
+            }
+            Assert.True(StepUntil(() =>
+            {
+                if (Game1.gameroundstate == GameRoundState.StoryRoom) Tap(Game1.ReferenceScreenRes * 0.5f);
+                return Game1.gamestate == GameState.Game && Game1.gameroundstate == GameRoundState.PlayerDiceRolling;
+            }), Game1.gameroundstate.ToString());
             fixture.RunUntil(() => false, 2);   // real frames: the battle is drawn too
             return hero;
         }
@@ -164,6 +176,38 @@ namespace Tests.Game
             Assert.False(Game1.LevelFailed);
             Assert.True(xp >= 3 * (GameBalanceStats.XPForAttack + GameBalanceStats.XPForAKill));
             Assert.True(game.localplayer.Coins > coins);
+        }
+
+        /// <summary>A floor of the Risky Tower won climbs to the next, where the tower's flag now stands.</summary>
+        [Fact]
+        public void AWonRiskyTowerFloorClimbsToTheNext()
+        {
+            var game = fixture.Game;
+            int storeRooms = StoryCheck.RiskySToryRoomsActivated;
+            try
+            {
+                Hero hero = StartLevel(tower: true);
+                Assert.Equal((1, 1), (Game1.CurrentRoom, Player.RiskyTowerFlagPosition));
+                for (int i = 0; i < 4000 && Game1.CurrentRoom == 1 && !Game1.LevelFailed; i++)
+                {
+                    foreach (SmartObject monster in game.monsters)
+                        monster.battledata.Health = Math.Min(monster.battledata.Health, 1);
+                    if (Game1.gameroundstate == GameRoundState.PlayerDiceRolling)
+                        Tap(game.CurrentAttackValue > 0 ? AttackButton : DiceTray);
+                    else
+                        Step();
+                }
+                Assert.True(StepUntil(() => Game1.gameroundstate == GameRoundState.PlayerDiceRolling), Game1.gameroundstate.ToString());
+                Assert.Equal((2, 2), (Game1.CurrentRoom, Player.RiskyTowerFlagPosition));
+                Assert.Equal(1, MiniTowerProgressRecorder.StartingFloor);
+                Assert.True(hero.RiskyTowerProgress >= 1);
+            }
+            finally
+            {
+                Game1.RiskyTowerActive = false;
+                StoryCheck.RiskySToryRoomsActivated = storeRooms;
+                MiniTowerProgressRecorder.ResetTower();
+            }
         }
 
         [Theory]
