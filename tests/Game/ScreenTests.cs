@@ -172,5 +172,55 @@ namespace Tests.Game
                 Wait(0.2f);
             }
         }
+
+        [Fact]
+        public void AMenuTutorialShowsItsTextOnATapMovesOnOnTheNextAndIsMarkedCompletedAfterItsLastBox()
+        {
+            OnMapPage();
+            var game = fixture.Game;
+            var boxField = typeof(Game1).GetField("tutorialbox", BindingFlags.NonPublic | BindingFlags.Instance);
+            TutorialBox Box() => (TutorialBox)boxField.GetValue(game);
+            Vector2 nowhere = new Vector2(512, 330);
+            int smashing = TutorialArrayConverter.GetTutorialToInt(TutorialType.MenuDiceSmashingIn);
+            bool wasCompleted = Player.TutorialsCompletedArray[smashing];
+            byte unlocked = Player.UnlockedLevelsPerArea[1];
+            try
+            {
+                // Only the dice smashing tutorial is due, and none is showing.
+                game.DeactivateTutorial();
+                Player.TutorialsCompletedArray[smashing] = false;
+                Player.UnlockedLevelsPerArea[1] = 3;
+                game.CheckMenuTutorial();
+                TutorialBox first = Box();
+                Assert.Equal(ActiveTutorialMode.Menu_DiceSmasher1_SelectInventory, Game1.tutorialmode);
+
+                // Past the box's first half second, a tap shows the rest of its text and stays on it; the next moves on.
+                Wait(0.6f);
+                Assert.False(first.paragraph.ParagraphIsComplete);
+                Tap(nowhere);
+                Assert.Same(first, Box());
+                Assert.True(first.paragraph.ParagraphIsComplete);
+                Tap(nowhere);
+                Assert.NotSame(first, Box());
+                Assert.Equal(ActiveTutorialMode.Menu_DiceSmasher2_TAP_GoToSmasher, Game1.tutorialmode);
+
+                // Through the last box: the tutorial is completed, its boxes closed, and taps start nothing more.
+                Assert.True(TapUntil(nowhere, () => Player.TutorialsCompletedArray[smashing], 60));
+                TutorialBox last = Box();
+                Assert.Equal(ActiveTutorialMode.None, Game1.tutorialmode);
+                game.CheckMenuTutorial();
+                Tap(nowhere);
+                Assert.Same(last, Box());
+                Assert.Equal(ActiveTutorialMode.None, Game1.tutorialmode);
+                Assert.Equal(MenuState.Quests, game.menustate);
+                Assert.True(WorldMap.ViewingMapNotQuests);
+            }
+            finally
+            {
+                game.DeactivateTutorial();
+                Player.TutorialsCompletedArray[smashing] = wasCompleted;
+                Player.UnlockedLevelsPerArea[1] = unlocked;
+            }
+        }
     }
 }
