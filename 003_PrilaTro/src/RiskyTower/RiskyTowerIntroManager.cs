@@ -26,6 +26,7 @@ namespace PrilaTro.RiskyTower
             RiskyTowerItems.MonsterMissATurnActive = false;
             RiskyTowerTreasureRoom.RiskyTreasureRoomActive = false;
             RiskyTowerTreasureRoom.TreasureRoosVisitied = 0;
+            StoryCheck.RiskySToryRoomsActivated = 0;
 
             TextAlpha = new GameObject();
             TextAlpha.SetAlpha(false, 1f, 0f, 1f);
