@@ -306,6 +306,8 @@ namespace PrilaTro
             screenfade.UpdateScreenFade(DeltaTime);
             ClearScreenColour.UpdateColours(DeltaTime);
             MusicManager.UpdateMusic(DeltaTime, ref MusicMngr);
+            // Lives come back, and heroes back from the arena, as the clock runs.
+            StaminaManager.UpdateHeroStaminaTimerAndStatus(localplayer);
         }
 
         /// <summary>

@@ -76,7 +76,15 @@ namespace Tests.Game
     public class BattleLoopTests
     {
         readonly GameFixture fixture;
-        public BattleLoopTests(GameFixture fixture) => this.fixture = fixture;
+        public BattleLoopTests(GameFixture fixture)
+        {
+            this.fixture = fixture;
+            // The loop is stepped far faster than the sound device plays, so more effects would sound at once than it
+            // has voices for: they are left unloaded here, and the game skips an effect not loaded.
+            foreach (FieldInfo field in typeof(Game1).GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public))
+                if (field.FieldType == typeof(Microsoft.Xna.Framework.Audio.SoundEffect))
+                    field.SetValue(null, null);
+        }
 
         static readonly MethodInfo AddTouchEvent = typeof(TouchPanel).GetMethod("AddEvent", BindingFlags.NonPublic | BindingFlags.Static, null,
             new[] { typeof(int), typeof(TouchLocationState), typeof(Vector2) }, null);

@@ -62,6 +62,35 @@ namespace Tests.Game
         }
     }
 
+    [Collection("Game")]
+    public class IntegrationStaminaTests
+    {
+        readonly GameFixture fixture;
+        public IntegrationStaminaTests(GameFixture fixture) => this.fixture = fixture;
+
+        [Fact]
+        public void ALifeComesBackOnceItsTimeHasPassed()
+        {
+            Player player = fixture.Game.localplayer;
+            bool disabled = Game1.Feature_SP_Stamina_Disabled;
+            Game1.Feature_SP_Stamina_Disabled = false;
+            Player.StaminaLifeCount_SinglePlayer = 0;
+            player.Refreshed_WithBattleStamina = false;
+            player.TimeLastBattleEnded = System.DateTime.UtcNow.AddMinutes(-GameBalanceStats.TimeForStmainaRegen - 1);
+            try
+            {
+                fixture.RunUntil(() => false, 2);
+                Assert.Equal(1, Player.StaminaLifeCount_SinglePlayer);
+            }
+            finally
+            {
+                Game1.Feature_SP_Stamina_Disabled = disabled;
+                Player.StaminaLifeCount_SinglePlayer = GameBalanceStats.StaminaLives;
+                player.Refreshed_WithBattleStamina = true;
+            }
+        }
+    }
+
     public class IntegrationQuestTests : SideModeSetUp
     {
         [Fact]
