@@ -17,6 +17,11 @@ namespace PrilaTro
         const float CustomizationHUDHiddenOffset = 300f;
 
         /// <summary>
+        /// The capture dice page shown over the customization when sent there (null otherwise).
+        /// </summary>
+        CaptureDiceScreenController capturedicescreen;
+
+        /// <summary>
         /// Opens the customization of the picked hero: builds the page's buttons and dice, and
         /// slides it in.
         /// </summary>
@@ -27,6 +32,7 @@ namespace PrilaTro
             HeroSelectedForCustomizationRatherThanMonster = true;
             CharacterSelect.SelectedPetMonsterControllerID = -1;
             upgradeoverlay = null;
+            capturedicescreen = null;
 
             SetUpHeroCustomization();
             string[] PerksText = { AllGameText.Menu_Back, AllGameText.Menu_OK, AllGameText.Menu_OK, AllGameText.Menu_ConfirmMonsterSelected, AllGameText.Menu_Cancel };
@@ -330,6 +336,7 @@ namespace PrilaTro
                 Gamedice[i].DrawDice(pointspritebatchtoplayer, SpriteSheet, GameFont, Customization_VerticalOffset, 1, false, false, this, i, false);
             }
 
+            capturedicescreen?.DrawCaptureDIcePurchaseScreen(pointspritebatchtoplayer, SpriteSheet, GameFont, this);
             if (upgradeoverlay != null)
             {
                 upgradeoverlay.DrawUpgradeOverlay(pointspritebatch, SpriteSheet, GameFont, HUDSheet, Offset, CustomDiceListForSelectedCharacter, Monsters);

@@ -482,6 +482,7 @@ namespace PrilaTro
             UpdateSubMenuScroll();
             if (HeroCustomizationActive)
             {
+                capturedicescreen?.UpdateCaptureDicePurchaseScreen(DeltaTime, MultiTouchTapArray);
                 UpdateHeroCustomization(HeroSelectedForCustomizationRatherThanMonster);
                 if (ScrollerOffsetForTransitionsTarget.X == 0 && ScrollerOffsetForTransitions.X < 1f)
                 {
@@ -759,6 +760,11 @@ namespace PrilaTro
                         OpenMenuPage(MenuState.Heroes);
                     }
                     OpenHeroCustomization();
+                    if (force == CustomizationMode.ForeToCaptureDice)
+                    {
+                        capturedicescreen = new CaptureDiceScreenController();
+                        capturedicescreen.SetUpCaptureDicePurchaseScreen(localplayer.heroes[SelectedLocalPlayerID], localplayer);
+                    }
                     break;
                 case CustomizationMode.ForceToMonsterDiceSelect:
                 case CustomizationMode.ForceToMonsterSlot:

@@ -121,6 +121,32 @@ namespace Tests.Game
         }
 
         [Fact]
+        public void TheCaptureDiceShopOpensTheHerosCaptureDicePageWhoseBuildButtonOpensTheStore()
+        {
+            OnMapPage();
+            var game = fixture.Game;
+            Hero hero = game.localplayer.heroes[game.SelectedLocalPlayerID];
+            int held = hero.battledata.CaptureDice;
+            try
+            {
+                // Under its level's cap, so the page has a Build button.
+                hero.battledata.CaptureDice = 0;
+                PrilaTro.Overworld.MapPieceTypes.Building.BuildingManager.ActivateBuilingShortcutByPieceType(
+                    PrilaTro.Overworld.MapPieceTypes.MapPieceType.Structure_HomeVillage_CaptureDiceShop, game.localplayer, null, game.SelectedLocalPlayerID);
+                Assert.True(fixture.RunUntil(() => CharacterSelect.characterSelectScreenMode == CharacterSlectScreenMode.HeroCustomization, 200));
+                Wait(1f);
+
+                Assert.True(TapUntil(new Vector2(Game1.ReferenceScreenRes.X - 140, 480), () => Game1.overlaymode == OverlayMode.BuyCaptureDice, 20));
+            }
+            finally
+            {
+                hero.battledata.CaptureDice = held;
+                Game1.ForcedStateCameFromTownMapShortCut = false;
+                Game1.overlaymode = OverlayMode.None;
+            }
+        }
+
+        [Fact]
         public void TheCreditsButtonOpensTheCreditsAndBackReturnsToTheOptions()
         {
             OnMapPage();
