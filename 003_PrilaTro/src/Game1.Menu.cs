@@ -59,7 +59,11 @@ namespace PrilaTro
             }
             ClearScreenColour.SetForQuests(scrollingbackgroundformenu);
 
-            overlaymode = OverlayMode.None;
+            // A save that failed to load during the splash is told on the first menu.
+            if (overlaymode != OverlayMode.Error_LoadFailed_DataRetrievedSetUp)
+            {
+                overlaymode = OverlayMode.None;
+            }
             OverlayExiting = false;
             framedbuttons = new List<FramedButton>();
             submenubuttons = new List<FramedButton>();

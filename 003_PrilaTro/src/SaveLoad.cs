@@ -70,12 +70,14 @@ namespace PrilaTro
 
         /// <summary>
         /// Starts the player again from nothing: the static progress back to its defaults and a
-        /// new player in place of the given one.
+        /// new player in place of the given one, which is the game's own (the loaders are handed
+        /// it by value).
         /// </summary>
         public static void ResetSaveData(ref Player localplayer)
         {
             Player.ResetStaticVariablesToDefaults();
             localplayer = new Player();
+            GlobalInstances.GameInstance.localplayer = localplayer;
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace Tests.Game
             new[] { typeof(int), typeof(TouchLocationState), typeof(Vector2) }, null);
 
         /// <summary>Taps a point of the 1024x768 layout every few frames until the condition holds.</summary>
-        bool TapUntil(Vector2 layoutPoint, System.Func<bool> done, int tries = 40)
+        internal bool TapUntil(Vector2 layoutPoint, System.Func<bool> done, int tries = 40)
         {
             Vector2 screen = layoutPoint * new Vector2(TouchPanel.DisplayWidth, TouchPanel.DisplayHeight) / Game1.ReferenceScreenRes;
             for (int i = 0; i < tries && !done(); i++)

@@ -194,4 +194,41 @@ namespace Tests.Game
             listener.Stop();
         }
     }
+
+    [Collection("Game")]
+    public class PersistenceGameTests
+    {
+        readonly GameFixture fixture;
+        public PersistenceGameTests(GameFixture fixture) => this.fixture = fixture;
+
+        /// <summary>Garbage in the main save and a backup file that cannot be opened: the start shows the
+        /// lost-save overlay on the first menu, the game's player made anew. The test's files go after.</summary>
+        [Fact]
+        public void ACorruptSaveIsToldOnTheFirstMenuWithTheGameStartedAfresh()
+        {
+            Player before = fixture.Game.localplayer;
+            string backup = Path.Combine(Android.App.Application.Context.GetDir("TDDSaveData", Android.Content.FileCreationMode.Private).CanonicalPath, "AndroidSave.txt");
+            using (var store = SaveLoad.GetUserStoreAsAppropriateForCurrentPlatform())
+            using (var write = store.OpenFile("highscore", FileMode.Create))
+                write.Write(new byte[] { 1, 2, 3, 4, 5 });
+            File.Delete(backup);
+            Directory.CreateDirectory(backup);
+            try
+            {
+                Game1.gamestate = Game1.nextgamestate = GameState.SplashSetUp;
+                Assert.True(new IntegrationTests(fixture).TapUntil(Game1.ReferenceScreenRes * 0.5f, () => Game1.gamestate == GameState.Menu, 400));
+                Assert.True(fixture.RunUntil(() => Game1.overlaymode == OverlayMode.Error_LoadFailed_DataRetrieved, 5));
+                Assert.NotSame(before, fixture.Game.localplayer);
+            }
+            finally
+            {
+                Directory.Delete(backup);
+                using (var store = SaveLoad.GetUserStoreAsAppropriateForCurrentPlatform())
+                    foreach (string name in new[] { "highscore", "highscore_Bak" })
+                        if (store.FileExists(name)) store.DeleteFile(name);
+                fixture.Game.localplayer = before;
+                Game1.overlaymode = OverlayMode.None;
+            }
+        }
+    }
 }
