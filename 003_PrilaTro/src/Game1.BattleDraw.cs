@@ -37,7 +37,7 @@ namespace PrilaTro
 			{
 				treasureroom.DrawTreasureRoom(pointspritebatch, pointspritebatchtoplayer, SpriteSheet, GameFont);
 			}
-			if (FreedomRoomActive)
+			if (FreedomRoomActive && gameroundstate == GameRoundState.FreedomRoom)
 			{
 				freedomeroommanager.DrawFreedomRoomManager(pointspritebatch, SpriteSheet, GameFont, HUDSheet);
 			}

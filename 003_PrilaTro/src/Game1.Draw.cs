@@ -86,6 +86,7 @@ namespace PrilaTro
                 case GameState.Menu:
                     DrawMenu();
                     DrawOverlays();
+                    confirmreleaseoverlay.DrawReleaseOverLay(pointspritebatchtoplayer, SpriteSheet, GameFont);
                     if (DrawTutorialBox && tutorialbox != null)
                     {
                         tutorialbox.DrawTutorialBox(GameFont, pointspritebatchtoplayer, HUDSheet);

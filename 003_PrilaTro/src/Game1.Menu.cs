@@ -47,6 +47,11 @@ namespace PrilaTro
         CloudSaveReminder.CloudSaveAndroid_ForceSave cloudforcesave;
 
         /// <summary>
+        /// The Eco House's question before the picked pet monster is set free.
+        /// </summary>
+        FreedomRoom.ConfirmMonsterReleaseOverLay confirmreleaseoverlay = new FreedomRoom.ConfirmMonsterReleaseOverLay();
+
+        /// <summary>
         /// Builds the menu each time it is entered and opens the page asked for in NextMenuState:
         /// the title on the first visit, the options when a sign-in from there closed, the area
         /// just played when coming back from its results, else the map.
@@ -106,6 +111,11 @@ namespace PrilaTro
         public void UpdateMenu()
         {
             MenuTimer += DeltaTime;
+            // Set free once its prompt has left after the release was confirmed.
+            if (confirmreleaseoverlay.UpdateReleaseOverLay(MultiTouchTapArray, this, DeltaTime, screenfade, localplayer))
+            {
+                SetPickedMonsterFree();
+            }
             UpdateTutorial();
             scrollingbackgroundformenu.UpdateScrollingBackGround(DeltaTime);
             CharacterSelect.UpdateFlashingColours(DeltaTime);
@@ -724,7 +734,8 @@ namespace PrilaTro
 
         /// <summary>
         /// Opens the page another screen asked for through forcemenustatetoThis: the map, the
-        /// town, the heroes or their dice and items, the monsters.
+        /// town, the heroes or their dice and items, the monsters (with the Eco House's release
+        /// prompt over them).
         /// </summary>
         public void UpdateForceMenuState()
         {
@@ -779,8 +790,40 @@ namespace PrilaTro
                     break;
                 case CustomizationMode.ForceToFreeMonsterEcoView:
                     NextMenuState = MenuState.Monsters;
+                    // The Eco House asks before setting free the pet monster it picked.
+                    int Pet = CharacterSelect.SelectedPetMonsterControllerID;
+                    if (Pet >= 0 && localplayer.heroes[SelectedLocalPlayerID].PetMonsters[Pet].MonsterID >= 0)
+                    {
+                        confirmreleaseoverlay.ActivateReleaseOverLay(localplayer, localplayer.heroes[SelectedLocalPlayerID].PetMonsters[Pet].petmonster, this);
+                    }
                     break;
             }
+        }
+
+        /// <summary>
+        /// The release confirmed: the picked pet monster leaves its slot and the party, and is
+        /// handed to the freedom room, which plays its farewell as a round of the game and comes
+        /// back to the menu.
+        /// </summary>
+        void SetPickedMonsterFree()
+        {
+            Hero hero = localplayer.heroes[SelectedLocalPlayerID];
+            int Pet = CharacterSelect.SelectedPetMonsterControllerID;
+            CharacterSelect_MonsterSellSystem.MonsterBeingSetFree = hero.PetMonsters[Pet].petmonster;
+            hero.PetMonsters[Pet] = new Hero_PetMonsterController();
+            int PartySlot = Array.IndexOf(hero.PetMonstersAssignToParty_IndexFromPetMonsters, Pet);
+            if (PartySlot >= 0)
+            {
+                hero.PetMonstersAssignToParty_IndexFromPetMonsters[PartySlot] = -1;
+            }
+            CharacterSelect.SelectedPetMonsterControllerID = -1;
+            HeroSelectedForCustomizationRatherThanMonster = true;
+            Player.StatNumberOfMonstersSetFree_Released++;
+
+            FreedomRoomActive = true;
+            nextgamestate = GameState.GameSetUp;
+            // The prompt left the screen black; it stays black until the freedom room fades in.
+            screenfade.InstantFade(true);
         }
 
         #endregion

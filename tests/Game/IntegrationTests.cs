@@ -60,6 +60,56 @@ namespace Tests.Game
             Assert.True(TapUntil(new Vector2(104, 710), () => Game1.nextgamestate == GameState.MenuSetUp));
             Assert.True(fixture.RunUntil(() => Game1.gamestate == GameState.Menu, 400));
         }
+
+        /// <summary>A pet monster set free at the Eco House leaves its slot and the party, and the freedom room plays before the menu comes back.</summary>
+        [Fact]
+        public void AMonsterReleasedAtTheEcoHouseLeavesAndTheFreedomRoomPlays()
+        {
+            OnTheMenu();
+            // The publisher SDK, whose analytics record the release, is started by the host's activity, which does not run here.
+            Com.Sollenex.Android.Api.APIBootstrap.InitializeNativeAPI(new Android.App.Activity(), 0L, "YOUR_KONG_API_KEY", new System.Collections.Generic.Dictionary<string, Java.Lang.Object>());
+            Game1 game = fixture.Game;
+            Hero hero = game.localplayer.heroes[game.SelectedLocalPlayerID];
+            Hero_PetMonsterController kept = hero.PetMonsters[0];
+            int[] party = (int[])hero.PetMonstersAssignToParty_IndexFromPetMonsters.Clone();
+            int released = Player.StatNumberOfMonstersSetFree_Released;
+            bool smasher = DiceSmasher.CameFromTownMap, town = CharacterSelect_MonsterSellSystem.CameFromTownMap, shortcut = Game1.ForcedStateCameFromTownMapShortCut;
+            try
+            {
+                hero.PetMonsters[0] = new Hero_PetMonsterController();
+                hero.PetMonsters[0].SetUpNewBondedPetMonster(0);
+                hero.PetMonstersAssignToParty_IndexFromPetMonsters[0] = 0;
+                Monster monster = hero.PetMonsters[0].petmonster;
+                Game1.HeroSelectedForCustomizationRatherThanMonster = true;
+                CharacterSelect.SelectedPetMonsterControllerID = -1;
+                Game1.RiskyTowerActive = false;
+                InGamePremiumPurchase.PremiumPopUpActive = false;
+                PrilaTro.Overworld.MapPieceTypes.Building.BuildingManager.ActivateBuilingShortcutByPieceType(
+                    PrilaTro.Overworld.MapPieceTypes.MapPieceType.Structure_HomeVillage_EcoHouse, game.localplayer, game.GameFont, game.SelectedLocalPlayerID);
+
+                // Confirm stands on the right of the prompt.
+                Assert.True(TapUntil(new Vector2(Game1.ReferenceScreenRes.X * 0.7f, 600), () => Game1.FreedomRoomActive, 60));
+                Assert.Same(monster, CharacterSelect_MonsterSellSystem.MonsterBeingSetFree);
+                Assert.Equal(-1, hero.PetMonsters[0].MonsterID);
+                Assert.Equal(-1, hero.PetMonstersAssignToParty_IndexFromPetMonsters[0]);
+                // Taps hurry the freedom room along, as they let a player.
+                Vector2 nowhere = Game1.ReferenceScreenRes * 0.5f;
+                Assert.True(TapUntil(nowhere, () => Game1.gameroundstate == GameRoundState.FreedomRoom, 100));
+                Assert.True(TapUntil(nowhere, () => Game1.gamestate == GameState.Menu && !Game1.FreedomRoomActive, 200));
+                Assert.Equal(released + 1, Player.StatNumberOfMonstersSetFree_Released);
+            }
+            finally
+            {
+                hero.PetMonsters[0] = kept;
+                hero.PetMonstersAssignToParty_IndexFromPetMonsters = party;
+                Player.StatNumberOfMonstersSetFree_Released = released;
+                Game1.FreedomRoomActive = false;
+                CharacterSelect_MonsterSellSystem.MonsterBeingSetFree = null;
+                CharacterSelect_MonsterSellSystem.CameFromTownMap = town;
+                DiceSmasher.CameFromTownMap = smasher;
+                Game1.ForcedStateCameFromTownMapShortCut = shortcut;
+            }
+        }
     }
 
     [Collection("Game")]
