@@ -158,6 +158,17 @@ namespace Tests.Game
             return hero;
         }
 
+        /// <summary>A frame of a battle against monsters of 1 health: roll until there are points, then attack.</summary>
+        void FightWeakMonsters()
+        {
+            foreach (SmartObject monster in fixture.Game.monsters)
+                monster.battledata.Health = Math.Min(monster.battledata.Health, 1);
+            if (Game1.gameroundstate == GameRoundState.PlayerDiceRolling)
+                Tap(fixture.Game.CurrentAttackValue > 0 ? AttackButton : DiceTray);
+            else
+                Step();
+        }
+
         [Fact]
         public void ABattleAgainstWeakMonstersIsWonWithXPAndCoins()
         {
@@ -169,12 +180,7 @@ namespace Tests.Game
             // Roll until there are points, then attack; each room's monster has 1 health.
             for (int i = 0; i < 4000 && Game1.nextgamestate != GameState.QuestResultsSetUp; i++)
             {
-                foreach (SmartObject monster in game.monsters)
-                    monster.battledata.Health = Math.Min(monster.battledata.Health, 1);
-                if (Game1.gameroundstate == GameRoundState.PlayerDiceRolling)
-                    Tap(game.CurrentAttackValue > 0 ? AttackButton : DiceTray);
-                else
-                    Step();
+                FightWeakMonsters();
                 if (i % 20 == 0) fixture.RunUntil(() => false, 1);   // drawn now and then
                 // The XP of the level, as it stands before the results (a frame on, they may have taken it in).
                 if (Game1.gamestate == GameState.Game) xp = hero.battledata.NewXPEarnedThisRound;
@@ -198,12 +204,7 @@ namespace Tests.Game
                 Assert.Equal((1, 1), (Game1.CurrentRoom, Player.RiskyTowerFlagPosition));
                 for (int i = 0; i < 4000 && Game1.CurrentRoom == 1 && !Game1.LevelFailed; i++)
                 {
-                    foreach (SmartObject monster in game.monsters)
-                        monster.battledata.Health = Math.Min(monster.battledata.Health, 1);
-                    if (Game1.gameroundstate == GameRoundState.PlayerDiceRolling)
-                        Tap(game.CurrentAttackValue > 0 ? AttackButton : DiceTray);
-                    else
-                        Step();
+                    FightWeakMonsters();
                 }
                 Assert.True(StepUntil(() => Game1.gameroundstate == GameRoundState.PlayerDiceRolling), Game1.gameroundstate.ToString());
                 Assert.Equal((2, 2), (Game1.CurrentRoom, Player.RiskyTowerFlagPosition));
