@@ -788,8 +788,11 @@ namespace PrilaTro
                     {
                         OpenMenuPage(MenuState.Heroes);
                     }
+                    // The hero's customization opens on the hero: the picked monster is focused after.
+                    int PickedPet = CharacterSelect.SelectedPetMonsterControllerID;
                     OpenHeroCustomization();
-                    SwitchToBondedMonsterView(CharacterSelect.SelectedPetMonsterControllerID >= 0);
+                    CharacterSelect.SelectedPetMonsterControllerID = PickedPet;
+                    SwitchToBondedMonsterView(false);
                     break;
                 case CustomizationMode.ForceToMonsterSelect:
                 case CustomizationMode.ForceToDNAView:

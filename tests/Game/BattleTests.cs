@@ -158,9 +158,16 @@ namespace Tests.Game
             return hero;
         }
 
+        /// <summary>
+        /// Kept far above any monster's hit, so that no unlucky run of rolls loses a battle a test means to win; each
+        /// level's set-up heals the hero back to its own full health.
+        /// </summary>
+        void KeepHeroStanding(Hero hero) => hero.battledata.Health = Math.Max(hero.battledata.Health, 10000);
+
         /// <summary>A frame of a battle against monsters of 1 health: roll until there are points, then attack.</summary>
         void FightWeakMonsters()
         {
+            KeepHeroStanding(fixture.Game.localplayer.heroes[fixture.Game.SelectedLocalPlayerID]);
             foreach (SmartObject monster in fixture.Game.monsters)
                 monster.battledata.Health = Math.Min(monster.battledata.Health, 1);
             if (Game1.gameroundstate == GameRoundState.PlayerDiceRolling)
@@ -273,6 +280,7 @@ namespace Tests.Game
             Player.ShopItems_MonsterCatcherActive = false;
             Assert.True(StepUntil(() =>
             {
+                KeepHeroStanding(hero);
                 if (Game1.gameroundstate == GameRoundState.PlayerDiceRolling && game.CurrentAttackValue < 4) Tap(DiceTray);
                 return Game1.gameroundstate == GameRoundState.PlayerDiceRolling && game.CurrentAttackValue >= 4;
             }));

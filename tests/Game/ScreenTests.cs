@@ -147,6 +147,35 @@ namespace Tests.Game
         }
 
         [Fact]
+        public void TheDiceShopWithAMonsterPickedOpensThatMonstersCustomization()
+        {
+            OnMapPage();
+            var game = fixture.Game;
+            Hero hero = game.localplayer.heroes[game.SelectedLocalPlayerID];
+            Hero_PetMonsterController kept = hero.PetMonsters[0];
+            try
+            {
+                hero.PetMonsters[0] = new Hero_PetMonsterController();
+                hero.PetMonsters[0].SetUpNewBondedPetMonster(0);
+                CharacterSelect.SelectedPetMonsterControllerID = 0;
+                Game1.HeroSelectedForCustomizationRatherThanMonster = false;
+                PrilaTro.Overworld.MapPieceTypes.Building.BuildingManager.ActivateBuilingShortcutByPieceType(
+                    PrilaTro.Overworld.MapPieceTypes.MapPieceType.Structure_HomeVillage_DiceBuildingShop, game.localplayer, null, game.SelectedLocalPlayerID);
+                Assert.True(fixture.RunUntil(() => CharacterSelect.characterSelectScreenMode == CharacterSlectScreenMode.HeroCustomization, 200));
+
+                Assert.False(Game1.HeroSelectedForCustomizationRatherThanMonster);
+                Assert.Equal(0, CharacterSelect.SelectedPetMonsterControllerID);
+            }
+            finally
+            {
+                hero.PetMonsters[0] = kept;
+                CharacterSelect.SelectedPetMonsterControllerID = -1;
+                Game1.HeroSelectedForCustomizationRatherThanMonster = true;
+                Game1.ForcedStateCameFromTownMapShortCut = false;
+            }
+        }
+
+        [Fact]
         public void TheCreditsButtonOpensTheCreditsAndBackReturnsToTheOptions()
         {
             OnMapPage();
