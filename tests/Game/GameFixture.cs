@@ -1,4 +1,7 @@
 using System;
+using System.Reflection;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Input.Touch;
 using PrilaTro;
 using Xunit;
 
@@ -24,6 +27,47 @@ namespace Tests.Game
         {
             for (int i = 0; i < maxFrames && !done(); i++)
                 Game.RunOneFrame();
+            return done();
+        }
+
+        static readonly MethodInfo AddTouchEvent = typeof(TouchPanel).GetMethod("AddEvent", BindingFlags.NonPublic | BindingFlags.Static, null,
+            new[] { typeof(int), typeof(TouchLocationState), typeof(Vector2) }, null);
+
+        /// <summary>A finger pressed or released at a point of the 1024x768 layout, given to MonoGame's touch panel.</summary>
+        public static void Touch(Vector2 layoutPoint, TouchLocationState state)
+        {
+            Vector2 screen = layoutPoint * new Vector2(TouchPanel.DisplayWidth, TouchPanel.DisplayHeight) / Game1.ReferenceScreenRes;
+            AddTouchEvent.Invoke(null, new object[] { 1, state, screen });
+        }
+
+        /// <summary>A finger down and up at a point of the 1024x768 layout, a frame each.</summary>
+        public void Tap(Vector2 layoutPoint)
+        {
+            Touch(layoutPoint, TouchLocationState.Pressed);
+            Game.RunOneFrame();
+            Touch(layoutPoint, TouchLocationState.Released);
+            Game.RunOneFrame();
+        }
+
+        /// <summary>Runs frames for about this many seconds of game time (the game times its screens by the clock).</summary>
+        public void Wait(float seconds)
+        {
+            var clock = System.Diagnostics.Stopwatch.StartNew();
+            while (clock.Elapsed.TotalSeconds < seconds)
+            {
+                Game.RunOneFrame();
+                System.Threading.Thread.Sleep(5);
+            }
+        }
+
+        /// <summary>Taps every tenth of a second until the condition holds.</summary>
+        public bool TapUntil(Vector2 layoutPoint, Func<bool> done, int tries = 100)
+        {
+            for (int i = 0; i < tries && !done(); i++)
+            {
+                Tap(layoutPoint);
+                Wait(0.1f);
+            }
             return done();
         }
 
