@@ -1,4 +1,4 @@
-// Stand-in for the publisher SDK's Java side behind its binding (009): ready once initialized, a local user, nothing bought, and records of what it is given.
+// Stand-in for the publisher SDK's Java side behind its binding (009): ready once initialized, a local user, nothing bought, and records of what it is given (analytics events with the app's common properties).
 using System;
 using System.Collections.Generic;
 using Jvm;
@@ -88,6 +88,8 @@ namespace Com.Sollenex.Android.Api
         [JavaMethod("mobile")] static IntPtr Mobile(JObj self) => (IntPtr)self.Fields["Mobile"];
         [JavaMethod("stats")] static IntPtr Stats(JObj self) => (IntPtr)self.Fields["Stats"];
         [JavaMethod("analytics")] static IntPtr Analytics(JObj self) => (IntPtr)self.Fields["Analytics"];
+        [JavaMethod("onPause")] static void OnPause(JObj self, IntPtr context) { }
+        [JavaMethod("onResume")] static void OnResume(JObj self, IntPtr context) { }
     }
 
     /// <summary>The signed-in user: the local one of the settings (defaults: id 1, the machine's user name).</summary>
@@ -127,10 +129,20 @@ namespace Com.Sollenex.Android.Api
         [JavaMethod("submit")] static void Submit(JObj self, string stat, long value) => PublisherSdkStandIn.Stats.Add(new KeyValuePair<string, long>(stat, value));
     }
 
+    /// <summary>Each event is recorded with the common properties of the evaluator the app set, read as the event comes.</summary>
     [JavaClass("standin/publisher/Analytics", Interfaces = new[] { "com/kongregate/android/api/AnalyticsServices" })]
     static class AnalyticsServicesJava
     {
+        [JavaMethod("setCommonPropertiesEvaluator")] static void SetCommonPropertiesEvaluator(JObj self, IntPtr evaluator) => self.Fields["evaluator"] = evaluator;
+
         [JavaMethod("addEvent", "(Ljava/lang/String;Ljava/util/Map;)V")]
-        static void AddEvent(JObj self, string name, IntPtr fields) => PublisherSdkStandIn.Events.Add(new KeyValuePair<string, Dictionary<object, object>>(name, Vm.MapOf(fields)));
+        static void AddEvent(JObj self, string name, IntPtr fields)
+        {
+            var e = Vm.MapOf(fields);
+            if (self.Fields.TryGetValue("evaluator", out var evaluator))
+                foreach (var p in Vm.MapOf((IntPtr)Vm.Call(Vm.Get((IntPtr)evaluator), "getCommonProperties", "()Ljava/util/Map;")))
+                    e.TryAdd(p.Key, p.Value);
+            PublisherSdkStandIn.Events.Add(new KeyValuePair<string, Dictionary<object, object>>(name, e));
+        }
     }
 }

@@ -92,10 +92,13 @@ namespace Tests.Game
         public void AGameMetricReachesThePublishersAnalytics()
         {
             APIBootstrap.InitializeNativeAPI(new Android.App.Activity(), 0L, "YOUR_KONG_API_KEY", new Dictionary<string, Java.Lang.Object>());
+            PrilaTro.Metrics.Common.InitializeCommonMetrics(null);
+            Player.Metrics_UID = "player-uid";
             PrilaTro.Metrics.player_levelups.set_player_levelups(12, false, "Hunter", "Sodium Cloud");
             var levelup = PublisherSdkStandIn.Events[^1];
             Assert.Equal("player_levelups", levelup.Key);
             Assert.Equal((12, false, "Hunter", "Sodium Cloud"), (levelup.Value["level"], levelup.Value["is_hero"], levelup.Value["hero"], levelup.Value["monster"]));
+            Assert.Equal(("player-uid", Game1.VersionNumber), (levelup.Value["uid"], levelup.Value["game_version"]));
         }
 
         /// <summary>A player with something in each part of the save, saved as a game of that version saves.</summary>
