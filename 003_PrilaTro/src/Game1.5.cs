@@ -89,7 +89,7 @@ namespace PrilaTro
         internal static bool Feature_PVP_Stamina_Dasabled = true;
 
         internal static bool FeatureEnabled_CoinAutoCollect = true;
-        internal static bool Feature_MonsterIslandDisabled = true;
+        internal static bool Feature_MonsterIslandDisabled;
         internal static bool feature_RateOurGameEnabled = true;
 
         #endregion

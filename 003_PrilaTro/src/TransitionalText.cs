@@ -417,6 +417,7 @@ namespace PrilaTro
         internal const string MonsterBargain01_SaleVersion = "Monster Bargain 01 Sale Version";
         internal const string MonsterBargain02 = "Monster Bargain 02";
         internal const string MonsterBargain02_SaleVersion = "Monster Bargain 02 Sale Version";
+        internal const string MonsterIslandClanMember01 = "Monster Island Clan Member 01";
         internal const string MonsterIslandName01 = "Monster Island Name 01";
         internal const string MonsterIslandName02 = "Monster Island Name 02";
         internal const string MonsterPediaRandomDialogue01 = "Monster Pedia Random Dialogue 01";
