@@ -645,6 +645,8 @@ namespace PrilaTro
 
             mSoundFX.UpdateOption(DeltaTime, MultiTouchTapArray, Vector2.Zero);
             mMusicFX.UpdateOption(DeltaTime, MultiTouchTapArray, Vector2.Zero);
+            mSoundFX.SetTitle(AllGameText.Paused_SFX + mSoundFX.GetCurrentValue());
+            mMusicFX.SetTitle(AllGameText.Paused_Music + mMusicFX.GetCurrentValue());
             SFXVolume = mSoundFX.GetCurrentValue() * 0.1f;
             if (MusicVolume != mMusicFX.GetCurrentValue() * 0.1f)
             {

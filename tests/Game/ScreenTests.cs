@@ -192,6 +192,41 @@ namespace Tests.Game
         }
 
         [Fact]
+        public void TheOptionsVolumeRowsShowTheirValueAfterATapOnAnArrow()
+        {
+            OnMapPage();
+            Game1.NextMenuState = MenuState.Options;
+            fixture.Wait(1f);
+            var sfx = (TweakButton)typeof(Game1).GetField("mSoundFX", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fixture.Game);
+            int held = sfx.GetCurrentValue();
+            try
+            {
+                sfx.mCurrentValue = 5;
+                // The row's left arrow, 30 beyond its 300 wide panel at (300, 490).
+                Assert.True(fixture.TapUntil(new Vector2(120, 490), () => sfx.GetCurrentValue() == 4, 20));
+                Assert.Equal(AllGameText.Paused_SFX + 4, sfx.GetTitle());
+            }
+            finally
+            {
+                sfx.mCurrentValue = held;
+                fixture.Game.RunOneFrame();
+            }
+        }
+
+        [Fact]
+        public void MonsterIslandsIconOpensItsScreenWhoseMapButtonReturnsToTheMenu()
+        {
+            OnMapPage();
+            MapIconButton island = fixture.Game.worldmap.MapIcons.Single(i => i.worldmapzone == WorldMapZone.MonsterIsland);
+            Assert.True(fixture.TapUntil(island.vLocation, () => Game1.gamestate == GameState.MonsterIsland, 20));
+            fixture.Wait(1f);
+
+            // The Map button, at the bottom left.
+            Assert.True(fixture.TapUntil(new Vector2(144, 710), () => Game1.gamestate == GameState.Menu, 20));
+            Assert.True(fixture.RunUntil(() => WorldMap.ViewingMapNotQuests, 200));
+        }
+
+        [Fact]
         public void TheWorldMapOpensTheAreasThePlayerHasReachedAndListsTheirLevels()
         {
             OnMapPage();
