@@ -189,7 +189,8 @@ namespace PrilaTro
 
         /// <summary>
         /// Leaves the page on show and opens another. Pages with no screen of their own (after a
-        /// quit, the town, ...) open the map.
+        /// quit, the town, ...) open the map; the map opens on the town again if the town was in
+        /// view when its page was left (for a keeper's shop, say).
         /// </summary>
         void OpenMenuPage(MenuState page)
         {
@@ -212,7 +213,7 @@ namespace PrilaTro
 
             if (page != MenuState.TitleScreen && page != MenuState.Heroes && page != MenuState.Monsters && page != MenuState.Options)
             {
-                if (page == MenuState.Town)
+                if (page == MenuState.Town || WorldMap.ViewingOverWorldTown)
                 {
                     WorldMap.ForceToTownMap = true;
                 }

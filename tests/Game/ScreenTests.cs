@@ -227,6 +227,33 @@ namespace Tests.Game
         }
 
         [Fact]
+        public void AKeepersShopLeftByTheMapButtonGoesBackToTheTownWithNoStatusBarOverIt()
+        {
+            OnMapPage();
+            var game = fixture.Game;
+            try
+            {
+                WorldMap.ForceToTownMap = true;
+                fixture.Wait(0.5f);
+                PrilaTro.Overworld.MapPieceTypes.Building.BuildingManager.ActivateBuilingShortcutByPieceType(
+                    PrilaTro.Overworld.MapPieceTypes.MapPieceType.Structure_HomeVillage_inn, game.localplayer, null, game.SelectedLocalPlayerID);
+                Assert.True(fixture.RunUntil(() => game.menustate == MenuState.Heroes, 200));
+                fixture.Wait(1f);
+
+                Assert.True(fixture.TapUntil(game.framedbuttons[0].TargetLocation, () => game.menustate == MenuState.Quests, 20));
+                fixture.Wait(0.5f);
+                Assert.True(WorldMap.ViewingOverWorldTown);
+                Assert.Equal(100f, game.menustatusbar.TargetOffset);
+            }
+            finally
+            {
+                Game1.ForcedStateCameFromTownMapShortCut = false;
+                Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
+                fixture.Wait(0.2f);
+            }
+        }
+
+        [Fact]
         public void TheWorldMapOpensTheAreasThePlayerHasReachedAndListsTheirLevels()
         {
             OnMapPage();
