@@ -53,6 +53,9 @@ namespace PrilaTro
 
             if (!StaminaSpa_BuyView_Active)
             {
+                // A purchase screen that was left slides its buttons away.
+                if (purchasescreen != null)
+                    purchasescreen.UpdateSpaPurchase(DeltaTime, MultiTouchTapArray, out _, localplayer);
                 // The tutorial takes the hero straight to the spa.
                 if (StaminaTutrialActive || trainbuttons.UpdateTrainButtons(MultiTouchTapArray, DeltaTime))
                 {
