@@ -192,6 +192,68 @@ namespace Tests.Game
         }
 
         [Fact]
+        public void TheOptionsVolumeRowsShowTheirValueAfterATapOnAnArrow()
+        {
+            OnMapPage();
+            Game1.NextMenuState = MenuState.Options;
+            fixture.Wait(1f);
+            var sfx = (TweakButton)typeof(Game1).GetField("mSoundFX", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fixture.Game);
+            int held = sfx.GetCurrentValue();
+            try
+            {
+                sfx.mCurrentValue = 5;
+                // The row's left arrow, 30 beyond its 300 wide panel at (300, 490).
+                Assert.True(fixture.TapUntil(new Vector2(120, 490), () => sfx.GetCurrentValue() == 4, 20));
+                Assert.Equal(AllGameText.Paused_SFX + 4, sfx.GetTitle());
+            }
+            finally
+            {
+                sfx.mCurrentValue = held;
+                fixture.Game.RunOneFrame();
+            }
+        }
+
+        [Fact]
+        public void MonsterIslandsIconOpensItsScreenWhoseMapButtonReturnsToTheMenu()
+        {
+            OnMapPage();
+            MapIconButton island = fixture.Game.worldmap.MapIcons.Single(i => i.worldmapzone == WorldMapZone.MonsterIsland);
+            Assert.True(fixture.TapUntil(island.vLocation, () => Game1.gamestate == GameState.MonsterIsland, 20));
+            fixture.Wait(1f);
+
+            // The Map button, at the bottom left.
+            Assert.True(fixture.TapUntil(new Vector2(144, 710), () => Game1.gamestate == GameState.Menu, 20));
+            Assert.True(fixture.RunUntil(() => WorldMap.ViewingMapNotQuests, 200));
+        }
+
+        [Fact]
+        public void AKeepersShopLeftByTheMapButtonGoesBackToTheTownWithNoStatusBarOverIt()
+        {
+            OnMapPage();
+            var game = fixture.Game;
+            try
+            {
+                WorldMap.ForceToTownMap = true;
+                fixture.Wait(0.5f);
+                PrilaTro.Overworld.MapPieceTypes.Building.BuildingManager.ActivateBuilingShortcutByPieceType(
+                    PrilaTro.Overworld.MapPieceTypes.MapPieceType.Structure_HomeVillage_inn, game.localplayer, null, game.SelectedLocalPlayerID);
+                Assert.True(fixture.RunUntil(() => game.menustate == MenuState.Heroes, 200));
+                fixture.Wait(1f);
+
+                Assert.True(fixture.TapUntil(game.framedbuttons[0].TargetLocation, () => game.menustate == MenuState.Quests, 20));
+                fixture.Wait(0.5f);
+                Assert.True(WorldMap.ViewingOverWorldTown);
+                Assert.Equal(100f, game.menustatusbar.TargetOffset);
+            }
+            finally
+            {
+                Game1.ForcedStateCameFromTownMapShortCut = false;
+                Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
+                fixture.Wait(0.2f);
+            }
+        }
+
+        [Fact]
         public void TheWorldMapOpensTheAreasThePlayerHasReachedAndListsTheirLevels()
         {
             OnMapPage();
