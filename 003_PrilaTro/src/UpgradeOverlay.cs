@@ -31,6 +31,11 @@ namespace PrilaTro
         static readonly Vector2 GridOrigin = new Vector2(-Game1.ReferenceScreenRes.X * 2 + 320, 200);
         const float GridCell = 90f;
 
+        /// <summary>
+        /// What the grid's cells without a pet monster hold: Confirm reads every cell.
+        /// </summary>
+        static readonly Monster NoMonster = new Monster(Game1.Rnd, 0, 0, true, 0);
+
         public UpgradeOverlay(UpgradeBtnResult OverlayType, Game1 Game1Instance, Player localplayer, Dice[] Gamedice, SpriteFont GameFont, UpgradeButton[] upgradebuttons, GameObject[] GameobjectsForTextAlpha, FramedButton[] PerksButtons, PurchaseScreen purchasescreen, bool HeroSelectedForCustomizationRatherThanMonster, MonsterCustomizationController[] monstercustomizationControler, ActiveTutorialMode tutorialmode, int SelectedLocalPlayerID, FramedButton[] MonsterSwapButtons, bool InstantSlide)
         {
             UpgradeOverLayType = OverlayType;
@@ -78,22 +83,19 @@ namespace PrilaTro
         }
 
         /// <summary>
-        /// The hero's pet monsters in a grid, each at its index in the pet list; the party slot
-        /// they are put in is the first empty one, or the first.
+        /// The hero's pet monsters in a grid, each at its index in the pet list, NoMonster in the
+        /// other cells; the party slot they are put in is the first empty one, or the first.
         /// </summary>
         void SetUpMonsterGrid(Game1 Game1Instance, Player localplayer)
         {
             Monster[,] Monsters = Game1Instance.Monsters;
             Hero hero = localplayer.heroes[SelectedLocalPlayerID];
             int Columns = Monsters.GetLength(0);
-            for (int i = 0; i < hero.PetMonsters.Length && i < Monsters.Length; i++)
+            for (int i = 0; i < Monsters.Length; i++)
             {
-                Monster monster = hero.PetMonsters[i].MonsterID >= 0 ? hero.PetMonsters[i].petmonster : null;
+                Monster monster = i < hero.PetMonsters.Length && hero.PetMonsters[i].MonsterID >= 0 ? hero.PetMonsters[i].petmonster : NoMonster;
                 Monsters[i % Columns, i / Columns] = monster;
-                if (monster != null)
-                {
-                    monster.MonsterSelected = false;
-                }
+                monster.MonsterSelected = false;
             }
 
             Game1Instance.SelectedMonsterSlot = 0;
@@ -190,7 +192,7 @@ namespace PrilaTro
                     for (int s = 0; s < Monsters.GetLength(0); s++)
                     {
                         Vector2 Cell = GridOrigin + new Vector2(s, p) * GridCell + Offset;
-                        if (Monsters[s, p] != null && Math.Abs(MultiTouchTapArray[t].X - Cell.X) < GridCell * 0.5f && Math.Abs(MultiTouchTapArray[t].Y - Cell.Y) < GridCell * 0.5f)
+                        if (Monsters[s, p] != NoMonster && Math.Abs(MultiTouchTapArray[t].X - Cell.X) < GridCell * 0.5f && Math.Abs(MultiTouchTapArray[t].Y - Cell.Y) < GridCell * 0.5f)
                         {
                             MultiTouchTapArray[t] = new Vector2(-1000f, -1000f);
                             Game1.PlaySpecificSoundEffect(SoundEffectType.MenuBtn_Select);
@@ -238,7 +240,7 @@ namespace PrilaTro
                         for (int s = 0; s < Monsters.GetLength(0); s++)
                         {
                             Monster monster = Monsters[s, p];
-                            if (monster == null)
+                            if (monster == NoMonster)
                             {
                                 continue;
                             }

@@ -299,6 +299,60 @@ namespace Tests.Game
             GameOverlayController.gameloopOverLayMode = GameLoopOverLayMode.NoOverlay;
         }
 
+        /// <summary>
+        /// With two captured monsters and an empty party slot, the tip screen's Yes opens the hero's customization; the
+        /// second monster picked on its +Monsters page and confirmed goes into the party slot and takes its turn in battle.
+        /// </summary>
+        [Fact]
+        public void ACapturedMonsterPickedAndConfirmedJoinsThePartyAndFights()
+        {
+            var game = fixture.Game;
+            Game1.gamestate = Game1.nextgamestate = GameState.SplashSetUp;
+            Assert.True(fixture.TapUntil(Game1.ReferenceScreenRes * 0.5f, () => Game1.gamestate == GameState.Menu, 400));   // through the start
+            Hero hero = game.localplayer.heroes[game.SelectedLocalPlayerID];
+            Hero_PetMonsterController[] kept = (Hero_PetMonsterController[])hero.PetMonsters.Clone();
+            int[] party = (int[])hero.PetMonstersAssignToParty_IndexFromPetMonsters.Clone();
+            try
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    hero.PetMonsters[i] = new Hero_PetMonsterController();
+                    hero.PetMonsters[i].SetUpNewBondedPetMonster(i);
+                }
+                Array.Fill(hero.PetMonstersAssignToParty_IndexFromPetMonsters, -1);
+                Player.CompletedLevelsPerArea[0] = Math.Max(Player.CompletedLevelsPerArea[0], (byte)1);
+                game.DeactivateTutorial();
+                Game1.overlaymode = OverlayMode.None;
+                Game1.gamestate = Game1.nextgamestate = GameState.ShopSetUp;
+                Assert.True(fixture.RunUntil(() => Game1.gamestate == GameState.TipMode, 100));
+                fixture.Wait(1f);
+
+                Assert.True(fixture.TapUntil(new Vector2(250, 500), () => CharacterSelect.characterSelectScreenMode == CharacterSlectScreenMode.HeroCustomization, 50));   // Yes
+                fixture.Wait(1.5f);
+                Assert.True(fixture.TapUntil(new Vector2(780, 260), () => UpgradeOverlay.MonsterSelectionViewActive, 20));   // +Monsters
+                fixture.Wait(1.5f);
+                Assert.True(fixture.TapUntil(new Vector2(410, 200), () => hero.PetMonsters[1].petmonster.MonsterSelected, 20));   // the second monster
+                fixture.Wait(0.5f);
+                Assert.True(fixture.TapUntil(new Vector2(120, 376), () => !UpgradeOverlay.MonsterSelectionViewActive, 20));   // Confirm
+                Assert.Equal(1, hero.PetMonstersAssignToParty_IndexFromPetMonsters[0]);
+
+                // In battle, after the hero's attack (the monster left standing), the picked monster's turn comes.
+                StartLevel();
+                Assert.True(StepUntil(() =>
+                {
+                    KeepHeroStanding(hero);
+                    game.monsters[0].battledata.Health = Math.Max(game.monsters[0].battledata.Health, 1000);
+                    if (Game1.gameroundstate == GameRoundState.PlayerDiceRolling) Tap(game.CurrentAttackValue > 0 ? AttackButton : DiceTray);
+                    return hero.PetMonsters[1].petmonster.battledata.IsTakingTurnNow;
+                }), Game1.gameroundstate.ToString());
+            }
+            finally
+            {
+                kept.CopyTo(hero.PetMonsters, 0);
+                party.CopyTo(hero.PetMonstersAssignToParty_IndexFromPetMonsters, 0);
+            }
+        }
+
         /// <summary>Every die lands on its highest face.</summary>
         class Sixes : Random
         {
