@@ -138,6 +138,7 @@ namespace PrilaTro
         public void PerformFirstEssentialLoadDuringSplash()
         {
             SaveSelectionHandler.LoadForCorrectDataSystem(localplayer);
+            SignInController.mInstance.localplayer = localplayer;
 
             if (loadContentDele != null)
             {
