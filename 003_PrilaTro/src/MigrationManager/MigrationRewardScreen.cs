@@ -16,6 +16,8 @@ namespace PrilaTro.MigrationManager
         public MigrationRewardScreen(SpriteFont GameFont, Player localplayer, int SelectedLocalPlayerID)
         {
             MigrationManager.MigrationComplete = false;
+            // The screen is the state to stay in, so the fade after OK does not set it up again.
+            Game1.nextgamestate = GameState.serverMigration;
             textbox = new ShopTextBox(GameFont, TransitionalText.MigrationReward, false);
             okbutton = new BackOKButton(localplayer);
             okbutton.BackOKButtonForOK(localplayer);
