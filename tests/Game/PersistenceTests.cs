@@ -9,6 +9,7 @@ using System.Threading.Tasks;
 using Amazon.DynamoDBv2;
 using Amazon.Runtime;
 using Com.Sollenex.Android.Api;
+using Microsoft.Xna.Framework;
 using PrilaTro;
 using PrilaTro.Database;
 using PrilaTro.PVP_Mode;
@@ -21,10 +22,10 @@ namespace Tests.Game
     /// (stubs/servers) at the settings DYNAMODB_ENDPOINT and DAYTIME_SERVERS.</summary>
     public class PersistenceTests
     {
-        static string DynamoDB => Environment.GetEnvironmentVariable("DYNAMODB_ENDPOINT") ?? "127.0.0.1:4567";
+        internal static string DynamoDB => Environment.GetEnvironmentVariable("DYNAMODB_ENDPOINT") ?? "127.0.0.1:4567";
 
         /// <summary>The tables' client as sign-in makes it (SignInController.SetSignInType).</summary>
-        static void UseTables(string endpoint)
+        internal static void UseTables(string endpoint)
         {
             var client = new AmazonDynamoDBClient(new BasicAWSCredentials("local", "local"), new AmazonDynamoDBConfig { ServiceURL = "http://" + endpoint });
             PlayerDataClient.SetClient(client);
@@ -229,6 +230,52 @@ namespace Tests.Game
                 fixture.Game.localplayer = before;
                 Game1.overlaymode = OverlayMode.None;
             }
+        }
+
+        /// <summary>Signed in, the sign-in centre never opened: Options → Cloud Save → Download → Yes brings the uploaded save back.</summary>
+        [Fact]
+        public void DownloadFromTheCloudPageOnAFreshStartBringsTheUploadedSaveBack()
+        {
+            Player player = fixture.Game.localplayer;
+            PersistenceTests.UseTables(PersistenceTests.DynamoDB);
+            SignInController.mInstance.SetPlayerID(Guid.NewGuid().ToString("N"));
+            player.Coins = 4321;
+            SaveLoad.SaveScores(player);
+            CloudSave.Upload();
+            SpinWait.SpinUntil(() => !CloudSave.IsUploading, 30000);
+            CloudSave.Reset();
+            player.Coins = 0;
+            SaveLoad.SaveScores(player);
+
+            Game1.gamestate = Game1.nextgamestate = GameState.SplashSetUp;
+            Assert.True(fixture.TapUntil(Game1.ReferenceScreenRes * 0.5f, () => Game1.gamestate == GameState.Menu, 400));
+            Game1.NextMenuState = MenuState.Options;
+            fixture.Wait(1f);
+            Assert.True(fixture.TapUntil(new Vector2(300, 325), () => Game1.overlaymode == OverlayMode.OptionScreenSelection, 20));
+            fixture.Wait(1f);
+            fixture.Tap(new Vector2(175, 475));
+            fixture.Wait(1f);
+            Assert.True(fixture.TapUntil(new Vector2(380, 400), () => fixture.Game.localplayer.Coins == 4321, 50));
+            Game1.overlaymode = OverlayMode.None;
+        }
+
+        /// <summary>A save of the version before the migration: the start shows the migration screen, its OK goes on to the
+        /// menu, and the next start goes to the menu straight.</summary>
+        [Fact]
+        public void AnOlderSaveShowsTheMigrationScreenOnceAndItsOkLeadsToTheMenu()
+        {
+            Game1.VersionNumber = 1156f;
+            SaveLoad.SaveScores(fixture.Game.localplayer);
+            Game1.VersionNumber = Game1.migrationVersionNumber;
+            Vector2 middle = Game1.ReferenceScreenRes * 0.5f;
+
+            Game1.gamestate = Game1.nextgamestate = GameState.SplashSetUp;
+            Assert.True(fixture.TapUntil(middle, () => Game1.gamestate == GameState.serverMigration, 400));
+            Assert.True(fixture.TapUntil(new Vector2(919, 709), () => Game1.gamestate == GameState.Menu, 50));
+
+            Game1.gamestate = Game1.nextgamestate = GameState.SplashSetUp;
+            Assert.True(fixture.TapUntil(middle, () => Game1.gamestate is GameState.serverMigration or GameState.Menu, 400));
+            Assert.Equal(GameState.Menu, Game1.gamestate);
         }
     }
 }
