@@ -24,7 +24,8 @@ namespace PrilaTro
         {
             int DiceSmashed = DiceMachineClass.NumberOfDiceToSmash;
             ShardsFromSmash = new DiceShardType[0];
-            if (DiceSmashed > 0 && UncutDice.AttemptToUseUncutDice(DiceSmashed))
+            // DiceSmasher sets a smash up twice on one frame, so the dice are spent once, as the shards are given.
+            if (DiceSmashed > 0 && DiceSmashed <= Player.UncutDiceCount)
                 ShardsFromSmash = GameBalancing_UncutDiceShatter.GetDiceShardsFromSmash_V2(DiceSmashed, false);
             ShardsGiven = false;
             Timer = 0;
@@ -53,6 +54,7 @@ namespace PrilaTro
             if (!ShardsGiven)
             {
                 ShardsGiven = true;
+                UncutDice.AttemptToUseUncutDice(DiceMachineClass.NumberOfDiceToSmash);
                 for (int i = 0; i < ShardsFromSmash.Length; i++)
                     AddShard(localplayer.DiceShardInventory, ShardsFromSmash[i]);
                 SaveLoad.SaveScores(localplayer, 0);

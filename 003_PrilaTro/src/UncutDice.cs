@@ -40,6 +40,7 @@ namespace PrilaTro
                 WasSuccessful = true;
 
                 Player.UncutDiceCount -= DiceToSpend;
+                Player.SetUncutDiceVallidator();
 
                 if (DiceToSpend > 0)
                     Player.Stat_UncutDiceAllTimeSpent += DiceToSpend;

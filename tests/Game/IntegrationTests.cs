@@ -35,7 +35,7 @@ namespace Tests.Game
         static bool StartRun;
 
         /// <summary>The menu, set up afresh; the first time through the whole start, which loads what the menu is built from.</summary>
-        void OnTheMenu()
+        internal void OnTheMenu()
         {
             if (!StartRun)
             {

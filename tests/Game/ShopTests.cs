@@ -4,6 +4,7 @@ using Com.Sollenex.Android.Api;
 using Microsoft.Xna.Framework;
 using PrilaTro;
 using PrilaTro.Overworld.MapPieceTypes;
+using PrilaTro.SaveSystem;
 using PrilaTro.ShopInterirors;
 using Xamarin.InAppBilling;
 using Xunit;
@@ -180,6 +181,39 @@ namespace Tests.Game
             Assert.True(IAP_OverLayController.IAPViewerActive);
             // The store is left closed again for the tests that follow.
             IAP_OverLayController.IAPViewerActive = false;
+        }
+
+        /// <summary>The game on its menu with 30 uncut dice, given as the game gives them.</summary>
+        void OnTheMenu()
+        {
+            new IntegrationTests(fixture).OnTheMenu();
+            UncutDice.AddUncutDice(30 - PrilaTro.Player.UncutDiceCount, Player);
+        }
+
+        /// <summary>The overlay (a building's inside, or the smasher) opened over the menu.</summary>
+        void Open(OverlayMode overlay, MapPieceType interior = MapPieceType.Structure_HomeVillage_CryoBuilding)
+        {
+            ShopInteriorManager.InteriorThatWillBeActivated = interior;
+            Game1.overlaymode = overlay;
+            fixture.Wait(2.5f);
+        }
+
+        [Fact]
+        public void OneSmashSpendsTheLoadedDiceOnceAndTheSpendOutlastsARestart()
+        {
+            OnTheMenu();
+            Open(OverlayMode.DiceSmashingSetUp);
+            // The machine stands at (828, 620); add is above its middle, smash on its right.
+            for (int i = 0; i < 3; i++)
+                fixture.Tap(new Vector2(786, 530));
+            fixture.Tap(new Vector2(858, 560));
+            Assert.True(fixture.RunUntil(() => DiceSmasher.DiceExplosionActive, 600));
+            fixture.Wait(0.5f);
+            Assert.Equal(27, PrilaTro.Player.UncutDiceCount);
+
+            SaveSelectionHandler.LoadForCorrectDataSystem(new Player());
+            Assert.Equal(27, PrilaTro.Player.UncutDiceCount);
+            Game1.overlaymode = OverlayMode.None;
         }
     }
 }
