@@ -832,6 +832,7 @@ namespace PrilaTro
             CharacterSelect.SelectedPetMonsterControllerID = -1;
             HeroSelectedForCustomizationRatherThanMonster = true;
             Player.StatNumberOfMonstersSetFree_Released++;
+            SaveLoad.SaveScores(localplayer, 0);
 
             FreedomRoomActive = true;
             nextgamestate = GameState.GameSetUp;

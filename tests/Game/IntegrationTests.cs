@@ -61,7 +61,7 @@ namespace Tests.Game
             Assert.True(fixture.RunUntil(() => Game1.gamestate == GameState.Menu, 400));
         }
 
-        /// <summary>A pet monster set free at the Eco House leaves its slot and the party, and the freedom room plays before the menu comes back.</summary>
+        /// <summary>A pet monster set free at the Eco House leaves its slot and the party, and the freedom room plays before the menu comes back; the release is saved.</summary>
         [Fact]
         public void AMonsterReleasedAtTheEcoHouseLeavesAndTheFreedomRoomPlays()
         {
@@ -80,6 +80,7 @@ namespace Tests.Game
                 hero.PetMonsters[0].SetUpNewBondedPetMonster(0);
                 hero.PetMonstersAssignToParty_IndexFromPetMonsters[0] = 0;
                 Monster monster = hero.PetMonsters[0].petmonster;
+                SaveLoad.SaveScores(game.localplayer, 0);
                 Game1.HeroSelectedForCustomizationRatherThanMonster = true;
                 CharacterSelect.SelectedPetMonsterControllerID = -1;
                 Game1.RiskyTowerActive = false;
@@ -97,6 +98,10 @@ namespace Tests.Game
                 Assert.True(TapUntil(nowhere, () => Game1.gameroundstate == GameRoundState.FreedomRoom, 100));
                 Assert.True(TapUntil(nowhere, () => Game1.gamestate == GameState.Menu && !Game1.FreedomRoomActive, 200));
                 Assert.Equal(released + 1, Player.StatNumberOfMonstersSetFree_Released);
+                // A restart loads the save: the monster stays free.
+                var restarted = new Player();
+                PrilaTro.SaveSystem.SaveSelectionHandler.LoadForCorrectDataSystem(restarted);
+                Assert.Equal(-1, restarted.heroes[game.SelectedLocalPlayerID].PetMonsters[0].MonsterID);
             }
             finally
             {
