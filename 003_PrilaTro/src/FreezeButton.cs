@@ -45,7 +45,10 @@ namespace PrilaTro
                 button.SetButtonText(false, TransitionalText.Freeze, "");
 
             if (IsSwap || IsFreeze || IsUnfreeze)
+            {
                 button.SetToGreen();
+                button.SetEnabled();
+            }
             else
                 button.SetDisabled();
         }

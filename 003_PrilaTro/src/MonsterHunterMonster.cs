@@ -16,8 +16,11 @@ namespace PrilaTro
         public float GrowthScale;
         public Vector3 SecondaryColour;
         public int CaptureDiceStored;
-        public int[] DiceLevel;
-        public byte[] DiceUnlocked_ZeroLocked_onePlansPurchased_TwoBuilt;
+        /// <summary>
+        /// One entry per die of a monster (15), as the cryo room fills them on freezing.
+        /// </summary>
+        public int[] DiceLevel = new int[15];
+        public byte[] DiceUnlocked_ZeroLocked_onePlansPurchased_TwoBuilt = new byte[15];
         public byte HeroTypeThatCaptyredIt;
     }
 }

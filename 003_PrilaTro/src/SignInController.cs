@@ -868,6 +868,7 @@ namespace PrilaTro
 
 			mIsSignInToKongregate = true;
 			isSelected = 1;
+			ShopInterirors.CosPlayConventionHall.KongregateInventoryChecker.CheckForKongregateTyrantInventoryAtLogIn();
 		}
 
 		public void SignOutKong()

@@ -6,6 +6,7 @@ using PrilaTro;
 using PrilaTro.Overworld.MapPieceTypes;
 using PrilaTro.SaveSystem;
 using PrilaTro.ShopInterirors;
+using PrilaTro.ShopInterirors.CosPlayConventionHall;
 using Xamarin.InAppBilling;
 using Xunit;
 
@@ -213,6 +214,45 @@ namespace Tests.Game
 
             SaveSelectionHandler.LoadForCorrectDataSystem(new Player());
             Assert.Equal(27, PrilaTro.Player.UncutDiceCount);
+            Game1.overlaymode = OverlayMode.None;
+        }
+
+        [Fact]
+        public void TheCryoRoomFreezesABondedMonster()
+        {
+            OnTheMenu();
+            // The freeze's spend is reported to the publisher's analytics, which the activity starts.
+            HostTheGameInAnActivity();
+            Hero hero = Player.heroes[fixture.Game.SelectedLocalPlayerID];
+            Hero_PetMonsterController kept = hero.PetMonsters[0];
+            int stored = PrilaTro.Player.MonsterCatcherMonstersStored.Count;
+            try
+            {
+                hero.PetMonsters[0] = new Hero_PetMonsterController();
+                hero.PetMonsters[0].SetUpNewBondedPetMonster(0);
+                Open(OverlayMode.BuildingInteriorSetUp);
+                fixture.Tap(new Vector2(Game1.ReferenceScreenRes.X - 104, 710));   // Activate Cryo
+                fixture.Wait(3.5f);
+                fixture.Tap(new Vector2(100, 100));                                 // the bonded monster
+                fixture.Tap(new Vector2(Game1.ReferenceScreenRes.X * 0.5f, 420));   // Freeze
+                Assert.True(fixture.TapUntil(new Vector2(Game1.ReferenceScreenRes.X * 0.7f, 510), () => hero.PetMonsters[0].MonsterID == -1, 30));
+                Assert.Equal(stored + 1, PrilaTro.Player.MonsterCatcherMonstersStored.Count);
+            }
+            finally
+            {
+                hero.PetMonsters[0] = kept;
+                PrilaTro.Player.MonsterCatcherMonstersStored.RemoveRange(stored, PrilaTro.Player.MonsterCatcherMonstersStored.Count - stored);
+                InGamePremiumPurchase.PremiumPopUpActive = false;
+                Game1.overlaymode = OverlayMode.None;
+            }
+        }
+
+        [Fact]
+        public void TheCosplayHallOffersTheTyrantQuestWhileTheCostumeIsNotOwned()
+        {
+            OnTheMenu();
+            Open(OverlayMode.BuildingInteriorSetUp, MapPieceType.Structure_HomeVillage_CosplayConventionCenter);
+            Assert.Equal((true, CosplayCharacter.Tyrant), (CosplayInfo.SHowingTyrantIncentivisor, CosplayInfo.cosplaycharacterchoice));
             Game1.overlaymode = OverlayMode.None;
         }
     }

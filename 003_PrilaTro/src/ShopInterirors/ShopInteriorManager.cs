@@ -56,6 +56,7 @@ namespace PrilaTro.ShopInterirors
                 case MapPieceType.Structure_HomeVillage_CostumeStore:
                     costumestore = new CostumeUIManager(GameFont, localplayer, hero.TemplateCharacterArrayIndexID); break;
                 case MapPieceType.Structure_HomeVillage_CosplayConventionCenter:
+                    CosPlayConventionHall.CosplayInfo.SetCosplayGuy();
                     cosplayhall = new CosplayUIManager(GameFont, localplayer); break;
                 case MapPieceType.Structure_HomeVillage_CryoBuilding:
                     cryoroom = new CryRoomManager(GameFont, localplayer, SelectedLocalPlayerID); break;
