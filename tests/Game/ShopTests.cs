@@ -195,6 +195,7 @@ namespace Tests.Game
         void Open(OverlayMode overlay, MapPieceType interior = MapPieceType.Structure_HomeVillage_CryoBuilding)
         {
             ShopInteriorManager.InteriorThatWillBeActivated = interior;
+            InGamePremiumPurchase.PremiumPopUpActive = false;
             Game1.overlaymode = overlay;
             fixture.Wait(2.5f);
         }
