@@ -4,7 +4,9 @@ using Com.Sollenex.Android.Api;
 using Microsoft.Xna.Framework;
 using PrilaTro;
 using PrilaTro.Overworld.MapPieceTypes;
+using PrilaTro.SaveSystem;
 using PrilaTro.ShopInterirors;
+using PrilaTro.ShopInterirors.CosPlayConventionHall;
 using Xamarin.InAppBilling;
 using Xunit;
 
@@ -180,6 +182,79 @@ namespace Tests.Game
             Assert.True(IAP_OverLayController.IAPViewerActive);
             // The store is left closed again for the tests that follow.
             IAP_OverLayController.IAPViewerActive = false;
+        }
+
+        /// <summary>The game on its menu with 30 uncut dice, given as the game gives them.</summary>
+        void OnTheMenu()
+        {
+            new IntegrationTests(fixture).OnTheMenu();
+            UncutDice.AddUncutDice(30 - PrilaTro.Player.UncutDiceCount, Player);
+        }
+
+        /// <summary>The overlay (a building's inside, or the smasher) opened over the menu.</summary>
+        void Open(OverlayMode overlay, MapPieceType interior = MapPieceType.Structure_HomeVillage_CryoBuilding)
+        {
+            ShopInteriorManager.InteriorThatWillBeActivated = interior;
+            InGamePremiumPurchase.PremiumPopUpActive = false;
+            Game1.overlaymode = overlay;
+            fixture.Wait(2.5f);
+        }
+
+        [Fact]
+        public void OneSmashSpendsTheLoadedDiceOnceAndTheSpendOutlastsARestart()
+        {
+            OnTheMenu();
+            Open(OverlayMode.DiceSmashingSetUp);
+            // The machine stands at (828, 620); add is above its middle, smash on its right.
+            for (int i = 0; i < 3; i++)
+                fixture.Tap(new Vector2(786, 530));
+            fixture.Tap(new Vector2(858, 560));
+            Assert.True(fixture.RunUntil(() => DiceSmasher.DiceExplosionActive, 600));
+            fixture.Wait(0.5f);
+            Assert.Equal(27, PrilaTro.Player.UncutDiceCount);
+
+            SaveSelectionHandler.LoadForCorrectDataSystem(new Player());
+            Assert.Equal(27, PrilaTro.Player.UncutDiceCount);
+            Game1.overlaymode = OverlayMode.None;
+        }
+
+        [Fact]
+        public void TheCryoRoomFreezesABondedMonster()
+        {
+            OnTheMenu();
+            // The freeze's spend is reported to the publisher's analytics, which the activity starts.
+            HostTheGameInAnActivity();
+            Hero hero = Player.heroes[fixture.Game.SelectedLocalPlayerID];
+            Hero_PetMonsterController kept = hero.PetMonsters[0];
+            int stored = PrilaTro.Player.MonsterCatcherMonstersStored.Count;
+            try
+            {
+                hero.PetMonsters[0] = new Hero_PetMonsterController();
+                hero.PetMonsters[0].SetUpNewBondedPetMonster(0);
+                Open(OverlayMode.BuildingInteriorSetUp);
+                fixture.Tap(new Vector2(Game1.ReferenceScreenRes.X - 104, 710));   // Activate Cryo
+                fixture.Wait(3.5f);
+                fixture.Tap(new Vector2(100, 100));                                 // the bonded monster
+                fixture.Tap(new Vector2(Game1.ReferenceScreenRes.X * 0.5f, 420));   // Freeze
+                Assert.True(fixture.TapUntil(new Vector2(Game1.ReferenceScreenRes.X * 0.7f, 510), () => hero.PetMonsters[0].MonsterID == -1, 30));
+                Assert.Equal(stored + 1, PrilaTro.Player.MonsterCatcherMonstersStored.Count);
+            }
+            finally
+            {
+                hero.PetMonsters[0] = kept;
+                PrilaTro.Player.MonsterCatcherMonstersStored.RemoveRange(stored, PrilaTro.Player.MonsterCatcherMonstersStored.Count - stored);
+                InGamePremiumPurchase.PremiumPopUpActive = false;
+                Game1.overlaymode = OverlayMode.None;
+            }
+        }
+
+        [Fact]
+        public void TheCosplayHallOffersTheTyrantQuestWhileTheCostumeIsNotOwned()
+        {
+            OnTheMenu();
+            Open(OverlayMode.BuildingInteriorSetUp, MapPieceType.Structure_HomeVillage_CosplayConventionCenter);
+            Assert.Equal((true, CosplayCharacter.Tyrant), (CosplayInfo.SHowingTyrantIncentivisor, CosplayInfo.cosplaycharacterchoice));
+            Game1.overlaymode = OverlayMode.None;
         }
     }
 }
