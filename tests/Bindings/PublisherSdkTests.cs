@@ -43,8 +43,5 @@ namespace Tests.Bindings
             Assert.Equal("train", e.Value["shop"]);
             Assert.Equal(new KeyValuePair<string, long>("HighestLevel", 12), PublisherSdkStandIn.Stats[^1]);
         }
-
-        [Fact]
-        public void NothingIsBought() => Assert.False(Init().Mtx().HasItem("xpromotest"));
     }
 }

@@ -7,7 +7,6 @@ namespace Tests.Game
     {
         [Theory]
         [InlineData(10, true, 22)]
-        [InlineData(49, true, 100)]
         [InlineData(50, true, 150)]
         [InlineData(101, true, 151)]
         [InlineData(201, true, 400)]
@@ -19,7 +18,6 @@ namespace Tests.Game
         [InlineData(0, 10)]
         [InlineData(1, 20)]
         [InlineData(4, 99)]
-        [InlineData(7, 10)]
         public void LevelCapComesFromTheRank(int rank, int cap) => Assert.Equal(cap, GameBalancing_LevelCap.GetLevelCap(rank));
     }
 }

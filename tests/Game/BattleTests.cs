@@ -15,10 +15,7 @@ namespace Tests.Game
     {
         public BattleTests()
         {
-            HeroData.SetUpHeroArray();
-            ItemArray.SetUpItems();
-            BossDataArray.SetUpBossDataArray();
-            MonsterData.SetUpMonsterArray();
+            GameFixture.SetUpTables();
         }
 
         /// <summary>Runs the capture dice game, tapping to roll every frame, until it ends.</summary>
@@ -86,8 +83,6 @@ namespace Tests.Game
                     field.SetValue(null, null);
         }
 
-        static readonly MethodInfo AddTouchEvent = typeof(TouchPanel).GetMethod("AddEvent", BindingFlags.NonPublic | BindingFlags.Static, null,
-            new[] { typeof(int), typeof(TouchLocationState), typeof(Vector2) }, null);
         static readonly MethodInfo DoUpdate = typeof(Microsoft.Xna.Framework.Game).GetMethod("DoUpdate", BindingFlags.NonPublic | BindingFlags.Instance);
         static readonly TimeSpan Frame = TimeSpan.FromSeconds(1 / 30.0);
         static TimeSpan clock = TimeSpan.FromDays(1);
@@ -112,10 +107,9 @@ namespace Tests.Game
 
         void Tap(Vector2 layoutPoint)
         {
-            Vector2 screen = layoutPoint * new Vector2(TouchPanel.DisplayWidth, TouchPanel.DisplayHeight) / Game1.ReferenceScreenRes;
-            AddTouchEvent.Invoke(null, new object[] { 1, TouchLocationState.Pressed, screen });
+            GameFixture.Touch(layoutPoint, TouchLocationState.Pressed);
             Step();
-            AddTouchEvent.Invoke(null, new object[] { 1, TouchLocationState.Released, screen });
+            GameFixture.Touch(layoutPoint, TouchLocationState.Released);
             Step();
         }
 
@@ -286,12 +280,11 @@ namespace Tests.Game
             }));
 
             // The attack is pressed; before it is set up, the monster is given the health its damage leaves at healthLeft.
-            Vector2 screen = AttackButton * new Vector2(TouchPanel.DisplayWidth, TouchPanel.DisplayHeight) / Game1.ReferenceScreenRes;
-            AddTouchEvent.Invoke(null, new object[] { 1, TouchLocationState.Pressed, screen });
+            GameFixture.Touch(AttackButton, TouchLocationState.Pressed);
             Step();
             Assert.Equal(GameRoundState.PlayerAttackSetUp, Game1.gameroundstate);
             game.monsters[0].battledata.Health = ItemEffectsCalculator.ConvertAttackPointsToValueWithItems(game.CurrentAttackValue) + healthLeft;
-            AddTouchEvent.Invoke(null, new object[] { 1, TouchLocationState.Released, screen });
+            GameFixture.Touch(AttackButton, TouchLocationState.Released);
 
             Assert.True(StepUntil(() => GameOverlayController.gameloopOverLayMode != GameLoopOverLayMode.NoOverlay || game.monsters[0].Dead));
             Assert.Equal(captureGame, GameOverlayController.gameloopOverLayMode != GameLoopOverLayMode.NoOverlay);

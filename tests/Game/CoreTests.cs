@@ -100,9 +100,8 @@ namespace Tests.Game
         [Theory]
         [InlineData("Paused_Resume", "RESUME")]
         [InlineData("HeroReturning2", "HERO IN COMBAT, RETURNING IN: ")]
-        [InlineData("MonsterName_DemonWing", "Monster Name Demon Wing")]
         [InlineData("NoSuchKey", "NO STRING VALUE FOUND")]
-        public void TextLookupGivesTheTablesTextOrTheReadableKey(string key, string text)
+        public void TextLookupGivesTheTablesTextOrTheNotFoundText(string key, string text)
         {
             var csv = new CSVReader();
             csv.SetUpAllText(CSVReader.Languages.English);

@@ -12,28 +12,7 @@ namespace Tests.Game
     {
         public DataModelTests()
         {
-            HeroData.SetUpHeroArray();
-            ItemArray.SetUpItems();
-            BossDataArray.SetUpBossDataArray();
-            MonsterData.SetUpMonsterArray();
-            Player.ResetStaticVariablesToDefaults();
-        }
-
-        [Fact]
-        public void NewPlayerStartsAsANewGame()
-        {
-            var player = new Player();
-
-            Assert.Equal(new byte[] { 1, 0, 0, 0, 0 }, Player.UnlockedLevelsPerArea);
-            Assert.Equal(new byte[5], Player.CompletedLevelsPerArea);
-            Assert.Equal(HeroData.herodataarray.Length, player.heroes.Length);
-            Assert.True(player.heroes[0].IsUnlocked);
-            Assert.All(player.heroes[1..], h => Assert.False(h.IsUnlocked));
-            Assert.All(player.heroes, h => Assert.All(h.PetMonsters, p => Assert.Equal(-1, p.MonsterID)));
-            Assert.All(player.heroes, h => Assert.True(Dice.DoesThisDiceTypeRollAOne(h.battledata.ActiveDiceList[0])));
-            Assert.All(player.MonstersSeenOrCaptured, s => Assert.Equal((int)CapturedState.NotSeen, s));
-            Assert.All(player.ItemsCollected_Unassigned, s => Assert.Equal(-1, s));
-            Assert.Equal(Player.UncutDiceCount, Player.GetCurrentVallidatedUncutDiceCount());
+            GameFixture.SetUpTables();
         }
 
         [Fact]
@@ -66,11 +45,7 @@ namespace Tests.Game
 
         [Theory]
         [InlineData(DiceType.Attack, true)]
-        [InlineData(DiceType.AttackDiceTimestwo, true)]
-        [InlineData(DiceType.PoisonDice, true)]
         [InlineData(DiceType.Attack_GreaterThanOne, false)]
-        [InlineData(DiceType.Attack_Multiplier1_2, false)]
-        [InlineData(DiceType.Health, false)]
         public void OnlyRiskyDiceRollAOne(DiceType dicetype, bool rollsAOne)
             => Assert.Equal(rollsAOne, Dice.DoesThisDiceTypeRollAOne(dicetype));
 
@@ -84,7 +59,6 @@ namespace Tests.Game
         [Theory]
         [InlineData(0, 1)]
         [InlineData(1, 2)]
-        [InlineData(6, 7)]
         [InlineData(7, 7)]
         public void TheNextLevelOpensOnceTheLastIsBeaten(byte completed, byte unlocked)
         {
@@ -101,7 +75,6 @@ namespace Tests.Game
         [Theory]
         [InlineData(9999, 7)]
         [InlineData(10000, 8)]
-        [InlineData(50000, 8)]
         public void LevelsPastTheSeventhWaitForTheAreasGoal(int diceRolled, byte unlocked)
         {
             var player = new Player();

@@ -71,6 +71,16 @@ namespace Tests.Game
             return done();
         }
 
+        /// <summary>The game's tables of heroes, items, bosses and monsters, as its start sets them up, and the player's statics at their defaults.</summary>
+        public static void SetUpTables()
+        {
+            HeroData.SetUpHeroArray();
+            ItemArray.SetUpItems();
+            BossDataArray.SetUpBossDataArray();
+            MonsterData.SetUpMonsterArray();
+            Player.ResetStaticVariablesToDefaults();
+        }
+
         /// <summary>
         /// The game is left up until the test process ends: the sound effects it loaded are
         /// Game1's static fields, which tests outside this collection may still play, and they need

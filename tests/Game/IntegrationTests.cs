@@ -1,6 +1,4 @@
-using System.Reflection;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Input.Touch;
 using PrilaTro;
 using PrilaTro.Quests;
 using Xunit;
@@ -14,24 +12,6 @@ namespace Tests.Game
         readonly GameFixture fixture;
         public IntegrationTests(GameFixture fixture) => this.fixture = fixture;
 
-        static readonly MethodInfo AddTouchEvent = typeof(TouchPanel).GetMethod("AddEvent", BindingFlags.NonPublic | BindingFlags.Static, null,
-            new[] { typeof(int), typeof(TouchLocationState), typeof(Vector2) }, null);
-
-        /// <summary>Taps a point of the 1024x768 layout every few frames until the condition holds.</summary>
-        internal bool TapUntil(Vector2 layoutPoint, System.Func<bool> done, int tries = 40)
-        {
-            Vector2 screen = layoutPoint * new Vector2(TouchPanel.DisplayWidth, TouchPanel.DisplayHeight) / Game1.ReferenceScreenRes;
-            for (int i = 0; i < tries && !done(); i++)
-            {
-                AddTouchEvent.Invoke(null, new object[] { 1, TouchLocationState.Pressed, screen });
-                fixture.Game.RunOneFrame();
-                AddTouchEvent.Invoke(null, new object[] { 1, TouchLocationState.Released, screen });
-                fixture.RunUntil(() => false, 6);
-                System.Threading.Thread.Sleep(50);
-            }
-            return done();
-        }
-
         static bool StartRun;
 
         /// <summary>The menu, set up afresh; the first time through the whole start, which loads what the menu is built from.</summary>
@@ -40,7 +20,7 @@ namespace Tests.Game
             if (!StartRun)
             {
                 Game1.gamestate = Game1.nextgamestate = GameState.SplashSetUp;
-                Assert.True(TapUntil(Game1.ReferenceScreenRes * 0.5f, () => Game1.gamestate == GameState.Menu, 400));
+                Assert.True(fixture.TapUntil(Game1.ReferenceScreenRes * 0.5f, () => Game1.gamestate == GameState.Menu, 400));
                 StartRun = true;
             }
             Game1.overlaymode = OverlayMode.None;
@@ -57,7 +37,7 @@ namespace Tests.Game
             Assert.Equal(GameState.StickerViewer, Game1.gamestate);
             Game1.nextgamestate = GameState.StickerViewer;
 
-            Assert.True(TapUntil(new Vector2(104, 710), () => Game1.nextgamestate == GameState.MenuSetUp));
+            Assert.True(fixture.TapUntil(new Vector2(104, 710), () => Game1.nextgamestate == GameState.MenuSetUp));
             Assert.True(fixture.RunUntil(() => Game1.gamestate == GameState.Menu, 400));
         }
 
@@ -88,14 +68,14 @@ namespace Tests.Game
                     PrilaTro.Overworld.MapPieceTypes.MapPieceType.Structure_HomeVillage_EcoHouse, game.localplayer, game.GameFont, game.SelectedLocalPlayerID);
 
                 // Confirm stands on the right of the prompt.
-                Assert.True(TapUntil(new Vector2(Game1.ReferenceScreenRes.X * 0.7f, 600), () => Game1.FreedomRoomActive, 60));
+                Assert.True(fixture.TapUntil(new Vector2(Game1.ReferenceScreenRes.X * 0.7f, 600), () => Game1.FreedomRoomActive, 60));
                 Assert.Same(monster, CharacterSelect_MonsterSellSystem.MonsterBeingSetFree);
                 Assert.Equal(-1, hero.PetMonsters[0].MonsterID);
                 Assert.Equal(-1, hero.PetMonstersAssignToParty_IndexFromPetMonsters[0]);
                 // Taps hurry the freedom room along, as they let a player.
                 Vector2 nowhere = Game1.ReferenceScreenRes * 0.5f;
-                Assert.True(TapUntil(nowhere, () => Game1.gameroundstate == GameRoundState.FreedomRoom, 100));
-                Assert.True(TapUntil(nowhere, () => Game1.gamestate == GameState.Menu && !Game1.FreedomRoomActive, 200));
+                Assert.True(fixture.TapUntil(nowhere, () => Game1.gameroundstate == GameRoundState.FreedomRoom, 100));
+                Assert.True(fixture.TapUntil(nowhere, () => Game1.gamestate == GameState.Menu && !Game1.FreedomRoomActive, 200));
                 Assert.Equal(released + 1, Player.StatNumberOfMonstersSetFree_Released);
             }
             finally

@@ -15,11 +15,7 @@ namespace Tests.Game
         /// <summary>A player at the given progress, on a phone, with the camera showing the world one to one.</summary>
         static Player TownPlayer(int CompletedInFirstArea)
         {
-            HeroData.SetUpHeroArray();
-            ItemArray.SetUpItems();
-            BossDataArray.SetUpBossDataArray();
-            MonsterData.SetUpMonsterArray();
-            Player.ResetStaticVariablesToDefaults();
+            GameFixture.SetUpTables();
             Player.CompletedLevelsPerArea[0] = (byte)CompletedInFirstArea;
             Game1.Platform_IsMobile = true;
             Game1.tutorialmode = ActiveTutorialMode.None;

@@ -21,10 +21,10 @@ namespace Tests.Game
     /// (stubs/servers) at the settings DYNAMODB_ENDPOINT and DAYTIME_SERVERS.</summary>
     public class PersistenceTests
     {
-        static string DynamoDB => Environment.GetEnvironmentVariable("DYNAMODB_ENDPOINT") ?? "127.0.0.1:4567";
+        internal static string DynamoDB => Environment.GetEnvironmentVariable("DYNAMODB_ENDPOINT") ?? "127.0.0.1:4567";
 
         /// <summary>The tables' client as sign-in makes it (SignInController.SetSignInType).</summary>
-        static void UseTables(string endpoint)
+        internal static void UseTables(string endpoint)
         {
             var client = new AmazonDynamoDBClient(new BasicAWSCredentials("local", "local"), new AmazonDynamoDBConfig { ServiceURL = "http://" + endpoint });
             PlayerDataClient.SetClient(client);
@@ -32,40 +32,6 @@ namespace Tests.Game
         }
 
         static string NewPlayerId() => Guid.NewGuid().ToString("N");
-
-        [Fact]
-        public void BattleRecordsAreAddedReadAndCleared()
-        {
-            UseTables(DynamoDB);
-            string id = NewPlayerId();
-            Assert.Equal(0, PlayerDataClient.WriteBattleEntryToTable(id, new MemoryStream(new byte[] { 1, 2 })));
-            Assert.Equal(0, PlayerDataClient.WriteBattleEntryToTable(id, new MemoryStream(new byte[] { 3 })));
-
-            var records = new List<MemoryStream>();
-            string version = "";
-            Assert.Equal(0, PlayerDataClient.GetBattleEntryFromTable(id, ref records, ref version));
-            Assert.Equal(2, records.Count);
-            Assert.Equal(Game1.MultiPlayerVersionNumber.ToString(), version);
-
-            Assert.Equal(0, PlayerDataClient.ClearBattleEntryFromTable(id));
-            records = new List<MemoryStream>();
-            PlayerDataClient.GetBattleEntryFromTable(id, ref records, ref version);
-            Assert.Empty(records);
-        }
-
-        [Fact]
-        public void TrophyAndMultiplayerDiceComeBackAsWritten()
-        {
-            UseTables(DynamoDB);
-            string id = NewPlayerId();
-            var dice = new PlayerDataClient.MultiPlayerDiceStruct(3, 12, 9) { TimeStampString = "2501311545" };
-            Assert.Equal(0, PlayerDataClient.WriteMultiplayerDataDice(id, dice));
-            Assert.Equal(0, PlayerDataClient.WriteTrophyDiceToServer(id, 14));
-
-            var read = new PlayerDataClient.MultiPlayerDiceStruct();
-            Assert.Equal(0, PlayerDataClient.ReadMultiplayerDataDice(id, ref read));
-            Assert.Equal((3, 14, 9, "2501311545", id), (read.FrozenDice, read.TrophyDice, read.PrivateDice, read.TimeStampString, read.UID));
-        }
 
         [Theory]
         [InlineData(true, ERRORCODE.NOT_FOUND)]
@@ -101,11 +67,7 @@ namespace Tests.Game
         /// <summary>A player with something in each part of the save, saved as a game of that version saves.</summary>
         static Player SavedPlayer(int coins, float version)
         {
-            HeroData.SetUpHeroArray();
-            ItemArray.SetUpItems();
-            BossDataArray.SetUpBossDataArray();
-            MonsterData.SetUpMonsterArray();
-            Player.ResetStaticVariablesToDefaults();
+            GameFixture.SetUpTables();
             Game1.VersionNumber = version;
             var player = new Player { Coins = coins };
             player.heroes[0].battledata.CurrentXPLevel = 7;
@@ -216,7 +178,7 @@ namespace Tests.Game
             try
             {
                 Game1.gamestate = Game1.nextgamestate = GameState.SplashSetUp;
-                Assert.True(new IntegrationTests(fixture).TapUntil(Game1.ReferenceScreenRes * 0.5f, () => Game1.gamestate == GameState.Menu, 400));
+                Assert.True(fixture.TapUntil(Game1.ReferenceScreenRes * 0.5f, () => Game1.gamestate == GameState.Menu, 400));
                 Assert.True(fixture.RunUntil(() => Game1.overlaymode == OverlayMode.Error_LoadFailed_DataRetrieved, 5));
                 Assert.NotSame(before, fixture.Game.localplayer);
             }

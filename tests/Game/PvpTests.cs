@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
-using Amazon.DynamoDBv2;
-using Amazon.Runtime;
 using PrilaTro;
 using PrilaTro.Database;
 using PrilaTro.PVP_Criticals;
@@ -20,20 +18,13 @@ namespace Tests.Game
     {
         public PvpTests()
         {
-            HeroData.SetUpHeroArray();
-            ItemArray.SetUpItems();
-            BossDataArray.SetUpBossDataArray();
-            MonsterData.SetUpMonsterArray();
-            Player.ResetStaticVariablesToDefaults();
+            GameFixture.SetUpTables();
         }
 
         /// <summary>The tables' client as sign-in makes it, and the server time.</summary>
         static void UseTables()
         {
-            var client = new AmazonDynamoDBClient(new BasicAWSCredentials("local", "local"),
-                new AmazonDynamoDBConfig { ServiceURL = "http://" + (Environment.GetEnvironmentVariable("DYNAMODB_ENDPOINT") ?? "127.0.0.1:4567") });
-            PlayerDataClient.SetClient(client);
-            HeroPartyClient.SetClient(client);
+            PersistenceTests.UseTables(PersistenceTests.DynamoDB);
             ServerDateTime.GetServerDateTime();
             SpinWait.SpinUntil(() => !ServerDateTime.GettingDateTimeFromServer, 30000);
         }

@@ -141,11 +141,7 @@ namespace Tests.Game
 
         internal static Player NewPlayer()
         {
-            HeroData.SetUpHeroArray();
-            ItemArray.SetUpItems();
-            BossDataArray.SetUpBossDataArray();
-            MonsterData.SetUpMonsterArray();
-            Player.ResetStaticVariablesToDefaults();
+            GameFixture.SetUpTables();
             return new Player();
         }
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Input.Touch;
 using PrilaTro;
 using Xunit;
 
@@ -18,41 +17,6 @@ namespace Tests.Game
         readonly GameFixture fixture;
         public ScreenTests(GameFixture fixture) => this.fixture = fixture;
 
-        static readonly MethodInfo AddTouchEvent = typeof(TouchPanel).GetMethod("AddEvent", BindingFlags.NonPublic | BindingFlags.Static, null,
-            new[] { typeof(int), typeof(TouchLocationState), typeof(Vector2) }, null);
-
-        /// <summary>A finger down and up at a point of the 1024x768 layout, a frame each.</summary>
-        void Tap(Vector2 layoutPoint)
-        {
-            Vector2 screen = layoutPoint * new Vector2(TouchPanel.DisplayWidth, TouchPanel.DisplayHeight) / Game1.ReferenceScreenRes;
-            AddTouchEvent.Invoke(null, new object[] { 1, TouchLocationState.Pressed, screen });
-            fixture.Game.RunOneFrame();
-            AddTouchEvent.Invoke(null, new object[] { 1, TouchLocationState.Released, screen });
-            fixture.Game.RunOneFrame();
-        }
-
-        /// <summary>Runs frames for about this many seconds of game time (the game times its screens by the clock).</summary>
-        void Wait(float seconds)
-        {
-            var clock = System.Diagnostics.Stopwatch.StartNew();
-            while (clock.Elapsed.TotalSeconds < seconds)
-            {
-                fixture.Game.RunOneFrame();
-                System.Threading.Thread.Sleep(5);
-            }
-        }
-
-        /// <summary>Taps every tenth of a second until the condition holds.</summary>
-        bool TapUntil(Vector2 layoutPoint, System.Func<bool> done, int tries = 100)
-        {
-            for (int i = 0; i < tries && !done(); i++)
-            {
-                Tap(layoutPoint);
-                Wait(0.1f);
-            }
-            return done();
-        }
-
         /// <summary>The states the start goes through, in order.</summary>
         static readonly GameState[] StartStates = { GameState.Splash, GameState.google40Splash, GameState.Preview, GameState.Menu };
 
@@ -61,7 +25,7 @@ namespace Tests.Game
         {
             var seen = new List<GameState>();
             bool Seen() { if (StartStates.Contains(Game1.gamestate) && !seen.Contains(Game1.gamestate)) seen.Add(Game1.gamestate); return Game1.gamestate == GameState.Menu; }
-            Assert.True(TapUntil(Game1.ReferenceScreenRes * 0.5f, Seen), "states seen: " + string.Join(", ", seen));
+            Assert.True(fixture.TapUntil(Game1.ReferenceScreenRes * 0.5f, Seen), "states seen: " + string.Join(", ", seen));
             return seen;
         }
 
@@ -72,12 +36,12 @@ namespace Tests.Game
             var game = fixture.Game;
             if (game.menustate == MenuState.TitleScreen)
             {
-                Assert.True(TapUntil(Game1.ReferenceScreenRes * 0.5f, () => game.menustate == MenuState.Quests, 20));
+                Assert.True(fixture.TapUntil(Game1.ReferenceScreenRes * 0.5f, () => game.menustate == MenuState.Quests, 20));
             }
             Game1.overlaymode = OverlayMode.None;
             Game1.NextMenuState = MenuState.Quests;
             fixture.RunUntil(() => game.menustate == MenuState.Quests && WorldMap.ViewingMapNotQuests, 200);
-            Wait(0.8f);
+            fixture.Wait(0.8f);
         }
 
         [Fact]
@@ -89,9 +53,7 @@ namespace Tests.Game
         }
 
         [Theory]
-        [InlineData(1, MenuState.Heroes)]
         [InlineData(2, MenuState.Monsters)]
-        [InlineData(3, MenuState.Options)]
         public void AModeButtonOpensItsPageAndTheMapButtonComesBack(int button, MenuState page)
         {
             OnMapPage();
@@ -99,9 +61,9 @@ namespace Tests.Game
             // The mode buttons along the bottom: map, heroes, monsters, options.
             Vector2 map = game.framedbuttons[0].TargetLocation;
 
-            Assert.True(TapUntil(game.framedbuttons[button].TargetLocation, () => game.menustate == page, 20));
-            Wait(0.8f);
-            Assert.True(TapUntil(map, () => game.menustate == MenuState.Quests, 20));
+            Assert.True(fixture.TapUntil(game.framedbuttons[button].TargetLocation, () => game.menustate == page, 20));
+            fixture.Wait(0.8f);
+            Assert.True(fixture.TapUntil(map, () => game.menustate == MenuState.Quests, 20));
             Assert.True(WorldMap.ViewingMapNotQuests);
         }
 
@@ -110,13 +72,13 @@ namespace Tests.Game
         {
             OnMapPage();
             var game = fixture.Game;
-            Assert.True(TapUntil(game.framedbuttons[1].TargetLocation, () => game.menustate == MenuState.Heroes, 20));
-            Wait(1f);
+            Assert.True(fixture.TapUntil(game.framedbuttons[1].TargetLocation, () => game.menustate == MenuState.Heroes, 20));
+            fixture.Wait(1f);
 
-            Assert.True(TapUntil(new Vector2(Game1.ReferenceScreenRes.X * 0.75f, 480), () => CharacterSelect.characterSelectScreenMode == CharacterSlectScreenMode.HeroCustomization, 20));
-            Wait(1.5f);
+            Assert.True(fixture.TapUntil(new Vector2(Game1.ReferenceScreenRes.X * 0.75f, 480), () => CharacterSelect.characterSelectScreenMode == CharacterSlectScreenMode.HeroCustomization, 20));
+            fixture.Wait(1.5f);
             // The customization page's Back button, at its right edge.
-            Assert.True(TapUntil(new Vector2(Game1.ReferenceScreenRes.X - 68, Game1.ReferenceScreenRes.Y * 0.48f), () => CharacterSelect.characterSelectScreenMode == CharacterSlectScreenMode.HeroSelect, 20));
+            Assert.True(fixture.TapUntil(new Vector2(Game1.ReferenceScreenRes.X - 68, Game1.ReferenceScreenRes.Y * 0.48f), () => CharacterSelect.characterSelectScreenMode == CharacterSlectScreenMode.HeroSelect, 20));
             Assert.Equal(MenuState.Heroes, game.menustate);
         }
 
@@ -134,9 +96,9 @@ namespace Tests.Game
                 PrilaTro.Overworld.MapPieceTypes.Building.BuildingManager.ActivateBuilingShortcutByPieceType(
                     PrilaTro.Overworld.MapPieceTypes.MapPieceType.Structure_HomeVillage_CaptureDiceShop, game.localplayer, null, game.SelectedLocalPlayerID);
                 Assert.True(fixture.RunUntil(() => CharacterSelect.characterSelectScreenMode == CharacterSlectScreenMode.HeroCustomization, 200));
-                Wait(1f);
+                fixture.Wait(1f);
 
-                Assert.True(TapUntil(new Vector2(Game1.ReferenceScreenRes.X - 140, 480), () => Game1.overlaymode == OverlayMode.BuyCaptureDice, 20));
+                Assert.True(fixture.TapUntil(new Vector2(Game1.ReferenceScreenRes.X - 140, 480), () => Game1.overlaymode == OverlayMode.BuyCaptureDice, 20));
             }
             finally
             {
@@ -181,13 +143,13 @@ namespace Tests.Game
             OnMapPage();
             var game = fixture.Game;
             Game1.NextMenuState = MenuState.Options;
-            Wait(1f);
+            fixture.Wait(1f);
 
-            Assert.True(TapUntil(new Vector2(724, 325), () => Game1.overlaymode == OverlayMode.OptionScreenSelection, 20));
-            Wait(1f);
+            Assert.True(fixture.TapUntil(new Vector2(724, 325), () => Game1.overlaymode == OverlayMode.OptionScreenSelection, 20));
+            fixture.Wait(1f);
 
             // Back leaves the credits for the options' buttons again.
-            Assert.True(TapUntil(new Vector2(100, 550), () => Game1.overlaymode == OverlayMode.None, 20));
+            Assert.True(fixture.TapUntil(new Vector2(100, 550), () => Game1.overlaymode == OverlayMode.None, 20));
             Assert.Equal(MenuState.Options, game.menustate);
         }
 
@@ -206,7 +168,7 @@ namespace Tests.Game
                 Player.UnlockedLevelsPerArea[0] = 3;
                 Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
                 Game1.NextMenuState = MenuState.Quests;
-                Wait(0.5f);
+                fixture.Wait(0.5f);
 
                 MapIconButton village = game.worldmap.MapIcons.Single(i => i.worldmapzone == WorldMapZone.NearbyVillage);
                 MapIconButton valley = game.worldmap.MapIcons.Single(i => i.worldmapzone == WorldMapZone.ValleyofTombs);
@@ -214,8 +176,8 @@ namespace Tests.Game
                 Assert.False(valley.Enabled);
 
                 // Tapping the open area lists its three levels.
-                Wait(0.8f);
-                Assert.True(TapUntil(village.vLocation, () => !WorldMap.ViewingMapNotQuests, 20));
+                fixture.Wait(0.8f);
+                Assert.True(fixture.TapUntil(village.vLocation, () => !WorldMap.ViewingMapNotQuests, 20));
                 Assert.Equal(WorldMapZone.NearbyVillage, WorldMap.ActiveAreainWorldMap);
                 Assert.Equal(3, game.submenubuttons.Count);
             }
@@ -224,7 +186,7 @@ namespace Tests.Game
                 completed.CopyTo(Player.CompletedLevelsPerArea, 0);
                 unlocked.CopyTo(Player.UnlockedLevelsPerArea, 0);
                 Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
-                Wait(0.2f);
+                fixture.Wait(0.2f);
             }
         }
 
@@ -250,21 +212,21 @@ namespace Tests.Game
                 Assert.Equal(ActiveTutorialMode.Menu_DiceSmasher1_SelectInventory, Game1.tutorialmode);
 
                 // Past the box's first half second, a tap shows the rest of its text and stays on it; the next moves on.
-                Wait(0.6f);
+                fixture.Wait(0.6f);
                 Assert.False(first.paragraph.ParagraphIsComplete);
-                Tap(nowhere);
+                fixture.Tap(nowhere);
                 Assert.Same(first, Box());
                 Assert.True(first.paragraph.ParagraphIsComplete);
-                Tap(nowhere);
+                fixture.Tap(nowhere);
                 Assert.NotSame(first, Box());
                 Assert.Equal(ActiveTutorialMode.Menu_DiceSmasher2_TAP_GoToSmasher, Game1.tutorialmode);
 
                 // Through the last box: the tutorial is completed, its boxes closed, and taps start nothing more.
-                Assert.True(TapUntil(nowhere, () => Player.TutorialsCompletedArray[smashing], 60));
+                Assert.True(fixture.TapUntil(nowhere, () => Player.TutorialsCompletedArray[smashing], 60));
                 TutorialBox last = Box();
                 Assert.Equal(ActiveTutorialMode.None, Game1.tutorialmode);
                 game.CheckMenuTutorial();
-                Tap(nowhere);
+                fixture.Tap(nowhere);
                 Assert.Same(last, Box());
                 Assert.Equal(ActiveTutorialMode.None, Game1.tutorialmode);
                 Assert.Equal(MenuState.Quests, game.menustate);

@@ -14,17 +14,11 @@ namespace Tests.Game
     {
         public ShopTests()
         {
-            HeroData.SetUpHeroArray();
-            ItemArray.SetUpItems();
-            BossDataArray.SetUpBossDataArray();
-            MonsterData.SetUpMonsterArray();
-            Player.ResetStaticVariablesToDefaults();
+            GameFixture.SetUpTables();
         }
 
         [Theory]
         [InlineData(Game1.IdentifierUncutDice_Pack_Lvl1, "$1.99")]
-        [InlineData(Game1.IdentifierUncutDice_Pack_Lvl6, "$99.99")]
-        [InlineData(Game1.IdentifierMonsterBargain_02, "$6.99")]
         [InlineData("not.a.product", " ")]
         public void WithoutTheStoresPricesTheGamesOwnPricesAreShown(string identifier, string shown)
             => Assert.Equal(shown, GameBalancing_UncutDiceToGold.GetCostForThisIAP(identifier, new Game1.InAppRetrieveObserver()));

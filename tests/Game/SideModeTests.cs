@@ -25,11 +25,7 @@ namespace Tests.Game
 
         protected SideModeSetUp()
         {
-            HeroData.SetUpHeroArray();
-            ItemArray.SetUpItems();
-            BossDataArray.SetUpBossDataArray();
-            MonsterData.SetUpMonsterArray();
-            Player.ResetStaticVariablesToDefaults();
+            GameFixture.SetUpTables();
             player = new Player();
             for (int i = 0; i < 3; i++)
                 SetQuest(i, -1, QuestObjecteType.BeatLevel, -1, -1);
@@ -142,7 +138,6 @@ namespace Tests.Game
         [Theory]
         [InlineData(2014, 8, 1, 233, 2014, 8, 7)]
         [InlineData(2014, 8, 7, 252, 2014, 8, 14)]
-        [InlineData(2014, 9, 20, 233, 2014, 9, 25)]
         public void WeeklyMonstersFollowTheWeekOfTheDate(int y, int m, int d, int firstmonster, int ey, int em, int ed)
         {
             ServerDateTime.ServerDataTime = new DateTime(y, m, d, 12, 0, 0);

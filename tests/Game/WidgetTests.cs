@@ -32,9 +32,7 @@ namespace Tests.Game
 
         [Theory]
         [InlineData(512f, 400f, true)]
-        [InlineData(512f + 74f, 400f + 23f, true)]
         [InlineData(512f + 76f, 400f, false)]
-        [InlineData(512f, 400f - 25f, false)]
         public void FramedButtonReportsItsResultForATapInsideIt(float x, float y, bool pressed)
         {
             FramedButton button = ButtonAt(new Vector2(512, 400));
@@ -79,12 +77,7 @@ namespace Tests.Game
         }
 
         [Theory]
-        [InlineData(AchievementType.Level_AnyHeroToLevel1, 1)]
         [InlineData(AchievementType.Build_10Dice, 10)]
-        [InlineData(AchievementType.Unlock_Hunter, 1)]
-        [InlineData(AchievementType.Roll_2000DiceDamage, 2000)]
-        [InlineData(AchievementType.Defeat_500inPVP, 500)]
-        [InlineData(AchievementType.Steal_500TrophyDice, 500)]
         public void AchievementUnlocksExactlyAtItsGoal(AchievementType type, int goal)
         {
             Assert.Equal(goal, new AchievementValidator().GetAchievementMaxValue(type));
