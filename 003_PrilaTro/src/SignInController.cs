@@ -494,7 +494,8 @@ namespace PrilaTro
 			// The online tables' client, at the address of the setting DYNAMODB_ENDPOINT (this machine's local server).
 			var client = new Amazon.DynamoDBv2.AmazonDynamoDBClient(new Amazon.Runtime.BasicAWSCredentials("local", "local"),
 				new Amazon.DynamoDBv2.AmazonDynamoDBConfig { ServiceURL = "http://" + (Environment.GetEnvironmentVariable("DYNAMODB_ENDPOINT") ?? "127.0.0.1:4567") });
-			PlayerDataClient.SetClient(client); HeroPartyClient.SetClient(client);
+			PlayerDataClient.SetClient(client);
+			HeroPartyClient.SetClient(client);
 
 			// sending info of device id and player to server for GCM
 			PushNotificationApple.mInstance.CreateNewEndPoint (mPlayerID, DeviceToken.RetrieveToken());

@@ -125,7 +125,7 @@ namespace PrilaTro.PVP_Mode
         }
 
         /// <summary>
-        /// Recurses once per failed server, so the depth is bounded by the list length (23).
+        /// Recurses once per failed server, so the depth is bounded by the servers of DAYTIME_SERVERS.
         /// </summary>
         private static string TryGetADate(Queue<string> ipList)
         {
@@ -142,8 +142,8 @@ namespace PrilaTro.PVP_Mode
                     // use the BeginConnect, WaitOne, with a 3000 ms waiting so it won't take too long
                     var connectHandle = socket.BeginConnect(Ep, null, null);
 
-                    // Waits at most 3000 ms per server; with all 23 unreachable a call can block
-                    // for over a minute.
+                    // Waits at most 3000 ms per server; with all of DAYTIME_SERVERS unreachable a call
+                    // blocks that long for each of them.
                     var success = connectHandle.AsyncWaitHandle.WaitOne(3000, true);
 
                     if (!success)
