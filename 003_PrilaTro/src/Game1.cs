@@ -843,6 +843,12 @@ namespace PrilaTro
         float AdvertRefreshTimer;
 
 
+        /// <summary>
+        /// Scale factors between the layout resolution and the real screen, one for scaling up and
+        /// one for scaling down. They are static, so every draw call uses the same values.
+        /// </summary>
+        public static Vector2 ScreenRatioUpwardsMultiplier;
+        public static Vector2 ScreenRationReductionMultiplier;
 
 
         #region Platform specific Flags
@@ -875,6 +881,12 @@ namespace PrilaTro
         #endregion
         internal static float VerticulOrigingHeightOffset;
 
+         /// <summary>
+         /// One shared generator for the whole game. Creating new Random objects in quick
+         /// succession can seed them alike and repeat the same rolls; a single static instance
+         /// avoids that.
+         /// </summary>
+         internal static Random Rnd = new Random();
 
 #region sprite sheets
         Texture2D SpriteSheet;
@@ -901,6 +913,17 @@ namespace PrilaTro
 #endregion
 
         internal static bool CameFromCloud = false;
+        /// <summary>
+        /// World origin and the target origin with scale: x and y hold the position and z holds the
+        /// zoom. Smoothing moves the current value toward the target each frame.
+        /// </summary>
+        public static Vector2 WorldOrigin;
+        public static float MusicVolume;
+        public static float SFXVolume;
+
+        public static Vector3 TargetWorldOriginandScale;
+        public static Vector3 WorldOriginandScale;
+        public static Vector2 ZoomOrigin;
 
         
 #endregion
@@ -981,6 +1004,129 @@ namespace PrilaTro
         public static MobileButtonState_PreMap Mobile_Buttonstate2;
         #endregion
 
+        #region sound fx defs:
+
+       /// <summary>
+       /// Starts at -1, below any elapsed time counted up from zero.
+       /// </summary>
+       static float CoinTriggerTimer = -1;
+       
+       static float CoinBounceTimer;
+       
+       /// <summary>
+       /// Sound effects are static, so they are loaded once and shared by every instance. Playing
+       /// one before content has loaded meets a null field.
+       /// </summary>
+       static SoundEffect SFX_Money;
+       static SoundEffect SFX_BTN_Back;
+       static SoundEffect SFX_BTN_Nav;
+        
+       static SoundEffect SFX_BTN_Conf;
+       static SoundEffect SFX_BTN_Wrong;
+        static SoundEffect SFX_BTN_MicroConfirm;
+        static SoundEffect SFX_BTN_MicroCancel;
+        static SoundEffect SFX_BTN_Prev;
+        static SoundEffect SFX_BTN_Next;
+
+        static SoundEffect SFX_BTN_Smash;
+
+
+        static SoundEffect SFX_BTN_Kaching;
+
+
+       static SoundEffect SFX_LevelUp;
+       static SoundEffect SFX_Revive;
+       
+       static SoundEffect SFX_Defeated;
+
+       static SoundEffect SFX_Dice_1;
+       static SoundEffect SFX_Dice;
+       static SoundEffect SFX_DiceSix;
+
+       static SoundEffect SFX_AIDice;
+
+       static SoundEffect SFX_Select;
+
+       static SoundEffect SFX_InGame_MonsterDead;
+
+        static SoundEffect SFX_InGame_MonsterDead2;
+
+        static SoundEffect SFX_InGameMonsterDeadFlare;
+
+        static SoundEffect SFX_InGame_MonsterDead3;
+
+        static SoundEffect SFX_InGame_MonsterDead4;
+
+        static SoundEffect SFX_InGame_MonsterDead5;
+
+        static SoundEffect SFX_InGame_MonsterDead6;
+
+        static SoundEffect SFX_InGame_MonsterDead7;
+
+        static SoundEffect SFX_InGame_MonsterDead8;
+
+        static SoundEffect SFX_InGame_MonsterDead9;
+
+        static SoundEffect SFX_InGame_MonsterDead10;
+
+        static SoundEffect SFX_InGame_MonsterDead11;
+
+        static SoundEffect SFX_BossLand;
+
+
+
+        static SoundEffect SFX_InGame_Subdue;
+        static SoundEffect SFX_InGame_MonsterCaptured;
+
+        static SoundEffect SFX_Ingame_PoisonDamage;
+
+        static SoundEffect SFX_CaptureDice_Stop;
+
+       static SoundEffect SFX_ATK_Boulder;
+       static SoundEffect SFX_ATK_Sword;
+       static SoundEffect SFX_ATK_FireBall;
+       static SoundEffect SFX_WobbleFireballAttack;
+       static SoundEffect SFX_ATK_SpinnyThing;
+       static SoundEffect SFX_ATK_StartMeteorShower;
+       static SoundEffect SFX_ATK_Spikes_UpwardsAttack;
+
+       static SoundEffect SFX_Attack_Drip;
+       static SoundEffect SFX_Attack_Splash;
+
+
+       static SoundEffect SFX_ATKStart_BoulderJump;
+       static SoundEffect SFX_AttkBoulderLand;
+       static SoundEffect SFX_ATKStart_Sword;
+       static SoundEffect SFX_ATKStart_FireBall;
+       static SoundEffect SFX_WobbleFireballAttackStart;
+       static SoundEffect SFX_ATKStart_SpinnyThings;
+
+       static SoundEffect SFX_ATK_MeteorShower;
+
+       static SoundEffect SFX_ATK_Lightning;
+
+       static SoundEffect SFX_PVP_BreakLock;
+
+       static SoundEffect SFX_PVP_OpenCrate;
+
+        static SoundEffect SFX_CycleCriticle;
+
+       static SoundEffect SFX_Double;
+
+       static SoundEffect SFX_New_DiceMoveBuilder;
+       static SoundEffect SFX_New_DiceBeginSpin;
+       static SoundEffect SFX_New_DiceBuil1;
+       static SoundEffect SFX_DiceBirth2;
+
+       static SoundEffect CoinBounce;
+
+       static SoundEffect TreasureChestOpen;
+       static SoundEffect SFX_TreasureChestNoiseOpen;
+
+       static SoundEffect RepairBuilding;
+       static SoundEffect SwipeToTown;
+
+#endregion
 
 
         /// <summary>
