@@ -237,9 +237,6 @@ namespace PrilaTro
                 case OverlayMode.CloudSaveReminder:
                     cloudforcesave.DrawForceCloudSaveScreen(batch, GameFont, Vector2.Zero, HUDSheet, SpriteSheet);
                     break;
-                case OverlayMode.DiceBuilder:
-                    dicebuilder.DrawDiceBuilder(batch, SpriteSheet, GameFont, HUDSheet, localplayer);
-                    break;
                 case OverlayMode.InventoryViewer:
                     inventoryviewer.DrawInventoryViewer(batch, SpriteSheet, GameFont, localplayer, HUDSheet);
                     inventoryviewer.DrawInventoryButtons(batch, SpriteSheet, GameFont);

@@ -886,22 +886,6 @@ namespace PrilaTro
                     }
                     break;
 
-                case OverlayMode.DiceBuilder_SetUp:
-                    StartOverlay(OverlayMode.DiceBuilder);
-                    dicebuilder = new DiceBuilder();
-                    dicebuilder.SetUpDiceBuilder(localplayer, GameFont, SelectedLocalPlayerID);
-                    break;
-                case OverlayMode.DiceBuilderReturn:
-                    // Back from the uncut dice store to the builder.
-                    overlaymode = OverlayMode.DiceBuilder;
-                    break;
-                case OverlayMode.DiceBuilder:
-                    if (dicebuilder.UpdateDiceBuilder(DeltaTime, MultiTouchTapArray, localplayer, GameFont))
-                    {
-                        OverlayExiting = true;
-                    }
-                    break;
-
                 case OverlayMode.InvetoryViewerSetUp:
                     StartOverlay(OverlayMode.InventoryViewer);
                     inventoryviewer.SetUpInventoryViewer(localplayer);
