@@ -276,9 +276,6 @@ namespace PrilaTro
                 case OverlayMode.WeeklyMonster:
                     weeklymonstermanager.DrawWeeklyMonsterManager(batch, SpriteSheet, GameFont, HUDSheet, localplayer, SelectedLocalPlayerID, DungeonTiles);
                     break;
-                case OverlayMode.KeyboardControls:
-                    keyboardcontrols.DrawWebControlDescription(batch, SpriteSheet, GameFont, HUDSheet);
-                    break;
                 case OverlayMode.BuyPremiumMonsterSlot:
                     Buying_PremiumMonsterSlot.DrawBuyMonsterSlot(batch, SpriteSheet, GameFont);
                     break;

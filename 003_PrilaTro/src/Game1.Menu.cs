@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using PrilaTro.AutoHint;
 using PrilaTro.WeeklyMonsters;
-using PrilaTro.WebBuild;
 
 namespace PrilaTro
 {
@@ -1014,17 +1013,6 @@ namespace PrilaTro
                     break;
                 case OverlayMode.WeeklyMonster:
                     if (weeklymonstermanager.UpdateWeeklyMonsterManager(DeltaTime, MultiTouchTapArray, localplayer, GameFont, MultTouchTouchLocations, SelectedLocalPlayerID))
-                    {
-                        OverlayExiting = true;
-                    }
-                    break;
-
-                case OverlayMode.KeyboardControlsSetUp:
-                    StartOverlay(OverlayMode.KeyboardControls);
-                    keyboardcontrols = new KeyboardControlsLayout(localplayer, GameFont);
-                    break;
-                case OverlayMode.KeyboardControls:
-                    if (keyboardcontrols.UpdateWebControlDescription(DeltaTime, MultiTouchTapArray, localplayer))
                     {
                         OverlayExiting = true;
                     }
