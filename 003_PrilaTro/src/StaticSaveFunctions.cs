@@ -459,26 +459,7 @@ namespace PrilaTro
 		/// </summary>
 		public static void loadLevelProgression(System.IO.BinaryReader reader, Player localplayer)
 		{
-			Player.LevelsPlayed = reader.ReadInt32();
-
-			for (int i = 0; i < Player.CompletedLevelsPerArea.Length; i++)
-			{
-				Player.CompletedLevelsPerArea[i] = reader.ReadByte();
-			}
-
-			for (int i = 0; i < Player.UnlockedLevelsPerArea.Length; i++)
-			{
-				Player.UnlockedLevelsPerArea[i] = reader.ReadByte();
-			}
-
-			localplayer.HighestLevelReachedInRiskyTower = reader.ReadInt32();
-
-			for (int i = 0; i < 15; i++)
-			{
-				localplayer.CurentlyAvailableLevels[i] = reader.ReadInt32();
-			}
-
-			localplayer.Coins = reader.ReadInt32();
+			SaveSystem.SaveVersion__115.loadLevelProgression(reader, localplayer);
 		}
 
 		/// <summary>
@@ -486,8 +467,7 @@ namespace PrilaTro
 		/// </summary>
 		public static void LoadAudioLevel(System.IO.BinaryReader reader, Player localplayer)
 		{
-			Game1.MusicVolume = reader.ReadInt32() * 0.1f;
-			Game1.SFXVolume = reader.ReadInt32() * 0.1f;
+			SaveSystem.SaveVersion__115.LoadAudioLevel(reader, localplayer);
 		}
 
 		public static void LoadBattleRecords(System.IO.BinaryReader reader, Player localplayer)

@@ -177,6 +177,26 @@ namespace PrilaTro.SaveSystem
 			}
 
 
+			loadLevelProgression(reader, localplayer);
+			LoadAudioLevel(reader, localplayer);
+
+			SaveRevengeBattles.LoadRevengeBattles(reader);
+			Player.PlayerHasPurchasedFirstTimeBuyerPack = reader.ReadInt32();
+
+
+
+			// Single-player stamina is re-enabled only when the global switch allows it. PVP
+			// stamina is re-enabled unconditionally.
+			if (Game1.g_isStaminaEnabled == true)
+			{
+				Game1.Feature_SP_Stamina_Disabled = false;
+			}
+			Game1.Feature_PVP_Stamina_Dasabled = false;
+
+		}
+
+		internal static void loadLevelProgression(System.IO.BinaryReader reader, Player localplayer)
+		{
 			Player.LevelsPlayed = reader.ReadInt32();
 
 			for (int i = 0; i < Player.CompletedLevelsPerArea.Length; i++)
@@ -198,25 +218,13 @@ namespace PrilaTro.SaveSystem
 			}
 
 			localplayer.Coins = reader.ReadInt32();
+		}
 
+		internal static void LoadAudioLevel(System.IO.BinaryReader reader, Player localplayer)
+		{
 			// Volumes are stored as integer tenths, for example 7 becomes 0.7f.
 			Game1.MusicVolume = ((float)reader.ReadInt32()) * 0.1f;
 			Game1.SFXVolume = ((float)reader.ReadInt32()) * 0.1f;
-
-			SaveRevengeBattles.LoadRevengeBattles(reader);
-			Player.PlayerHasPurchasedFirstTimeBuyerPack = reader.ReadInt32();
-
-
-
-			// Single-player stamina is re-enabled only when the global switch allows it. PVP
-			// stamina is re-enabled unconditionally.
-			if (Game1.g_isStaminaEnabled == true)
-			{
-				Game1.Feature_SP_Stamina_Disabled = false;
-			}
-			Game1.Feature_PVP_Stamina_Dasabled = false;
-
 		}
-
 	}
 }
