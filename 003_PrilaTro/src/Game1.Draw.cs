@@ -237,9 +237,6 @@ namespace PrilaTro
                 case OverlayMode.CloudSaveReminder:
                     cloudforcesave.DrawForceCloudSaveScreen(batch, GameFont, Vector2.Zero, HUDSheet, SpriteSheet);
                     break;
-                case OverlayMode.DiceBuilder:
-                    dicebuilder.DrawDiceBuilder(batch, SpriteSheet, GameFont, HUDSheet, localplayer);
-                    break;
                 case OverlayMode.InventoryViewer:
                     inventoryviewer.DrawInventoryViewer(batch, SpriteSheet, GameFont, localplayer, HUDSheet);
                     inventoryviewer.DrawInventoryButtons(batch, SpriteSheet, GameFont);
@@ -278,9 +275,6 @@ namespace PrilaTro
                     break;
                 case OverlayMode.WeeklyMonster:
                     weeklymonstermanager.DrawWeeklyMonsterManager(batch, SpriteSheet, GameFont, HUDSheet, localplayer, SelectedLocalPlayerID, DungeonTiles);
-                    break;
-                case OverlayMode.KeyboardControls:
-                    keyboardcontrols.DrawWebControlDescription(batch, SpriteSheet, GameFont, HUDSheet);
                     break;
                 case OverlayMode.BuyPremiumMonsterSlot:
                     Buying_PremiumMonsterSlot.DrawBuyMonsterSlot(batch, SpriteSheet, GameFont);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using PrilaTro.AutoHint;
 using PrilaTro.WeeklyMonsters;
-using PrilaTro.WebBuild;
 
 namespace PrilaTro
 {
@@ -890,22 +889,6 @@ namespace PrilaTro
                     }
                     break;
 
-                case OverlayMode.DiceBuilder_SetUp:
-                    StartOverlay(OverlayMode.DiceBuilder);
-                    dicebuilder = new DiceBuilder();
-                    dicebuilder.SetUpDiceBuilder(localplayer, GameFont, SelectedLocalPlayerID);
-                    break;
-                case OverlayMode.DiceBuilderReturn:
-                    // Back from the uncut dice store to the builder.
-                    overlaymode = OverlayMode.DiceBuilder;
-                    break;
-                case OverlayMode.DiceBuilder:
-                    if (dicebuilder.UpdateDiceBuilder(DeltaTime, MultiTouchTapArray, localplayer, GameFont))
-                    {
-                        OverlayExiting = true;
-                    }
-                    break;
-
                 case OverlayMode.InvetoryViewerSetUp:
                     StartOverlay(OverlayMode.InventoryViewer);
                     inventoryviewer.SetUpInventoryViewer(localplayer);
@@ -1034,17 +1017,6 @@ namespace PrilaTro
                     break;
                 case OverlayMode.WeeklyMonster:
                     if (weeklymonstermanager.UpdateWeeklyMonsterManager(DeltaTime, MultiTouchTapArray, localplayer, GameFont, MultTouchTouchLocations, SelectedLocalPlayerID))
-                    {
-                        OverlayExiting = true;
-                    }
-                    break;
-
-                case OverlayMode.KeyboardControlsSetUp:
-                    StartOverlay(OverlayMode.KeyboardControls);
-                    keyboardcontrols = new KeyboardControlsLayout(localplayer, GameFont);
-                    break;
-                case OverlayMode.KeyboardControls:
-                    if (keyboardcontrols.UpdateWebControlDescription(DeltaTime, MultiTouchTapArray, localplayer))
                     {
                         OverlayExiting = true;
                     }
