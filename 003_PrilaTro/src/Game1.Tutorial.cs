@@ -1,12 +1,14 @@
 using System.Linq;
 using Microsoft.Xna.Framework;
+using PrilaTro.Overworld;
+using PrilaTro.Overworld.MapPieceTypes;
 
 namespace PrilaTro
 {
     /// <summary>
     /// The tutorials' driver. A tutorial is a run of text boxes, each setting the tutorial mode
     /// that the rest of the game checks; a tap moves on to the next box once the text is all
-    /// there. The first quest teaches the battle (CheckTutorial and CheckMonstersForTutorial are
+    /// there (a town step moves on once what it asks is done). The first quest teaches the battle (CheckTutorial and CheckMonstersForTutorial are
     /// called at the battle's steps); the menu tutorials start when an area of the map is opened
     /// (CheckMenuTutorial) and are marked completed after their last box.
     /// </summary>
@@ -65,7 +67,8 @@ namespace PrilaTro
         /// <summary>
         /// In the first quest, the first monster that sets out to attack (bBeginAI false: an
         /// attacker was found) holds its attack while a box explains that monsters roll as many
-        /// dice as they like; the attack goes on once the box is tapped away.
+        /// dice as they like; the attack goes on once the box is tapped away. The box follows the
+        /// one that says the monsters attack, and the attack is held from now, so that it shows.
         /// </summary>
         public void CheckMonstersForTutorial(bool bBeginAI)
         {
@@ -73,6 +76,7 @@ namespace PrilaTro
             {
                 AddTutorialBoxes(new[] { ActiveTutorialMode.EnemyRollAsManyDice }, new[] { AllGameText.Tutorial_MonstersRollDice },
                     ActiveTutorialMode.EnemyFirstAttackOnPlayer);
+                tutorialmode = ActiveTutorialMode.EnemyRollAsManyDice;
                 tutorialIndex = 4;
             }
         }
@@ -138,6 +142,46 @@ namespace PrilaTro
                     new[] { AllGameText.MenuTutorial_Items, AllGameText.MenuTutorial_Items2_SelectItemView, AllGameText.MenuTutorial_Items3_BasicInstructions, AllGameText.MenuTutorial_Items4_MoreInfoOn, AllGameText.MenuTutorial_Items5_Info1, AllGameText.MenuTutorial_Items6_Info2 },
                     ActiveTutorialMode.None, TutorialArrayConverter.GetTutorialToInt(TutorialType.MenuItemsTutorial));
             }
+            else if (TutorialArrayConverter.isAboutToStartTownRevealTutorial(this))
+            {
+                ShowTutorialBoxes(
+                    new[] { ActiveTutorialMode.Menu_TownRevealClickToTown, ActiveTutorialMode.Menu_TownReveal_IntroduceTown, ActiveTutorialMode.Menu_TownReveal_IntroduceTown2, ActiveTutorialMode.Menu_TownReveal_ExplainClickOnBuilding, ActiveTutorialMode.Menu_TownReveal_Repaired, ActiveTutorialMode.Menu_TownReveal_WaitToReturnToMapView, ActiveTutorialMode.Menu_TownReveal_WaitClickOnAreaName },
+                    new[] { TransitionalText.MenuTutorial_TownRevealClickToTown, TransitionalText.MenuTutorial_TownReveal_IntroduceTown, TransitionalText.MenuTutorial_TownReveal_IntroduceTown2, TransitionalText.MenuTutorial_TownReveal_ExplainClickOnBuilding, TransitionalText.MenuTutorial_TownReveal_Repaired, TransitionalText.MenuTutorial_TownReveal_WaitToReturnToMapView, TransitionalText.MenuTutorial_TownReveal_WaitClickOnAreaName },
+                    ActiveTutorialMode.None, TutorialArrayConverter.GetTutorialToInt(TutorialType.TownRevealInMenu));
+            }
+            else if (TutorialArrayConverter.IsAboutToStartEcoTutorialInMenu())
+            {
+                ShowTutorialBoxes(
+                    new[] { ActiveTutorialMode.Menu_TownRevealClickToTown, ActiveTutorialMode.Menu_RevealEcoHouse02_ScrollToHouse, ActiveTutorialMode.Menu_RevealEcoHouse03_BuildHouse },
+                    new[] { TransitionalText.MenuTutorial_TownRevealClickToTown, TransitionalText.MenuTutorial_RevealEcoHouse02_ScrollToHouse, TransitionalText.MenuTutorial_RevealEcoHouse03_BuildHouse },
+                    ActiveTutorialMode.None, TutorialArrayConverter.GetTutorialToInt(TutorialType.Menu_EcoFreedomePeopleBuildHouse));
+            }
+        }
+
+        /// <summary>
+        /// A box moves on when tapped once its text is all out; a town step that asks for something
+        /// to be done moves on once it is done: the town is opened, the building is raised (its
+        /// keeper's box tapped away), the map is back, an area is opened. The town arrow, held
+        /// while the town is shown, leads back to the map again once the building is up.
+        /// </summary>
+        bool TutorialStepIsDone(bool Tapped)
+        {
+            switch (tutorialmode)
+            {
+                case ActiveTutorialMode.Menu_TownRevealClickToTown:
+                    return WorldMap.ViewingOverWorldTown;
+                case ActiveTutorialMode.Menu_TownReveal_ExplainClickOnBuilding:
+                    return Player.BuildingConstructionLevel[BuildingRevealManager.GetPieceTypeToInt(MapPieceType.Structure_HomeVillage_MonsterSelect)] != 0;
+                case ActiveTutorialMode.Menu_TownReveal_WaitToReturnToMapView:
+                    WorldMap.horizontalmanager.BlockArrow = false;
+                    return !WorldMap.ViewingOverWorldTown;
+                case ActiveTutorialMode.Menu_TownReveal_WaitClickOnAreaName:
+                    return !WorldMap.ViewingMapNotQuests;
+                case ActiveTutorialMode.Menu_RevealEcoHouse03_BuildHouse:
+                    WorldMapHorizontalLocationManager.ForceUnBlockArrowForEcoHouseTutorial = true;
+                    return Player.BuildingConstructionLevel[BuildingRevealManager.GetPieceTypeToInt(MapPieceType.Structure_HomeVillage_EcoHouse)] != 0;
+            }
+            return Tapped && tutorialbox.paragraph.ParagraphIsComplete && TutorialTimer > 0.5f;
         }
 
         /// <summary>
@@ -182,8 +226,9 @@ namespace PrilaTro
 
         /// <summary>
         /// Runs the box shown, every frame: a tap shows the rest of its text, and a tap after that
-        /// (but not within half a second of the box opening) moves on to the next box, or ends
-        /// the run after the last one. The tutorial arrows follow what they point at.
+        /// (but not within half a second of the box opening), or for a town step what it asks being
+        /// done, moves on to the next box, or ends the run after the last one. The tutorial arrows
+        /// follow what they point at.
         /// </summary>
         public void UpdateTutorial()
         {
@@ -221,7 +266,7 @@ namespace PrilaTro
                 }
             }
 
-            if (Tapped && tutorialbox.paragraph.ParagraphIsComplete && TutorialTimer > 0.5f)
+            if (TutorialStepIsDone(Tapped))
             {
                 TutorialStep++;
                 if (TutorialStep < TutorialTexts.Length)

@@ -413,6 +413,15 @@ namespace PrilaTro
         internal const string JobCenterRandomDialogue01 = "Job Center Random Dialogue 01";
         internal const string JobCenterRandomDialogue02 = "Job Center Random Dialogue 02";
         internal const string LarryIntro1 = "Larry Intro 1";
+        internal const string MenuTutorial_RevealEcoHouse02_ScrollToHouse = "Menu Tutorial Reveal Eco House 02 Scroll To House";
+        internal const string MenuTutorial_RevealEcoHouse03_BuildHouse = "Menu Tutorial Reveal Eco House 03 Build House";
+        internal const string MenuTutorial_TownRevealClickToTown = "Menu Tutorial Town Reveal Click To Town";
+        internal const string MenuTutorial_TownReveal_ExplainClickOnBuilding = "Menu Tutorial Town Reveal Explain Click On Building";
+        internal const string MenuTutorial_TownReveal_IntroduceTown = "Menu Tutorial Town Reveal Introduce Town";
+        internal const string MenuTutorial_TownReveal_IntroduceTown2 = "Menu Tutorial Town Reveal Introduce Town 2";
+        internal const string MenuTutorial_TownReveal_Repaired = "Menu Tutorial Town Reveal Repaired";
+        internal const string MenuTutorial_TownReveal_WaitClickOnAreaName = "Menu Tutorial Town Reveal Wait Click On Area Name";
+        internal const string MenuTutorial_TownReveal_WaitToReturnToMapView = "Menu Tutorial Town Reveal Wait To Return To Map View";
         internal const string MigrationReward = "Migration Reward";
         internal const string MonsterBargain01_SaleVersion = "Monster Bargain 01 Sale Version";
         internal const string MonsterBargain02 = "Monster Bargain 02";

@@ -306,6 +306,55 @@ namespace Tests.Game
         }
 
         /// <summary>
+        /// In the first quest the monster's first attack waits while the box that says monsters roll as many dice as they
+        /// like shows, after the one that says they attack now; once it is tapped away the attack goes on.
+        /// </summary>
+        [Fact]
+        public void TheFirstQuestsMonsterHoldsItsFirstAttackWhileTheNoLimitBoxShows()
+        {
+            Hero hero = StartLevel();
+            var game = fixture.Game;
+            FieldInfo Field(string name) => typeof(Game1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+            string Box() => ((string[])Field("TutorialTexts").GetValue(game))?[(int)Field("TutorialStep").GetValue(game)];
+            Vector2 sky = new Vector2(512, 200);
+            Random rnd = Game1.Rnd;
+            try
+            {
+                // The first quest past its first lessons; the monster outlives the attack, and no die rolls a one.
+                Player.CompletedLevelsPerArea[0] = 0;
+                Field("tutorialIndex").SetValue(game, 2);
+                game.monsters[0].battledata.Health = 1000;
+                KeepHeroStanding(hero);
+                Game1.Rnd = new Sixes();
+                Assert.True(StepUntil(() =>
+                {
+                    if (Game1.gameroundstate == GameRoundState.PlayerDiceRolling) Tap(game.CurrentAttackValue > 0 ? AttackButton : DiceTray);
+                    return Game1.gameroundstate == GameRoundState.AIAttackingSetUp;
+                }), Game1.gameroundstate.ToString());
+
+                // The monster's attack waits under the first box, and under the no-limit box after it.
+                Step(60);
+                Assert.Equal((GameRoundState.AIAttackingSetUp, AllGameText.Tutorial_MonstersFirstAttack), (Game1.gameroundstate, Box()));
+                for (int i = 0; i < 10 && Box() == AllGameText.Tutorial_MonstersFirstAttack; i++) { Tap(sky); Step(20); }
+                Step(60);
+                Assert.Equal((GameRoundState.AIAttackingSetUp, AllGameText.Tutorial_MonstersRollDice), (Game1.gameroundstate, Box()));
+
+                // Tapped away, the attack goes on, and the player's turn comes with the lessons over.
+                int health = hero.battledata.Health;
+                for (int i = 0; i < 10 && Box() != null; i++) { Tap(sky); Step(20); }
+                Assert.True(StepUntil(() => Game1.gameroundstate == GameRoundState.PlayerDiceRolling), Game1.gameroundstate.ToString());
+                Assert.True(hero.battledata.Health < health);
+                Assert.Equal(ActiveTutorialMode.None, Game1.tutorialmode);
+            }
+            finally
+            {
+                Game1.Rnd = rnd;
+                Player.CompletedLevelsPerArea[0] = 5;
+                game.DeactivateTutorial();
+            }
+        }
+
+        /// <summary>
         /// Three dice of the player's tray on one face: the second makes a double, the third a triple, each counted
         /// toward its quest when the level is over.
         /// </summary>

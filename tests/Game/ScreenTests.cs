@@ -4,6 +4,8 @@ using System.Reflection;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Input.Touch;
 using PrilaTro;
+using PrilaTro.Overworld;
+using PrilaTro.Overworld.MapPieceTypes;
 using Xunit;
 
 namespace Tests.Game
@@ -275,6 +277,72 @@ namespace Tests.Game
                 game.DeactivateTutorial();
                 Player.TutorialsCompletedArray[smashing] = wasCompleted;
                 Player.UnlockedLevelsPerArea[1] = unlocked;
+            }
+        }
+
+        /// <summary>
+        /// Back from the first level won, the town reveal leads into the town, where the monster pen is tapped and
+        /// raised, then back to the map and into an area; after it the town and the hero shortcut are free again.
+        /// </summary>
+        [Fact]
+        public void TheTownRevealAfterTheFirstWinRaisesTheMonsterPenAndLiftsTheBlock()
+        {
+            OnMapPage();
+            var game = fixture.Game;
+            int reveal = TutorialArrayConverter.GetTutorialToInt(TutorialType.TownRevealInMenu);
+            int pen = BuildingRevealManager.GetPieceTypeToInt(MapPieceType.Structure_HomeVillage_MonsterSelect);
+            byte[] completed = (byte[])Player.CompletedLevelsPerArea.Clone();
+            byte[] unlocked = (byte[])Player.UnlockedLevelsPerArea.Clone();
+            (int played, int penLevel, bool wasCompleted) = (Player.LevelsPlayed, Player.BuildingConstructionLevel[pen], Player.TutorialsCompletedArray[reveal]);
+            Vector2 nowhere = new Vector2(512, 330);
+            float up = Game1.ScreenRatioUpwardsMultiplier.Y;
+            // The pen's body where the town shows it: its place in the town's grid at the town's zoom, dragged 100 up.
+            Vector2 penInTown = new Vector2(2 * 92 + 63, 2 * 90 * up - 100 + 64 * up);
+            try
+            {
+                // As the first win leaves it: back from the results in the area played.
+                game.DeactivateTutorial();
+                System.Array.Clear(Player.CompletedLevelsPerArea);
+                System.Array.Clear(Player.UnlockedLevelsPerArea);
+                (Player.CompletedLevelsPerArea[0], Player.UnlockedLevelsPerArea[0], Player.LevelsPlayed) = (1, 2, 1);
+                Player.BuildingConstructionLevel[pen] = 0;
+                Player.TutorialsCompletedArray[reveal] = false;
+                WorldMap.ActiveAreainWorldMap = WorldMapZone.NearbyVillage;
+                Game1.CameFromResultsScreen = true;
+                Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
+                Game1.NextMenuState = MenuState.Quests;
+                Wait(1f);
+                Assert.Equal(ActiveTutorialMode.Menu_TownRevealClickToTown, Game1.tutorialmode);
+                Assert.True(TutorialArrayConverter.ShouldTheMapButtonOrHeroSHortCutButtonBeBlocked(game));
+
+                // To the map and on into the town; two boxes, then the pen and its keeper's box.
+                Assert.True(TapUntil(WorldMap.BackToMapButton.TargetLocation, () => WorldMap.ViewingMapNotQuests, 20));
+                Wait(1f);
+                Assert.True(TapUntil(new Vector2(65, 520), () => WorldMap.ViewingOverWorldTown, 20));
+                Wait(1.5f);
+                Assert.True(TapUntil(nowhere, () => Game1.tutorialmode == ActiveTutorialMode.Menu_TownReveal_ExplainClickOnBuilding, 40));
+                Assert.True(TapUntil(penInTown, () => OverworldManager.overworldhintmanager.OverWorldHintManagerIsActive, 20));
+                Assert.True(TapUntil(nowhere, () => Game1.tutorialmode == ActiveTutorialMode.Menu_TownReveal_Repaired, 40));
+                Assert.Equal(1, Player.BuildingConstructionLevel[pen]);
+
+                // Back to the map by the town's arrow, and into the area by its name.
+                Assert.True(TapUntil(nowhere, () => Game1.tutorialmode == ActiveTutorialMode.Menu_TownReveal_WaitToReturnToMapView, 40));
+                Assert.True(TapUntil(new Vector2(959, 690), () => !WorldMap.ViewingOverWorldTown, 20));
+                Wait(1.5f);
+                Assert.Equal(ActiveTutorialMode.Menu_TownReveal_WaitClickOnAreaName, Game1.tutorialmode);
+                MapIconButton village = game.worldmap.MapIcons.Single(i => i.worldmapzone == WorldMapZone.NearbyVillage);
+                Assert.True(TapUntil(village.vLocation, () => Game1.tutorialmode == ActiveTutorialMode.None, 20));
+                Assert.True(Player.TutorialsCompletedArray[reveal]);
+                Assert.False(TutorialArrayConverter.ShouldTheMapButtonOrHeroSHortCutButtonBeBlocked(game));
+            }
+            finally
+            {
+                game.DeactivateTutorial();
+                completed.CopyTo(Player.CompletedLevelsPerArea, 0);
+                unlocked.CopyTo(Player.UnlockedLevelsPerArea, 0);
+                (Player.LevelsPlayed, Player.BuildingConstructionLevel[pen], Player.TutorialsCompletedArray[reveal]) = (played, penLevel, wasCompleted);
+                Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
+                Wait(0.2f);
             }
         }
     }
