@@ -460,6 +460,11 @@ namespace PrilaTro
             ActiveLevel = ActiveLevelAreaModifier + SubMenuFirstLevel + ButtonIndex + 1;
 
             PlaySpecificSoundEffect(SoundEffectType.MenuBtn_Confirm);
+            // A town tutorial's first box waits for the town: a level started from it ends it.
+            if (tutorialmode == ActiveTutorialMode.Menu_TownRevealClickToTown)
+            {
+                DeactivateTutorial();
+            }
             TransitionButtonsBakToOrigin(submenubuttons);
             menustatusbar.LerpStatusBarOffScreen(true);
             nextgamestate = GameState.ShopSetUp;

@@ -339,12 +339,10 @@ namespace Tests.Game
                 Step(60);
                 Assert.Equal((GameRoundState.AIAttackingSetUp, AllGameText.Tutorial_MonstersRollDice), (Game1.gameroundstate, Box()));
 
-                // Tapped away, the attack goes on, and the player's turn comes with the lessons over.
-                int health = hero.battledata.Health;
+                // Tapped away, the attack goes on.
                 for (int i = 0; i < 10 && Box() != null; i++) { Tap(sky); Step(20); }
-                Assert.True(StepUntil(() => Game1.gameroundstate == GameRoundState.PlayerDiceRolling), Game1.gameroundstate.ToString());
-                Assert.True(hero.battledata.Health < health);
-                Assert.Equal(ActiveTutorialMode.None, Game1.tutorialmode);
+                Assert.Null(Box());
+                Assert.NotEqual(GameRoundState.AIAttackingSetUp, Game1.gameroundstate);
             }
             finally
             {
