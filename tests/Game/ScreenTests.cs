@@ -335,27 +335,27 @@ namespace Tests.Game
                 Game1.CameFromResultsScreen = true;
                 Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
                 Game1.NextMenuState = MenuState.Quests;
-                Wait(1f);
+                fixture.Wait(1f);
                 Assert.Equal(ActiveTutorialMode.Menu_TownRevealClickToTown, Game1.tutorialmode);
                 Assert.True(TutorialArrayConverter.ShouldTheMapButtonOrHeroSHortCutButtonBeBlocked(game));
 
                 // To the map and on into the town; two boxes, then the pen and its keeper's box.
-                Assert.True(TapUntil(WorldMap.BackToMapButton.TargetLocation, () => WorldMap.ViewingMapNotQuests, 20));
-                Wait(1f);
-                Assert.True(TapUntil(new Vector2(65, 520), () => WorldMap.ViewingOverWorldTown, 20));
-                Wait(1.5f);
-                Assert.True(TapUntil(nowhere, () => Game1.tutorialmode == ActiveTutorialMode.Menu_TownReveal_ExplainClickOnBuilding, 40));
-                Assert.True(TapUntil(penInTown, () => OverworldManager.overworldhintmanager.OverWorldHintManagerIsActive, 20));
-                Assert.True(TapUntil(nowhere, () => Game1.tutorialmode == ActiveTutorialMode.Menu_TownReveal_Repaired, 40));
+                Assert.True(fixture.TapUntil(WorldMap.BackToMapButton.TargetLocation, () => WorldMap.ViewingMapNotQuests, 20));
+                fixture.Wait(1f);
+                Assert.True(fixture.TapUntil(new Vector2(65, 520), () => WorldMap.ViewingOverWorldTown, 20));
+                fixture.Wait(1.5f);
+                Assert.True(fixture.TapUntil(nowhere, () => Game1.tutorialmode == ActiveTutorialMode.Menu_TownReveal_ExplainClickOnBuilding, 40));
+                Assert.True(fixture.TapUntil(penInTown, () => OverworldManager.overworldhintmanager.OverWorldHintManagerIsActive, 20));
+                Assert.True(fixture.TapUntil(nowhere, () => Game1.tutorialmode == ActiveTutorialMode.Menu_TownReveal_Repaired, 40));
                 Assert.Equal(1, Player.BuildingConstructionLevel[pen]);
 
                 // Back to the map by the town's arrow, and into the area by its name.
-                Assert.True(TapUntil(nowhere, () => Game1.tutorialmode == ActiveTutorialMode.Menu_TownReveal_WaitToReturnToMapView, 40));
-                Assert.True(TapUntil(new Vector2(959, 690), () => !WorldMap.ViewingOverWorldTown, 20));
-                Wait(1.5f);
+                Assert.True(fixture.TapUntil(nowhere, () => Game1.tutorialmode == ActiveTutorialMode.Menu_TownReveal_WaitToReturnToMapView, 40));
+                Assert.True(fixture.TapUntil(new Vector2(959, 690), () => !WorldMap.ViewingOverWorldTown, 20));
+                fixture.Wait(1.5f);
                 Assert.Equal(ActiveTutorialMode.Menu_TownReveal_WaitClickOnAreaName, Game1.tutorialmode);
                 MapIconButton village = game.worldmap.MapIcons.Single(i => i.worldmapzone == WorldMapZone.NearbyVillage);
-                Assert.True(TapUntil(village.vLocation, () => Game1.tutorialmode == ActiveTutorialMode.None, 20));
+                Assert.True(fixture.TapUntil(village.vLocation, () => Game1.tutorialmode == ActiveTutorialMode.None, 20));
                 Assert.True(Player.TutorialsCompletedArray[reveal]);
                 Assert.False(TutorialArrayConverter.ShouldTheMapButtonOrHeroSHortCutButtonBeBlocked(game));
             }
@@ -366,7 +366,7 @@ namespace Tests.Game
                 unlocked.CopyTo(Player.UnlockedLevelsPerArea, 0);
                 (Player.LevelsPlayed, Player.BuildingConstructionLevel[pen], Player.TutorialsCompletedArray[reveal]) = (played, penLevel, wasCompleted);
                 Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
-                Wait(0.2f);
+                fixture.Wait(0.2f);
             }
         }
     }
