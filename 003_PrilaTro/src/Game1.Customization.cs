@@ -274,6 +274,7 @@ namespace PrilaTro
                 HeroSelectedForCustomizationRatherThanMonster = true;
                 CharacterSelect.SelectedPetMonsterControllerID = -1;
                 CharacterSelect.customizationController.LerpToFocus(false);
+                SetMenuHero_ScaleAndOffset(false, true, UpgradeBtnResult.none, false, SelectedLocalPlayerID, false);
                 CharacterSelect.characterlevelbar.SetCharacter(hero);
                 SetCustomizationHUD(true, false, false);
             }

@@ -121,6 +121,10 @@ namespace PrilaTro
                     monster.MonsterSelected = false;
                 }
             }
+            if (Confirmed)
+            {
+                Game1Instance.SwitchToBondedMonsterView(false);
+            }
         }
 
         public void UpdateUpgradeOverlay(float DeltaTime, Dice[] CustomDiceListForSelectedCharacter, Player localplayer, Vector2[] MultiTouchTapArray, Vector2 ScrollerOffsetForTransitions, Dice[] Gamedice, Random Rnd, SpriteFont GameFont, PurchaseScreen purchasescreen, Game1 Game1Instance, bool HeroSelectedForCustomizationRatherThanMonster, bool BlockDiceSwapTaps, FramedButton[] PerksButtons)

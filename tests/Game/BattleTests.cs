@@ -328,6 +328,9 @@ namespace Tests.Game
                 fixture.Wait(0.5f);
                 Assert.True(fixture.TapUntil(new Vector2(120, 376), () => !UpgradeOverlay.MonsterSelectionViewActive, 20));   // Confirm
                 Assert.Equal(1, hero.PetMonstersAssignToParty_IndexFromPetMonsters[0]);
+                // The customization page shows the picked monster in the hero's place, with its dice.
+                Assert.True(!Game1.HeroSelectedForCustomizationRatherThanMonster && CharacterSelect.customizationController.IsMonster && CharacterSelect.customizationController.MonsterIDFromHeroList == 1);
+                Assert.Equal(1, game.ActiveMenuDice_Player_Monster_MonsterSelect);
 
                 // In battle, after the hero's attack (the monster left standing), the picked monster's turn comes.
                 StartLevel();
