@@ -5,6 +5,7 @@ using System.Linq;
 using System.Threading;
 using Amazon.DynamoDBv2;
 using Amazon.Runtime;
+using Microsoft.Xna.Framework;
 using PrilaTro;
 using PrilaTro.Database;
 using PrilaTro.PVP_Criticals;
@@ -193,6 +194,81 @@ namespace Tests.Game
             int uncut = 10, shards = 400;
             PVP_UpgradeTree_EventChecker.CheckDrop(null, null, ref uncut, ref shards);
             Assert.Equal(bought > 0 && trophyDice > 0 ? 408 : 400, shards);
+        }
+    }
+
+    /// <summary>PVP through the running Game1, against the local servers.</summary>
+    [Collection("Game")]
+    public class PvpGameTests
+    {
+        readonly GameFixture fixture;
+        public PvpGameTests(GameFixture fixture) => this.fixture = fixture;
+
+        static readonly Vector2 Centre = Game1.ReferenceScreenRes * 0.5f;
+
+        [Fact]
+        public void AWonBattleShowsItsTrophyScreenOnceThenTheResultsAndTheWheel()
+        {
+            Game1 game = fixture.Game;
+            var client = new AmazonDynamoDBClient(new BasicAWSCredentials("local", "local"),
+                new AmazonDynamoDBConfig { ServiceURL = "http://" + (Environment.GetEnvironmentVariable("DYNAMODB_ENDPOINT") ?? "127.0.0.1:4567") });
+            PlayerDataClient.SetClient(client);
+            HeroPartyClient.SetClient(client);
+            Hero hero = game.localplayer.heroes[game.SelectedLocalPlayerID];
+            // Bob, another player, has a party of the hero's level on the server (the opponent found may be another such).
+            string bob = Guid.NewGuid().ToString("N");
+            SignInController.mInstance.SetPlayerID(bob);
+            var bobs = new Player();
+            bobs.heroes[0].battledata.CurrentXPLevel = hero.battledata.CurrentXPLevel;
+            PVP_GameManager.UploadLocalParty(bobs, 0);
+            int code = -1;
+            Assert.True(SpinWait.SpinUntil(() => HeroPartyClient.GetRandomValueAttributeFromHeroPartyTable(hero.battledata.CurrentXPLevel, bob, ref code) != "", 30000));
+            SignInController.mInstance.SetPlayerID(Guid.NewGuid().ToString("N"));
+            try
+            {
+                // The hunting grounds: past their intro, a random opponent, to battle.
+                Game1.overlaymode = OverlayMode.None;
+                HuntingGroundsManager.huntingGroundMode = HuntingGroundsMode.ModeSelectSetUp;
+                Game1.gamestate = Game1.nextgamestate = GameState.HuntingGroundsSetUp;
+                game.screenfade.InstantFade(false);
+                fixture.Wait(1);
+                Assert.True(fixture.TapUntil(new Vector2(512, 700), () => Game1.overlaymode == OverlayMode.None));
+                PVP_GameManager.RecievingHeroFromServer = PVP_GameManager.NewHeroHasBeenSet = false;
+                Assert.True(fixture.TapUntil(new Vector2(512, 260), () => PVP_GameManager.RecievingHeroFromServer || PVP_GameManager.NewHeroHasBeenSet));
+                Assert.True(fixture.TapUntil(new Vector2(512, 560), () => Game1.gamestate == GameState.Game, 300));
+                string opponent = PVP_GameManager.OpponentID;
+                var records = new List<MemoryStream>();
+                string version = "";
+                Assert.Equal(0, PlayerDataClient.GetBattleEntryFromTable(opponent, ref records, ref version));
+                int recordsBefore = records.Count;
+
+                // The opponent's party is given 1 health, the hero more than they can take: roll, then attack.
+                for (int i = 0; i < 400 && Game1.gameroundstate != GameRoundState.PVP_EarnedTrophies; i++)
+                {
+                    hero.battledata.Health = Math.Max(hero.battledata.Health, 10000);
+                    foreach (SmartObject monster in game.monsters)
+                        monster.battledata.Health = Math.Min(monster.battledata.Health, 1);
+                    fixture.Tap(game.CurrentAttackValue > 0 ? new Vector2(924, 668) : new Vector2(400, 690));
+                    fixture.Wait(0.1f);
+                }
+                Assert.Equal(GameRoundState.PVP_EarnedTrophies, Game1.gameroundstate);
+                Assert.False(Game1.LevelFailed);
+
+                // The screen stays, the trophy dice won handed over once, until a tap.
+                int trophyDice = Player.TrophyDiceCount;
+                fixture.Wait(1.5f);
+                Assert.Equal((GameRoundState.PVP_EarnedTrophies, trophyDice), (Game1.gameroundstate, Player.TrophyDiceCount));
+                Assert.True(fixture.TapUntil(Centre, () => Game1.gamestate == GameState.Results, 300));
+                Assert.True(fixture.TapUntil(Centre, () => Game1.gamestate == GameState.WheelOfFortune, 300));
+
+                // The opponent's battle record written once.
+                Assert.True(SpinWait.SpinUntil(() => { records = new List<MemoryStream>(); return PlayerDataClient.GetBattleEntryFromTable(opponent, ref records, ref version) == 0 && records.Count > recordsBefore; }, 30000));
+                Assert.Equal(recordsBefore + 1, records.Count);
+            }
+            finally
+            {
+                Game1.PVP_Active = false;
+            }
         }
     }
 }

@@ -29,6 +29,8 @@ namespace PrilaTro.PVP_Criticals
         public void SetUpResultsView(TreasureChest trophychest, Hero hero, Player localplayer, int SelectedLocalPlayerID)
         {
             ScreenACtive = true;
+            // Marked shown as it opens: the round's end check opens this screen while ShownEnding is false.
+            ShownEnding = true;
             // A death reaches this screen before the game over marks the level failed.
             if (statetorevertto == GameRoundState.PlayerDeadFromHPSetUp || statetorevertto == GameRoundState.PlayerDeadFromPoisonSetUp)
             {
@@ -99,7 +101,6 @@ namespace PrilaTro.PVP_Criticals
             }
             if (Timer > TapAfter && MultiTouchTapArray[0].X >= 0)
             {
-                ShownEnding = true;
                 ScreenACtive = false;
                 Game1.gameroundstate = statetorevertto;
             }
