@@ -270,5 +270,35 @@ namespace Tests.Game
                 Game1.PVP_Active = false;
             }
         }
+
+        /// <summary>The internet check, made as the map zooms into the Arena, resolves the host of the setting
+        /// INTERNET_CHECK_HOST (here this machine); back on the map, its weekly monster button is there.</summary>
+        [Fact]
+        public void TheWeeklyMonsterButtonShowsWhenTheInternetChecksHostResolves()
+        {
+            string setting = Environment.GetEnvironmentVariable("INTERNET_CHECK_HOST");
+            Environment.SetEnvironmentVariable("INTERNET_CHECK_HOST", "localhost");
+            try
+            {
+                Game1.gamestate = Game1.nextgamestate = GameState.SplashSetUp;
+                Assert.True(fixture.TapUntil(Centre, () => Game1.gamestate == GameState.Menu, 400));
+                Player.CompletedLevelsPerArea[1] = Math.Max(Player.CompletedLevelsPerArea[1], (byte)1);
+                fixture.Game.DeactivateTutorial();
+                PlatformState.InternetIsAvailable = false;
+                Assert.True(fixture.TapUntil(new Vector2(240, 195), () => PlatformState.InternetIsAvailable));
+
+                Game1.overlaymode = OverlayMode.None;
+                Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
+                Assert.True(fixture.RunUntil(() => Game1.gamestate == GameState.Menu && !fixture.Game.screenfade.FadeActive, 400));
+                fixture.Wait(3.5f);
+                Assert.True(fixture.TapUntil(new Vector2(120, 620), () => Game1.overlaymode == OverlayMode.WeeklyMonster, 20));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("INTERNET_CHECK_HOST", setting);
+                Game1.overlaymode = OverlayMode.None;
+                Game1.PVP_Active = false;
+            }
+        }
     }
 }

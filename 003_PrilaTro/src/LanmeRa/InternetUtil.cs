@@ -21,7 +21,8 @@ namespace LanmeRa
 				try
 				{
 					//Test DNS.. if can return ok
-					Dns.GetHostEntry("www.google.com");
+					// The setting INTERNET_CHECK_HOST names the host resolved in place of www.google.com.
+					Dns.GetHostEntry(Environment.GetEnvironmentVariable("INTERNET_CHECK_HOST") ?? "www.google.com");
 					PlatformState.InternetIsAvailable = true;
 					Console.WriteLine("Internet connection available!");
 				}
