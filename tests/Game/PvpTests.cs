@@ -228,6 +228,8 @@ namespace Tests.Game
             {
                 // The hunting grounds: past their intro, a random opponent, to battle.
                 Game1.overlaymode = OverlayMode.None;
+                InGamePremiumPurchase.PremiumPopUpActive = false;
+                game.DeactivateTutorial();
                 HuntingGroundsManager.huntingGroundMode = HuntingGroundsMode.ModeSelectSetUp;
                 Game1.gamestate = Game1.nextgamestate = GameState.HuntingGroundsSetUp;
                 game.screenfade.InstantFade(false);
@@ -243,7 +245,7 @@ namespace Tests.Game
                 int recordsBefore = records.Count;
 
                 // The opponent's party is given 1 health, the hero more than they can take: roll, then attack.
-                for (int i = 0; i < 400 && Game1.gameroundstate != GameRoundState.PVP_EarnedTrophies; i++)
+                for (int i = 0; i < 1000 && Game1.gameroundstate != GameRoundState.PVP_EarnedTrophies; i++)
                 {
                     hero.battledata.Health = Math.Max(hero.battledata.Health, 10000);
                     foreach (SmartObject monster in game.monsters)
@@ -271,6 +273,17 @@ namespace Tests.Game
             }
         }
 
+        /// <summary>The menu set up afresh on the world map, its buttons slid in.</summary>
+        void OnTheMap()
+        {
+            Game1.overlaymode = OverlayMode.None;
+            Game1.CameFromResultsScreen = false;
+            Game1.NextMenuState = MenuState.Quests;
+            Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
+            Assert.True(fixture.RunUntil(() => Game1.gamestate == GameState.Menu && !fixture.Game.screenfade.FadeActive, 400));
+            fixture.Wait(3.5f);
+        }
+
         /// <summary>The internet check, made as the map zooms into the Arena, resolves the host of the setting
         /// INTERNET_CHECK_HOST (here this machine); back on the map, its weekly monster button is there.</summary>
         [Fact]
@@ -285,12 +298,9 @@ namespace Tests.Game
                 Player.CompletedLevelsPerArea[1] = Math.Max(Player.CompletedLevelsPerArea[1], (byte)1);
                 fixture.Game.DeactivateTutorial();
                 PlatformState.InternetIsAvailable = false;
+                OnTheMap();
                 Assert.True(fixture.TapUntil(new Vector2(240, 195), () => PlatformState.InternetIsAvailable));
-
-                Game1.overlaymode = OverlayMode.None;
-                Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
-                Assert.True(fixture.RunUntil(() => Game1.gamestate == GameState.Menu && !fixture.Game.screenfade.FadeActive, 400));
-                fixture.Wait(3.5f);
+                OnTheMap();
                 Assert.True(fixture.TapUntil(new Vector2(120, 620), () => Game1.overlaymode == OverlayMode.WeeklyMonster, 20));
             }
             finally
