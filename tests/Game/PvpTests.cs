@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using Microsoft.Xna.Framework;
 using PrilaTro;
 using PrilaTro.Database;
 using PrilaTro.PVP_Criticals;
@@ -184,6 +185,118 @@ namespace Tests.Game
             int uncut = 10, shards = 400;
             PVP_UpgradeTree_EventChecker.CheckDrop(null, null, ref uncut, ref shards);
             Assert.Equal(bought > 0 && trophyDice > 0 ? 408 : 400, shards);
+        }
+    }
+
+    /// <summary>PVP through the running Game1, against the local servers.</summary>
+    [Collection("Game")]
+    public class PvpGameTests
+    {
+        readonly GameFixture fixture;
+        public PvpGameTests(GameFixture fixture) => this.fixture = fixture;
+
+        static readonly Vector2 Centre = Game1.ReferenceScreenRes * 0.5f;
+
+        [Fact]
+        public void AWonBattleShowsItsTrophyScreenOnceThenTheResultsAndTheWheel()
+        {
+            Game1 game = fixture.Game;
+            PersistenceTests.UseTables(PersistenceTests.DynamoDB);
+            Hero hero = game.localplayer.heroes[game.SelectedLocalPlayerID];
+            // Bob, another player, has a party of the hero's level on the server (the opponent found may be another such).
+            string bob = Guid.NewGuid().ToString("N");
+            SignInController.mInstance.SetPlayerID(bob);
+            var bobs = new Player();
+            bobs.heroes[0].battledata.CurrentXPLevel = hero.battledata.CurrentXPLevel;
+            PVP_GameManager.UploadLocalParty(bobs, 0);
+            int code = -1;
+            Assert.True(SpinWait.SpinUntil(() => HeroPartyClient.GetRandomValueAttributeFromHeroPartyTable(hero.battledata.CurrentXPLevel, bob, ref code) != "", 30000));
+            SignInController.mInstance.SetPlayerID(Guid.NewGuid().ToString("N"));
+            try
+            {
+                // The hunting grounds: past their intro, a random opponent, to battle.
+                Game1.overlaymode = OverlayMode.None;
+                InGamePremiumPurchase.PremiumPopUpActive = false;
+                game.DeactivateTutorial();
+                HuntingGroundsManager.huntingGroundMode = HuntingGroundsMode.ModeSelectSetUp;
+                Game1.gamestate = Game1.nextgamestate = GameState.HuntingGroundsSetUp;
+                game.screenfade.InstantFade(false);
+                fixture.Wait(1);
+                Assert.True(fixture.TapUntil(new Vector2(512, 700), () => Game1.overlaymode == OverlayMode.None));
+                PVP_GameManager.RecievingHeroFromServer = PVP_GameManager.NewHeroHasBeenSet = false;
+                Assert.True(fixture.TapUntil(new Vector2(512, 260), () => PVP_GameManager.RecievingHeroFromServer || PVP_GameManager.NewHeroHasBeenSet));
+                Assert.True(fixture.TapUntil(new Vector2(512, 560), () => Game1.gamestate == GameState.Game, 300));
+                string opponent = PVP_GameManager.OpponentID;
+                var records = new List<MemoryStream>();
+                string version = "";
+                Assert.Equal(0, PlayerDataClient.GetBattleEntryFromTable(opponent, ref records, ref version));
+                int recordsBefore = records.Count;
+
+                // The opponent's party is given 1 health, the hero more than they can take: roll, then attack.
+                for (int i = 0; i < 1000 && Game1.gameroundstate != GameRoundState.PVP_EarnedTrophies; i++)
+                {
+                    hero.battledata.Health = Math.Max(hero.battledata.Health, 10000);
+                    foreach (SmartObject monster in game.monsters)
+                        monster.battledata.Health = Math.Min(monster.battledata.Health, 1);
+                    fixture.Tap(game.CurrentAttackValue > 0 ? new Vector2(924, 668) : new Vector2(400, 690));
+                    fixture.Wait(0.1f);
+                }
+                Assert.Equal(GameRoundState.PVP_EarnedTrophies, Game1.gameroundstate);
+                Assert.False(Game1.LevelFailed);
+
+                // The screen stays, the trophy dice won handed over once, until a tap.
+                int trophyDice = Player.TrophyDiceCount;
+                fixture.Wait(1.5f);
+                Assert.Equal((GameRoundState.PVP_EarnedTrophies, trophyDice), (Game1.gameroundstate, Player.TrophyDiceCount));
+                Assert.True(fixture.TapUntil(Centre, () => Game1.gamestate == GameState.Results, 300));
+                Assert.True(fixture.TapUntil(Centre, () => Game1.gamestate == GameState.WheelOfFortune, 300));
+
+                // The opponent's battle record written once.
+                Assert.True(SpinWait.SpinUntil(() => { records = new List<MemoryStream>(); return PlayerDataClient.GetBattleEntryFromTable(opponent, ref records, ref version) == 0 && records.Count > recordsBefore; }, 30000));
+                Assert.Equal(recordsBefore + 1, records.Count);
+            }
+            finally
+            {
+                Game1.PVP_Active = false;
+            }
+        }
+
+        /// <summary>The menu set up afresh on the world map, its buttons slid in.</summary>
+        void OnTheMap()
+        {
+            Game1.overlaymode = OverlayMode.None;
+            Game1.CameFromResultsScreen = false;
+            Game1.NextMenuState = MenuState.Quests;
+            Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
+            Assert.True(fixture.RunUntil(() => Game1.gamestate == GameState.Menu && !fixture.Game.screenfade.FadeActive, 400));
+            fixture.Wait(3.5f);
+        }
+
+        /// <summary>The internet check, made as the map zooms into the Arena, resolves the host of the setting
+        /// INTERNET_CHECK_HOST (here this machine); back on the map, its weekly monster button is there.</summary>
+        [Fact]
+        public void TheWeeklyMonsterButtonShowsWhenTheInternetChecksHostResolves()
+        {
+            string setting = Environment.GetEnvironmentVariable("INTERNET_CHECK_HOST");
+            Environment.SetEnvironmentVariable("INTERNET_CHECK_HOST", "localhost");
+            try
+            {
+                Game1.gamestate = Game1.nextgamestate = GameState.SplashSetUp;
+                Assert.True(fixture.TapUntil(Centre, () => Game1.gamestate == GameState.Menu, 400));
+                Player.CompletedLevelsPerArea[1] = Math.Max(Player.CompletedLevelsPerArea[1], (byte)1);
+                fixture.Game.DeactivateTutorial();
+                PlatformState.InternetIsAvailable = false;
+                OnTheMap();
+                Assert.True(fixture.TapUntil(new Vector2(240, 195), () => PlatformState.InternetIsAvailable));
+                OnTheMap();
+                Assert.True(fixture.TapUntil(new Vector2(120, 620), () => Game1.overlaymode == OverlayMode.WeeklyMonster, 20));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("INTERNET_CHECK_HOST", setting);
+                Game1.overlaymode = OverlayMode.None;
+                Game1.PVP_Active = false;
+            }
         }
     }
 }
