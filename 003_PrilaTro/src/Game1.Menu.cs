@@ -1001,6 +1001,8 @@ namespace PrilaTro
                     // While it is open the town below takes no taps.
                     bool EmptyAllInputs = true;
                     shopinteriormanager.UpdateShopInteriorManager(DeltaTime, MultiTouchTapArray, localplayer, GameFont, SelectedLocalPlayerID, this, ref EmptyAllInputs);
+                    // Once it has gone, the town's arrow back to the map is free again.
+                    WorldMapHorizontalLocationManager.IneteriorExitid_HoldBlockArrowUntilOverLay |= OverlayExiting;
                     if (EmptyAllInputs)
                     {
                         EmptyInput_EachFrame();

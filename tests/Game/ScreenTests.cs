@@ -218,6 +218,33 @@ namespace Tests.Game
         }
 
         [Fact]
+        public void AfterABuildingsInsideIsLeftTheTownsArrowGoesBackToTheMap()
+        {
+            OnMapPage();
+            var game = fixture.Game;
+            try
+            {
+                WorldMap.ForceToTownMap = true;
+                fixture.Wait(0.5f);
+                PrilaTro.Overworld.MapPieceTypes.Building.BuildingManager.ActivateBuilingShortcutByPieceType(
+                    MapPieceType.Structure_HomeVillage_PhoenixUpgradeShop, game.localplayer, game.GameFont, game.SelectedLocalPlayerID);
+                fixture.Wait(2f);
+                // The inside's Back button, at the bottom left.
+                Assert.True(fixture.TapUntil(new Vector2(104, 710), () => Game1.overlaymode == OverlayMode.None, 20));
+                fixture.Wait(1f);
+
+                // The town's arrow, at the bottom right.
+                Assert.True(fixture.TapUntil(new Vector2(959, 690), () => !WorldMap.ViewingOverWorldTown, 20));
+            }
+            finally
+            {
+                Game1.overlaymode = OverlayMode.None;
+                Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
+                fixture.Wait(0.2f);
+            }
+        }
+
+        [Fact]
         public void TheWorldMapOpensTheAreasThePlayerHasReachedAndListsTheirLevels()
         {
             OnMapPage();
