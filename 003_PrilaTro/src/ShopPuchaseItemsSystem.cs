@@ -92,6 +92,9 @@ namespace PrilaTro
                 SimpleDescriptionActivated = PressedQuestionmark;
                 return false;
             }
+            // The purchase information left slides away, buying nothing.
+            if (purchaseinformation.LerpingOffScreen)
+                purchaseinformation.UpdatePurchaseInformation(DeltaTime, MultiTouchTapArray, false, localplayer, false, GameFont, out _);
 
             for (int i = 0; i < icons.Length; i++)
             {

@@ -250,5 +250,28 @@ namespace Tests.Game
             Assert.Equal((true, CosplayCharacter.Tyrant), (CosplayInfo.SHowingTyrantIncentivisor, CosplayInfo.cosplaycharacterchoice));
             Game1.overlaymode = OverlayMode.None;
         }
+
+        /// <summary>In the shop before a level, the information of an item bought slides away off the shelves.</summary>
+        [Fact]
+        public void TheTrainShopsPurchaseInformationSlidesAwayAfterABuy()
+        {
+            OnTheMenu();
+            HostTheGameInAnActivity();
+            object Field(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+            PrilaTro.Player.CompletedLevelsPerArea[0] = System.Math.Max(PrilaTro.Player.CompletedLevelsPerArea[0], (byte)1);
+            Player.Coins = 10000;
+            Game1.gamestate = Game1.nextgamestate = GameState.ShopSetUp;
+            Assert.True(fixture.RunUntil(() => Game1.gamestate == GameState.Shop, 100));
+            fixture.Wait(2f);
+            object shop = Field(Field(fixture.Game, "shopcontroller"), "shopsystem");
+            Assert.True(fixture.TapUntil(new Vector2(150, 520), () => (bool)Field(shop, "ViewingPurchaseInformation"), 30));   // the first item for the mission
+            fixture.Wait(1.5f);
+            Assert.True(fixture.TapUntil(new Vector2(599, 680), () => Player.Coins < 10000, 30));   // buy
+            fixture.Wait(3f);
+
+            object info = Field(shop, "purchaseinformation");
+            Assert.Equal(Game1.ReferenceScreenRes.X, ((LerpHandler_Float)Field(info, "OffScreenLerper")).Value);
+            Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
+        }
     }
 }
