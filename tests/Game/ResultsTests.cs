@@ -10,10 +10,15 @@ namespace Tests.Game
 {
     /// <summary>The end of a battle through Game1's own members: results, XP, Risky Tower bosses and risky dice.</summary>
     [Collection("Game")]
-    public class ResultsGameTests
+    public class ResultsGameTests : System.IDisposable
     {
         readonly GameFixture fixture;
-        public ResultsGameTests(GameFixture fixture) => this.fixture = fixture;
+        readonly Player player;
+        readonly int heroID;
+        public ResultsGameTests(GameFixture fixture) => (this.fixture, player, heroID) = (fixture, fixture.Game.localplayer, fixture.Game.SelectedLocalPlayerID);
+
+        /// <summary>The game's own player back: the tests' player has the null monster (no health) in its party, who would lie dying in the battles of the tests after.</summary>
+        public void Dispose() => (fixture.Game.localplayer, fixture.Game.SelectedLocalPlayerID) = (player, heroID);
 
 
         Hero StartBattle(int HeroXP, int PetXP, int PetHealth)
