@@ -190,6 +190,14 @@ namespace Tests.Game
             Assert.True(fixture.RunUntil(() => WorldMap.ViewingMapNotQuests, 200));
         }
 
+        /// <summary>A building of the town opened, as a tap on it does.</summary>
+        void OpenFromTheTown(MapPieceType building)
+        {
+            WorldMap.ForceToTownMap = true;
+            fixture.Wait(0.5f);
+            PrilaTro.Overworld.MapPieceTypes.Building.BuildingManager.ActivateBuilingShortcutByPieceType(building, fixture.Game.localplayer, fixture.Game.GameFont, fixture.Game.SelectedLocalPlayerID);
+        }
+
         [Fact]
         public void AKeepersShopLeftByTheMapButtonGoesBackToTheTownWithNoStatusBarOverIt()
         {
@@ -197,10 +205,7 @@ namespace Tests.Game
             var game = fixture.Game;
             try
             {
-                WorldMap.ForceToTownMap = true;
-                fixture.Wait(0.5f);
-                PrilaTro.Overworld.MapPieceTypes.Building.BuildingManager.ActivateBuilingShortcutByPieceType(
-                    PrilaTro.Overworld.MapPieceTypes.MapPieceType.Structure_HomeVillage_inn, game.localplayer, null, game.SelectedLocalPlayerID);
+                OpenFromTheTown(MapPieceType.Structure_HomeVillage_inn);
                 Assert.True(fixture.RunUntil(() => game.menustate == MenuState.Heroes, 200));
                 fixture.Wait(1f);
 
@@ -224,10 +229,7 @@ namespace Tests.Game
             var game = fixture.Game;
             try
             {
-                WorldMap.ForceToTownMap = true;
-                fixture.Wait(0.5f);
-                PrilaTro.Overworld.MapPieceTypes.Building.BuildingManager.ActivateBuilingShortcutByPieceType(
-                    MapPieceType.Structure_HomeVillage_PhoenixUpgradeShop, game.localplayer, game.GameFont, game.SelectedLocalPlayerID);
+                OpenFromTheTown(MapPieceType.Structure_HomeVillage_PhoenixUpgradeShop);
                 fixture.Wait(2f);
                 // The inside's Back button, at the bottom left.
                 Assert.True(fixture.TapUntil(new Vector2(104, 710), () => Game1.overlaymode == OverlayMode.None, 20));
