@@ -203,6 +203,9 @@ namespace Tests.Game
             Game1 game = fixture.Game;
             PersistenceTests.UseTables(PersistenceTests.DynamoDB);
             Hero hero = game.localplayer.heroes[game.SelectedLocalPlayerID];
+            // The hero at a level of its own (other tests leave the game's hero at 0, where other runs' parties lie).
+            int heroLevel = hero.battledata.CurrentXPLevel;
+            hero.battledata.CurrentXPLevel = new Random().Next(20, 95);
             // Bob, another player, has a party of the hero's level on the server (the opponent found may be another such).
             string bob = Guid.NewGuid().ToString("N");
             SignInController.mInstance.SetPlayerID(bob);
@@ -258,6 +261,7 @@ namespace Tests.Game
             finally
             {
                 Game1.PVP_Active = false;
+                hero.battledata.CurrentXPLevel = heroLevel;
             }
         }
 
@@ -268,7 +272,10 @@ namespace Tests.Game
             Game1.CameFromResultsScreen = false;
             Game1.NextMenuState = MenuState.Quests;
             Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
-            Assert.True(fixture.RunUntil(() => Game1.gamestate == GameState.Menu && !fixture.Game.screenfade.FadeActive, 400));
+            // The fades are timed by the clock: up to 5 s of it.
+            for (int i = 0; i < 100 && !(Game1.gamestate == GameState.Menu && !fixture.Game.screenfade.FadeActive); i++)
+                fixture.Wait(0.05f);
+            Assert.Equal((GameState.Menu, false), (Game1.gamestate, fixture.Game.screenfade.FadeActive));
             fixture.Wait(3.5f);
         }
 
