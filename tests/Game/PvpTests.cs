@@ -215,6 +215,8 @@ namespace Tests.Game
             int code = -1;
             Assert.True(SpinWait.SpinUntil(() => HeroPartyClient.GetRandomValueAttributeFromHeroPartyTable(hero.battledata.CurrentXPLevel, bob, ref code) != "", 30000));
             SignInController.mInstance.SetPlayerID(Guid.NewGuid().ToString("N"));
+            // The range key the game keeps is the player's own party's, which a search passes over: Bob's upload left his.
+            Server_HeroParty.storeRangeKey = "";
             try
             {
                 // The hunting grounds: past their intro, a random opponent, to battle.
