@@ -64,11 +64,6 @@ namespace PrilaTro
 			SaveSystem.SaveVersion__115.LoadDataForMonsterCatcherAndBuldings(reader, localplayer);
 		}
 
-		static int ReadElementCount(System.IO.BinaryReader reader, int bytesPerElement)
-		{
-			return SaveSystem.SaveVersion__115.ReadElementCount(reader, bytesPerElement);
-		}
-
 		/// <summary>
 		/// The uncut dice validator as saved; Player.VallidateStaticVariables checks the count
 		/// against it once the load is done.
@@ -266,7 +261,7 @@ namespace PrilaTro
 		/// </summary>
 		public static void LoadClothingPurchased(System.IO.BinaryReader reader, Player localplayer)
 		{
-			Player.CostumesPurchased = new bool[ReadElementCount(reader, sizeof(bool))];
+			Player.CostumesPurchased = new bool[SaveSystem.SaveVersion__115.ReadElementCount(reader, sizeof(bool))];
 			for (int i = 0; i < Player.CostumesPurchased.Length; i++)
 			{
 				Player.CostumesPurchased[i] = reader.ReadBoolean();
