@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Com.Sollenex.Android.Api;
 using Microsoft.Xna.Framework;
 using PrilaTro;
@@ -148,7 +149,8 @@ namespace Tests.Game
         }
     }
 
-    /// <summary>The sticker trade-up and the wheel's prize hand the running game their input and reveals.</summary>
+    /// <summary>The sticker trade-up and the wheel's prize hand the running game their input and reveals; the
+    /// weekly monsters' countdown runs in it.</summary>
     [Collection("Game")]
     public class SideModeGameTests : SideModeSetUp
     {
@@ -206,6 +208,27 @@ namespace Tests.Game
 
             Assert.False(tradeup.UpdateTradeUpController(0.01f, fixture.Game, new[] { new Vector2(Game1.ReferenceScreenRes.X * 0.7f, 510) }, player, null, frames));
             Assert.Equal(-1, player.MonsterStickersCollected[1]);
+        }
+
+        /// <summary>Timed by the local daytime server, whose answer has a two-digit year, the weekly monsters'
+        /// countdown shows the time left to the end of this week's set.</summary>
+        [Fact]
+        public void TheWeeklyMonstersCountdownShowsTheTimeLeftInTheWeek()
+        {
+            new IntegrationTests(fixture).OnTheMenu();
+            object Field(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+            string Shown() => Game1.overlaymode == OverlayMode.WeeklyMonster
+                ? (string)Field(Field(Field(fixture.Game, "weeklymonstermanager"), "countdowntimer"), "StringForDrawing") : null;
+            try
+            {
+                Game1.overlaymode = OverlayMode.WeeklyMonsterSetUp;
+                Assert.True(fixture.RunUntil(() => Shown()?.Contains("hrs") == true));
+                Assert.InRange(int.Parse(Shown().Split("hrs")[0]), 0, 7 * 24 - 1);
+            }
+            finally
+            {
+                Game1.overlaymode = OverlayMode.None;
+            }
         }
 
         /// <summary>The outcome is applied once the prize slides away after a tap; a re-spin (outcome 0) spins the wheel again.</summary>

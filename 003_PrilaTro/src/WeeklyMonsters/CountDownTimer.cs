@@ -44,10 +44,10 @@ namespace PrilaTro.WeeklyMonsters
             TimeClockSystem.UptadeCurretTime();
 
             //Is The Local Machine Time less than 20 minutes out of sync
-                    if (TimeClockSystem.CurrentDateTime.AddMinutes(20) > ServerDateTime.ServerDataTime)
+                    if (TimeClockSystem.CurrentDateTime.AddMinutes(20) > MonstersAvailableByID.MinDate)
                     {
                         if (TimeClockSystem.CurrentDateTime > new DateTime(0))
-                            if (TimeClockSystem.CurrentDateTime.AddMinutes(-20) < ServerDateTime.ServerDataTime)
+                            if (TimeClockSystem.CurrentDateTime.AddMinutes(-20) < MonstersAvailableByID.MinDate)
                             {
                                 UseLocalTimeForCountDown = true;
                             }
@@ -56,7 +56,7 @@ namespace PrilaTro.WeeklyMonsters
                     {
                         // Records the local-minus-server difference; for example a clock 90
                         // minutes fast gives +90, which is added to the target time.
-                        OffsetForLocalClockVsServerTimeInMinutes = (int)(TimeClockSystem.CurrentDateTime - ServerDateTime.ServerDataTime).TotalMinutes;
+                        OffsetForLocalClockVsServerTimeInMinutes = (int)(TimeClockSystem.CurrentDateTime - MonstersAvailableByID.MinDate).TotalMinutes;
                     }
         }
 

@@ -16,6 +16,10 @@ namespace PrilaTro.WeeklyMonsters
         internal static int[] MonstersAvailable;
         internal static int[] MonstersAvailableRarity;
         internal static DateTime TimeThisSetWillEnd;
+        /// <summary>
+        /// The server time of the last SetMonsters, its two-digit year moved on to 20xx.
+        /// </summary>
+        internal static DateTime MinDate;
 
         /// <summary>
         /// Does nothing until the server date has been received; before that the arrays stay as
@@ -26,7 +30,7 @@ namespace PrilaTro.WeeklyMonsters
             if (ServerDateTime.ServerDataTime != default(DateTime))
             {
                 // Copies the server time to whole seconds, dropping anything finer.
-                DateTime MinDate = new DateTime(ServerDateTime.ServerDataTime.Year, ServerDateTime.ServerDataTime.Month,
+                MinDate = new DateTime(ServerDateTime.ServerDataTime.Year, ServerDateTime.ServerDataTime.Month,
                     ServerDateTime.ServerDataTime.Day, ServerDateTime.ServerDataTime.Hour, ServerDateTime.ServerDataTime.Minute,
                     ServerDateTime.ServerDataTime.Second);
 
