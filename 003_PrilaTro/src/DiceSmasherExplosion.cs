@@ -26,7 +26,7 @@ namespace PrilaTro
             ShardsFromSmash = new DiceShardType[0];
             // DiceSmasher sets a smash up twice on one frame, so the dice are spent once, as the shards are given.
             if (DiceSmashed > 0 && DiceSmashed <= Player.UncutDiceCount)
-                ShardsFromSmash = GameBalancing_UncutDiceShatter.GetDiceShardsFromSmash_V2(DiceSmashed, false);
+                ShardsFromSmash = GameBalancing_UncutDiceShatter.GetDiceShardsVersion1_2013(DiceSmashed, false, 0);
             ShardsGiven = false;
             Timer = 0;
 

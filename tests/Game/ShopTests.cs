@@ -42,12 +42,12 @@ namespace Tests.Game
             explosion.SetUp();
             explosion.UpdateDiceSmasherExplosions(0.1f, new[] { new Vector2(-1000, -1000) }, player);
 
-            GameBalancing_DiceSmasher_PercentageChanceOfSuccess.GetPercentageChanceFromSmashV2(out int shardcount, out _, out _, dice, out int rareminimum, out int ultraminimum, out _);
+            // The shards' count is drawn from the smasher's range, below its top.
+            GameBalancing_DiceSmasher_PercentageChanceOfSuccess.GetPercentage(out _, out _, out int fewest, out int most, dice, out _);
             int gainedrare = shards.RareShardCount + shards.FireShardCount + shards.ForestShardCount + shards.WaterShardCount + shards.HealthShardCount - rare;
             int gainedultra = shards.VeryRareShardCount - ultra;
             Assert.Equal(2, Player.UncutDiceCount);
-            Assert.Equal(shardcount, shards.NormalShardCount - normal + gainedrare + gainedultra);
-            Assert.True(gainedrare >= rareminimum && gainedultra >= ultraminimum);
+            Assert.InRange(shards.NormalShardCount - normal + gainedrare + gainedultra, fewest, most - 1);
         }
     }
 
@@ -210,6 +210,41 @@ namespace Tests.Game
             SaveSelectionHandler.LoadForCorrectDataSystem(new Player());
             Assert.Equal(27, PrilaTro.Player.UncutDiceCount);
             Game1.overlaymode = OverlayMode.None;
+        }
+
+        /// <summary>
+        /// With three dice loaded the odds panel guarantees so many rare or better shards, and each of three
+        /// smashes gives at least that many (one random smash could meet a promise the roll does not keep).
+        /// </summary>
+        [Fact]
+        public void EachSmashGivesTheRareShardsItsOddsPanelGuarantees()
+        {
+            OnTheMenu();
+            DiceShardInventory shards = Player.DiceShardInventory;
+            int RareOrBetter() => shards.RareShardCount + shards.VeryRareShardCount + shards.FireShardCount + shards.ForestShardCount + shards.WaterShardCount + shards.HealthShardCount;
+            var lines = typeof(DiceSmasherProbabilityDisplay).GetField("Lines", BindingFlags.NonPublic | BindingFlags.Static);
+            try
+            {
+                Open(OverlayMode.DiceSmashingSetUp);
+                for (int smash = 0; smash < 3; smash++)
+                {
+                    Assert.True(fixture.TapUntil(new Vector2(786, 530), () => DiceMachineClass.NumberOfDiceToSmash == 3, 30));
+                    string guarantee = ((string[])lines.GetValue(null))[2];
+                    int guaranteed = int.Parse(guarantee.Substring(AllGameText.DiceSmasher_Guarantee.Length));
+                    int held = RareOrBetter();
+
+                    fixture.Tap(new Vector2(858, 560));
+                    Assert.True(fixture.RunUntil(() => DiceSmasher.DiceExplosionActive, 600));
+                    fixture.Wait(0.5f);
+                    Assert.True(RareOrBetter() - held >= guaranteed, guarantee + ": " + (RareOrBetter() - held));
+                    // A tap once the shards have landed sets the smasher up for the next go.
+                    Assert.True(fixture.TapUntil(new Vector2(512, 384), () => !DiceSmasher.DiceExplosionActive, 50));
+                }
+            }
+            finally
+            {
+                Game1.overlaymode = OverlayMode.None;
+            }
         }
 
         [Fact]
