@@ -981,6 +981,8 @@ namespace PrilaTro
                     if (buyCaptureDiceOverLay.UpdateBuyCaptureDice(DeltaTime, MultiTouchTapArray, localplayer))
                     {
                         overlaymode = OverlayMode.None;
+                        // The page is set up again, so that it shows the count a build has changed.
+                        capturedicescreen?.SetUpCaptureDicePurchaseScreen(localplayer.heroes[SelectedLocalPlayerID], localplayer);
                     }
                     break;
 
