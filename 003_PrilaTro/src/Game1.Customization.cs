@@ -277,6 +277,8 @@ namespace PrilaTro
                 SetMenuHero_ScaleAndOffset(false, true, UpgradeBtnResult.none, false, SelectedLocalPlayerID, false);
                 CharacterSelect.characterlevelbar.SetCharacter(hero);
                 SetCustomizationHUD(true, false, false);
+                // +Monsters (upgradebuttons[0]), which the monster picker's Cancel hides with no pet in focus.
+                upgradebuttons[0].FadeAlphaBackUp();
             }
         }
 
