@@ -304,6 +304,13 @@ namespace PrilaTro
 				return Spawned;
 			}
 
+			// A burst of a treasure chest's cascade is counted off its queue; a burst drawn as 0
+			// throws one coin, or the queue's last coin (a draw from [0, 1)) never comes out.
+			if (CascadeCoinsWaitingToBeSpawned > 0)
+			{
+				Value = Math.Max(Value, 1);
+				CascadeCoinsWaitingToBeSpawned -= Value;
+			}
 			while (Value > 0)
 			{
 				int Coin_Purple_Green = Value >= 25 ? 2 : (Value >= 10 ? 1 : 0);

@@ -220,6 +220,52 @@ namespace Tests.Game
             }
         }
 
+        /// <summary>
+        /// The Risky Tower's first treasure room (floor 6, after the floor-6 store): a chest of 5 coins opened pays them
+        /// once, the room ends on a tap and the climb goes on to the next floor.
+        /// </summary>
+        [Fact]
+        public void ATreasureRoomsCoinChestPaysItsCoinsAndTheRoomEnds()
+        {
+            var game = fixture.Game;
+            int storeRooms = StoryCheck.RiskySToryRoomsActivated;
+            try
+            {
+                StartLevel(tower: true);
+                Game1.CurrentRoom = 5;
+                StoryCheck.RiskySToryRoomsActivated = 3;
+                Assert.True(StepUntil(() =>
+                {
+                    FightWeakMonsters();
+                    return Game1.gameroundstate == GameRoundState.TreasureRoom;
+                }, 4000), Game1.gameroundstate.ToString());
+                Assert.Equal(6, Game1.CurrentRoom);
+
+                // Every chest holds the least coins; the first is tapped.
+                object room = typeof(Game1).GetField("treasureroom", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(game);
+                var chests = (TreasureChest[])typeof(TreasureRoom).GetField("treasurechests", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(room);
+                foreach (TreasureChest chest in chests) chest.contents = TreasureContents.Money_Minimum;
+                Step(40);
+                int coins = game.localplayer.Coins;
+                Tap(Game1.TranslateLocationToWorldOffsetandScale(chests[0].vLocation - new Vector2(0, chests[0].DrawRect.Height * chests[0].scale * 0.5f)));
+                Assert.True(chests[0].Opened);
+
+                Assert.True(StepUntil(() => ((TreasureRoom)room).RoomComplete, 600));
+                Assert.True(StepUntil(() =>
+                {
+                    if (Game1.gameroundstate == GameRoundState.TreasureRoom) Tap(Game1.ReferenceScreenRes * 0.5f);
+                    return Game1.CurrentRoom == 7;
+                }, 600), Game1.gameroundstate.ToString());
+                Assert.Equal(coins + 5, game.localplayer.Coins);
+            }
+            finally
+            {
+                Game1.RiskyTowerActive = false;
+                StoryCheck.RiskySToryRoomsActivated = storeRooms;
+                MiniTowerProgressRecorder.ResetTower();
+            }
+        }
+
         [Theory]
         [InlineData(1)]  // a Phoenix-Up is stored: the hero rises and the enemies go on
         [InlineData(0)]  // none: given up, the game is over and goes to the results
