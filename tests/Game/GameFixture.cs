@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Input.Touch;
 using PrilaTro;
@@ -13,6 +15,15 @@ namespace Tests.Game
     public sealed class GameFixture : IDisposable
     {
         public Game1 Game { get; }
+
+        /// <summary>
+        /// The tests' own data folder, fresh each run and set before any test runs: the app's folders
+        /// (~/.local/share/&lt;package&gt;) and the IsolatedStorage of the saves are under XDG_DATA_HOME, so a run
+        /// neither reads nor writes the player's saves, and the saves of one run don't change the next.
+        /// </summary>
+        [ModuleInitializer]
+        internal static void UseAFreshDataFolder() =>
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Directory.CreateTempSubdirectory("prilatro-tests-").FullName);
 
         public GameFixture()
         {
@@ -49,11 +60,13 @@ namespace Tests.Game
             Game.RunOneFrame();
         }
 
-        /// <summary>Runs frames for about this many seconds of game time (the game times its screens by the clock).</summary>
+        /// <summary>
+        /// Runs frames for this many seconds of the game's own time, the frames' DeltaTime that times its screens
+        /// and animations (a stall of the machine counts only up to the 0.2 s a frame the game caps it at).
+        /// </summary>
         public void Wait(float seconds)
         {
-            var clock = System.Diagnostics.Stopwatch.StartNew();
-            while (clock.Elapsed.TotalSeconds < seconds)
+            for (float time = 0; time < seconds; time += Game.DeltaTime)
             {
                 Game.RunOneFrame();
                 System.Threading.Thread.Sleep(5);

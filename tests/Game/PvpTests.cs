@@ -53,10 +53,16 @@ namespace Tests.Game
             string alice = SignIn("Alice");
             PVP_GameManager.UploadLocalParty(PlayerAtLevel(level), 0);
             int code = -1;
-            Assert.True(SpinWait.SpinUntil(() => HeroPartyClient.GetRandomValueAttributeFromHeroPartyTable(level, alice, ref code) != "", 30000));
+            string key = "";
+            Assert.True(SpinWait.SpinUntil(() => (key = HeroPartyClient.GetRandomValueAttributeFromHeroPartyTable(level, alice, ref code)) != "", 30000));
 
             SignIn("Bob");
-            Server_HeroParty.storeRangeKey = "";
+            // Bob searches a minute after Alice's upload, from his own party's key of that minute (the search starts just below
+            // the player's own key): Alice's party is the newest there, and due (a party of the server's current minute is held
+            // back while the search looks five levels up and down, where other tests' parties may lie).
+            DateTime later = PlayerDataClient.ConvertStringToDateTime(key.Remove(10)).AddMinutes(1);
+            ServerDateTime.ServerDataTime = later;
+            Server_HeroParty.storeRangeKey = PlayerDataClient.DateTimeToString(later);
             Game1.OpponentDiceArrived = false;
             PVP_GameManager.RetrieveRandomEnemy(level, PlayerAtLevel(level), 0);
 

@@ -34,13 +34,14 @@ namespace Tests.Game
         /// <summary>Back to the map page with nothing open over it.</summary>
         void OnMapPage()
         {
+            // Closed before the first tap: the menu drops the taps of a frame with an overlay open.
+            Game1.overlaymode = OverlayMode.None;
             ReachMenu();
             var game = fixture.Game;
             if (game.menustate == MenuState.TitleScreen)
             {
                 Assert.True(fixture.TapUntil(Game1.ReferenceScreenRes * 0.5f, () => game.menustate == MenuState.Quests, 20));
             }
-            Game1.overlaymode = OverlayMode.None;
             Game1.NextMenuState = MenuState.Quests;
             fixture.RunUntil(() => game.menustate == MenuState.Quests && WorldMap.ViewingMapNotQuests, 200);
             fixture.Wait(0.8f);

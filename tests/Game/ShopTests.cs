@@ -198,18 +198,24 @@ namespace Tests.Game
         public void OneSmashSpendsTheLoadedDiceOnceAndTheSpendOutlastsARestart()
         {
             OnTheMenu();
-            Open(OverlayMode.DiceSmashingSetUp);
-            // The machine stands at (828, 620); add is above its middle, smash on its right.
-            for (int i = 0; i < 3; i++)
-                fixture.Tap(new Vector2(786, 530));
-            fixture.Tap(new Vector2(858, 560));
-            Assert.True(fixture.RunUntil(() => DiceSmasher.DiceExplosionActive, 600));
-            fixture.Wait(0.5f);
-            Assert.Equal(27, PrilaTro.Player.UncutDiceCount);
+            try
+            {
+                Open(OverlayMode.DiceSmashingSetUp);
+                // The machine stands at (828, 620); add is above its middle, smash on its right.
+                for (int i = 0; i < 3; i++)
+                    fixture.Tap(new Vector2(786, 530));
+                fixture.Tap(new Vector2(858, 560));
+                Assert.True(fixture.RunUntil(() => DiceSmasher.DiceExplosionActive, 600));
+                fixture.Wait(0.5f);
+                Assert.Equal(27, PrilaTro.Player.UncutDiceCount);
 
-            SaveSelectionHandler.LoadForCorrectDataSystem(new Player());
-            Assert.Equal(27, PrilaTro.Player.UncutDiceCount);
-            Game1.overlaymode = OverlayMode.None;
+                SaveSelectionHandler.LoadForCorrectDataSystem(new Player());
+                Assert.Equal(27, PrilaTro.Player.UncutDiceCount);
+            }
+            finally
+            {
+                Game1.overlaymode = OverlayMode.None;
+            }
         }
 
         [Fact]
