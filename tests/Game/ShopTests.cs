@@ -251,6 +251,37 @@ namespace Tests.Game
             Game1.overlaymode = OverlayMode.None;
         }
 
+        /// <summary>A look picked in the dye shop's changing room and confirmed with OK is in the save when it is loaded again.</summary>
+        [Fact]
+        public void ALookPickedInTheDyeShopIsThereAfterTheSaveIsLoadedAgain()
+        {
+            OnTheMenu();
+            Hero hero = Player.heroes[fixture.Game.SelectedLocalPlayerID];
+            int costume = PrilaTro.Costumes.CostmeData.GetintArrayForCostume(hero.TemplateCharacterArrayIndexID, 1);
+            byte skin = hero.skin_Appearance;
+            bool owned = PrilaTro.Player.CostumesPurchased[costume];
+            try
+            {
+                hero.skin_Appearance = 0;
+                PrilaTro.Player.CostumesPurchased[costume] = true;
+                Open(OverlayMode.BuildingInteriorSetUp, MapPieceType.Structure_HomeVillage_DyeShop);
+                // The hero's second look stands second of the five in the row; OK waits for its slide to end.
+                Assert.True(fixture.TapUntil(new Vector2(362, 300), () => hero.skin_Appearance == 1, 20));
+                Assert.True(fixture.TapUntil(new Vector2(Game1.ReferenceScreenRes.X - 104, 710), () => Game1.overlaymode == OverlayMode.None, 300));
+
+                var loaded = new Player();
+                SaveSelectionHandler.LoadForCorrectDataSystem(loaded);
+                Assert.Equal(1, loaded.heroes[fixture.Game.SelectedLocalPlayerID].skin_Appearance);
+            }
+            finally
+            {
+                hero.skin_Appearance = skin;
+                PrilaTro.Player.CostumesPurchased[costume] = owned;
+                SaveLoad.SaveScores(Player, 0);
+                Game1.overlaymode = OverlayMode.None;
+            }
+        }
+
         /// <summary>In the shop before a level, the information of an item bought slides away off the shelves.</summary>
         [Fact]
         public void TheTrainShopsPurchaseInformationSlidesAwayAfterABuy()

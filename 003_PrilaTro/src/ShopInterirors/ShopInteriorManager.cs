@@ -108,6 +108,8 @@ namespace PrilaTro.ShopInterirors
             if (Leave && !Exiting)
             {
                 Exiting = true;
+                // The look picked in the changing room is kept, as the game's other changes are.
+                if (changingroom != null) SaveLoad.SaveScores(localplayer, 0);
                 VerticalLerper.SetLerp(false, -Game1.ReferenceScreenRes.Y, 0, 3);
                 portraits.LerpBackToPedia();
                 OverworldManager.CancelReleaseTaps = true;
