@@ -9,6 +9,7 @@ using PrilaTro.Database;
 using PrilaTro.PVP_Criticals;
 using PrilaTro.PVP_Mode;
 using PrilaTro.PVP_UpgradeTree;
+using PrilaTro.SaveSystem;
 using Xunit;
 
 namespace Tests.Game
@@ -264,6 +265,39 @@ namespace Tests.Game
             {
                 Game1.PVP_Active = false;
                 hero.battledata.CurrentXPLevel = heroLevel;
+            }
+        }
+
+        /// <summary>A battle record that another player wrote into the player's row is taken from the server on entering
+        /// the hunting grounds, and is in the save when it is loaded again.</summary>
+        [Fact]
+        public void ABattleRecordTakenFromTheServerIsThereAfterTheSaveIsLoadedAgain()
+        {
+            PersistenceTests.UseTables(PersistenceTests.DynamoDB);
+            string alice = Guid.NewGuid().ToString("N"), bob = Guid.NewGuid().ToString("N");
+            PVP_GameManager.WriteBattleRecordIntoOpponentSlot(bob, alice, "Alice", 2, 7, 1, true, new byte[] { 10, 20, 30 }, new byte[] { 40, 50, 60 }, 1, 0);
+            var records = new List<MemoryStream>();
+            string version = "";
+            Assert.True(SpinWait.SpinUntil(() => PlayerDataClient.GetBattleEntryFromTable(bob, ref records, ref version) == 0 && records.Count == 1, 30000));
+            SignInController.mInstance.SetPlayerID(bob);
+            try
+            {
+                Game1.overlaymode = OverlayMode.None;
+                PVP_GameManager.RecievingHeroFromServer = PVP_GameManager.NewHeroHasBeenSet = false;
+                Game1.gamestate = Game1.nextgamestate = GameState.HuntingGroundsSetUp;
+                Assert.True(fixture.RunUntil(() => Game1.gamestate == GameState.HuntingGrounds, 100));
+                // The server's copy is cleared once the records are taken and saved.
+                Assert.True(SpinWait.SpinUntil(() => { records = new List<MemoryStream>(); return PlayerDataClient.GetBattleEntryFromTable(bob, ref records, ref version) == 0 && records.Count == 0; }, 30000));
+
+                SaveSelectionHandler.LoadForCorrectDataSystem(new Player());
+                PVPBattleRecord record = PVPBattleRecord_Manager.BattleRecords.Single(r => r.opponentID == alice);
+                Assert.Equal(("Alice", 7, true), (record.opponentDisplayName, record.trophyDiceStolen, record.hasLocalHeroLost));
+            }
+            finally
+            {
+                PVPBattleRecord_Manager.BattleRecords.RemoveAll(r => r.opponentID == alice);
+                SaveLoad.SaveScores(fixture.Game.localplayer, 0);
+                Game1.PVP_Active = false;
             }
         }
 

@@ -31,17 +31,24 @@ namespace PrilaTro.PVP_Mode
         public static int TrophyDiceStolenFromPlayer_inThisDownload_AdjustedToMatchPlayer;
 
         /// <summary>
+        /// The player whose records are being downloaded, whose save keeps them.
+        /// </summary>
+        static Player RecordsOwner;
+
+        /// <summary>
         /// Asks the server for the records written into the local player's row since the last
         /// visit; they arrive through PVP_GameManager.OnBattleRecordReceived.
         /// </summary>
         public static void LoadlocalbattleRecords(Player localplayer)
         {
+            RecordsOwner = localplayer;
             PVP_GameManager.RetrieveBattleRecord();
         }
 
         /// <summary>
         /// Moves the downloaded records into the local list, stamps them with the server time,
-        /// counts the dice they took, and clears them from the server so they come only once.
+        /// counts the dice they took, saves them so they last until they expire, and clears them
+        /// from the server so they come only once.
         /// </summary>
         public static void AddNewBattleRecordsToList()
         {
@@ -65,6 +72,7 @@ namespace PrilaTro.PVP_Mode
                 stolen = Math.Min(stolen, PVP_GameManager.LocalPlayer_OriginalPrivateTrophyDiceBeforeRemoteBattles);
             }
             TrophyDiceStolenFromPlayer_inThisDownload_AdjustedToMatchPlayer += stolen;
+            SaveLoad.SaveScores(RecordsOwner, 0);
             PVP_GameManager.ClearBattleRecord();
         }
 
