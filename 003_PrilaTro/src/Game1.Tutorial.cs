@@ -97,11 +97,12 @@ namespace PrilaTro
         }
 
         /// <summary>
-        /// Starts the first menu tutorial that is due, unless one is already showing.
+        /// Starts the first menu tutorial that is due, unless one is already showing or the map is
+        /// on its way into the Arena's battle (it starts when the player is next on the menu).
         /// </summary>
         public void CheckMenuTutorial()
         {
-            if (TutorialTexts != null)
+            if (TutorialTexts != null || nextgamestate == GameState.HuntingGroundsFirstRunSetUp)
             {
                 return;
             }

@@ -6,6 +6,8 @@ using System.Threading;
 using Microsoft.Xna.Framework;
 using PrilaTro;
 using PrilaTro.Database;
+using PrilaTro.Overworld;
+using PrilaTro.Overworld.MapPieceTypes;
 using PrilaTro.PVP_Criticals;
 using PrilaTro.PVP_Mode;
 using PrilaTro.PVP_UpgradeTree;
@@ -206,17 +208,7 @@ namespace Tests.Game
             // The hero at a level of its own (other tests leave the game's hero at 0, where other runs' parties lie).
             int heroLevel = hero.battledata.CurrentXPLevel;
             hero.battledata.CurrentXPLevel = new Random().Next(20, 95);
-            // Bob, another player, has a party of the hero's level on the server (the opponent found may be another such).
-            string bob = Guid.NewGuid().ToString("N");
-            SignInController.mInstance.SetPlayerID(bob);
-            var bobs = new Player();
-            bobs.heroes[0].battledata.CurrentXPLevel = hero.battledata.CurrentXPLevel;
-            PVP_GameManager.UploadLocalParty(bobs, 0);
-            int code = -1;
-            Assert.True(SpinWait.SpinUntil(() => HeroPartyClient.GetRandomValueAttributeFromHeroPartyTable(hero.battledata.CurrentXPLevel, bob, ref code) != "", 30000));
-            SignInController.mInstance.SetPlayerID(Guid.NewGuid().ToString("N"));
-            // The range key the game keeps is the player's own party's, which a search passes over: Bob's upload left his.
-            Server_HeroParty.storeRangeKey = "";
+            UploadAnOpponentOfLevel(hero.battledata.CurrentXPLevel);
             try
             {
                 // The hunting grounds: past their intro, a random opponent, to battle.
@@ -264,6 +256,74 @@ namespace Tests.Game
             {
                 Game1.PVP_Active = false;
                 hero.battledata.CurrentXPLevel = heroLevel;
+            }
+        }
+
+        /// <summary>Bob, another player, has a party of this level on the server (the opponent found may be another
+        /// such); the player is signed in as someone new.</summary>
+        static void UploadAnOpponentOfLevel(int level)
+        {
+            string bob = Guid.NewGuid().ToString("N");
+            SignInController.mInstance.SetPlayerID(bob);
+            var bobs = new Player();
+            bobs.heroes[0].battledata.CurrentXPLevel = level;
+            PVP_GameManager.UploadLocalParty(bobs, 0);
+            int code = -1;
+            Assert.True(SpinWait.SpinUntil(() => HeroPartyClient.GetRandomValueAttributeFromHeroPartyTable(level, bob, ref code) != "", 30000));
+            SignInController.mInstance.SetPlayerID(Guid.NewGuid().ToString("N"));
+            // The range key the game keeps is the player's own party's, which a search passes over: Bob's upload left his.
+            Server_HeroParty.storeRangeKey = "";
+        }
+
+        /// <summary>
+        /// Right after the first win the town reveal is due; the Arena tapped on the map leads into a battle whose
+        /// first turn deals the player's dice (the tutorial is left for the menu).
+        /// </summary>
+        [Fact]
+        public void TheArenaReachedRightAfterTheFirstWinDealsThePlayersDice()
+        {
+            Game1 game = fixture.Game;
+            PersistenceTests.UseTables(PersistenceTests.DynamoDB);
+            Hero hero = game.localplayer.heroes[game.SelectedLocalPlayerID];
+            int heroLevel = hero.battledata.CurrentXPLevel;
+            hero.battledata.CurrentXPLevel = new Random().Next(20, 95);
+            UploadAnOpponentOfLevel(hero.battledata.CurrentXPLevel);
+            int reveal = TutorialArrayConverter.GetTutorialToInt(TutorialType.TownRevealInMenu);
+            int pen = BuildingRevealManager.GetPieceTypeToInt(MapPieceType.Structure_HomeVillage_MonsterSelect);
+            byte[] completed = (byte[])Player.CompletedLevelsPerArea.Clone();
+            byte[] unlocked = (byte[])Player.UnlockedLevelsPerArea.Clone();
+            (int played, int penLevel, bool wasCompleted) = (Player.LevelsPlayed, Player.BuildingConstructionLevel[pen], Player.TutorialsCompletedArray[reveal]);
+            try
+            {
+                // As the first win leaves it: the town reveal due, none showing.
+                InGamePremiumPurchase.PremiumPopUpActive = false;
+                game.DeactivateTutorial();
+                Array.Clear(Player.CompletedLevelsPerArea);
+                Array.Clear(Player.UnlockedLevelsPerArea);
+                (Player.CompletedLevelsPerArea[0], Player.UnlockedLevelsPerArea[0], Player.LevelsPlayed) = (1, 2, 1);
+                Player.BuildingConstructionLevel[pen] = 0;
+                Player.TutorialsCompletedArray[reveal] = false;
+                OnTheMap();
+
+                // The Arena, past its intro, a random opponent, to battle: the player's first turn is dealt.
+                Assert.True(fixture.TapUntil(new Vector2(240, 195), () => Game1.gamestate == GameState.HuntingGrounds, 20));
+                fixture.Wait(1);
+                Assert.True(fixture.TapUntil(new Vector2(512, 700), () => Game1.overlaymode == OverlayMode.None));
+                PVP_GameManager.RecievingHeroFromServer = PVP_GameManager.NewHeroHasBeenSet = false;
+                Assert.True(fixture.TapUntil(new Vector2(512, 260), () => PVP_GameManager.RecievingHeroFromServer || PVP_GameManager.NewHeroHasBeenSet));
+                Assert.True(fixture.TapUntil(new Vector2(512, 560), () => Game1.gamestate == GameState.Game, 300));
+                Assert.True(fixture.TapUntil(Centre, () => Game1.gameroundstate == GameRoundState.PlayerDiceRolling, 100), Game1.gameroundstate + ", " + Game1.tutorialmode);
+            }
+            finally
+            {
+                game.DeactivateTutorial();
+                completed.CopyTo(Player.CompletedLevelsPerArea, 0);
+                unlocked.CopyTo(Player.UnlockedLevelsPerArea, 0);
+                (Player.LevelsPlayed, Player.BuildingConstructionLevel[pen], Player.TutorialsCompletedArray[reveal]) = (played, penLevel, wasCompleted);
+                Game1.PVP_Active = false;
+                hero.battledata.CurrentXPLevel = heroLevel;
+                Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
+                fixture.Wait(0.2f);
             }
         }
 
