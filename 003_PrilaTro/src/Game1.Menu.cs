@@ -460,8 +460,9 @@ namespace PrilaTro
             ActiveLevel = ActiveLevelAreaModifier + SubMenuFirstLevel + ButtonIndex + 1;
 
             PlaySpecificSoundEffect(SoundEffectType.MenuBtn_Confirm);
-            // A town tutorial's first box waits for the town: a level started from it ends it.
-            if (tutorialmode == ActiveTutorialMode.Menu_TownRevealClickToTown)
+            // A menu tutorial's box that waits (for the town, for a monster to be assigned): a level
+            // started from it ends it, as the battle deals no dice while a tutorial mode is set.
+            if (tutorialmode != ActiveTutorialMode.None)
             {
                 DeactivateTutorial();
             }

@@ -8,9 +8,9 @@ namespace PrilaTro
     /// <summary>
     /// The tutorials' driver. A tutorial is a run of text boxes, each setting the tutorial mode
     /// that the rest of the game checks; a tap moves on to the next box once the text is all
-    /// there (a town step moves on once what it asks is done). The first quest teaches the battle (CheckTutorial and CheckMonstersForTutorial are
+    /// there (a town or assign-monster step moves on once what it asks is done). The first quest teaches the battle (CheckTutorial and CheckMonstersForTutorial are
     /// called at the battle's steps); the menu tutorials start when an area of the map is opened
-    /// (CheckMenuTutorial) and are marked completed after their last box.
+    /// (CheckMenuTutorial) and are marked completed, and saved, after their last box.
     /// </summary>
     public partial class Game1
     {
@@ -117,7 +117,7 @@ namespace PrilaTro
             else if (TutorialArrayConverter.IsAboutToShowAssignMonsterTutorialInMenu())
             {
                 ShowTutorialBoxes(
-                    new[] { ActiveTutorialMode.Menu_AssignMonster03_TapTheMOnsterPen, ActiveTutorialMode.None, ActiveTutorialMode.None, ActiveTutorialMode.None },
+                    new[] { ActiveTutorialMode.Menu_AssignMonster03_TapTheMOnsterPen, ActiveTutorialMode.Menu_AssignMonster04_SelectMonster, ActiveTutorialMode.Menu_AssignMonster05_PressAssign, ActiveTutorialMode.None },
                     new[] { AllGameText.MenuTutorial_SelectMonster, AllGameText.MenuTutorial_SelectMonster_TapMonster, AllGameText.MenuTutorial_SelectMonster_PressAssign, AllGameText.MenuTutorial_SelectMonster_Summary1 },
                     ActiveTutorialMode.None, TutorialArrayConverter.GetTutorialToInt(TutorialType.MenuMonsterAssignmentInMenu));
             }
@@ -160,10 +160,12 @@ namespace PrilaTro
         }
 
         /// <summary>
-        /// A box moves on when tapped once its text is all out; a town step that asks for something
-        /// to be done moves on once it is done: the town is opened, the building is raised (its
-        /// keeper's box tapped away), the map is back, an area is opened. The town arrow, held
-        /// while the town is shown, leads back to the map again once the building is up.
+        /// A box moves on when tapped once its text is all out; a town or assign-monster step that
+        /// asks for something to be done moves on once it is done: the town is opened, the building
+        /// is raised (its keeper's box tapped away), the map is back, an area is opened; the hero's
+        /// party is open (its customization), its monster picker is open, a monster is put in the
+        /// party. The town arrow, held while the town is shown, leads back to the map again once
+        /// the building is up.
         /// </summary>
         bool TutorialStepIsDone(bool Tapped)
         {
@@ -178,6 +180,12 @@ namespace PrilaTro
                     return !WorldMap.ViewingOverWorldTown;
                 case ActiveTutorialMode.Menu_TownReveal_WaitClickOnAreaName:
                     return !WorldMap.ViewingMapNotQuests;
+                case ActiveTutorialMode.Menu_AssignMonster03_TapTheMOnsterPen:
+                    return HeroCustomizationActive;
+                case ActiveTutorialMode.Menu_AssignMonster04_SelectMonster:
+                    return UpgradeOverlay.MonsterSelectionViewActive;
+                case ActiveTutorialMode.Menu_AssignMonster05_PressAssign:
+                    return !UpgradeOverlay.MonsterSelectionViewActive && localplayer.heroes[SelectedLocalPlayerID].PetMonstersAssignToParty_IndexFromPetMonsters[SelectedMonsterSlot] >= 0;
                 case ActiveTutorialMode.Menu_RevealEcoHouse03_BuildHouse:
                     WorldMapHorizontalLocationManager.ForceUnBlockArrowForEcoHouseTutorial = true;
                     return Player.BuildingConstructionLevel[BuildingRevealManager.GetPieceTypeToInt(MapPieceType.Structure_HomeVillage_EcoHouse)] != 0;
@@ -227,9 +235,9 @@ namespace PrilaTro
 
         /// <summary>
         /// Runs the box shown, every frame: a tap shows the rest of its text, and a tap after that
-        /// (but not within half a second of the box opening), or for a town step what it asks being
-        /// done, moves on to the next box, or ends the run after the last one. The tutorial arrows
-        /// follow what they point at.
+        /// (but not within half a second of the box opening), or for a town or assign-monster step
+        /// what it asks being done, moves on to the next box, or ends the run after the last one.
+        /// The tutorial arrows follow what they point at.
         /// </summary>
         public void UpdateTutorial()
         {
@@ -283,6 +291,12 @@ namespace PrilaTro
                         {
                             TutoialForItemsActive = false;
                         }
+                        // The map button, held on the area's levels while a monster is to be assigned, comes in.
+                        if (TutorialToMarkCompleted == TutorialArrayConverter.GetTutorialToInt(TutorialType.MenuMonsterAssignmentInMenu))
+                        {
+                            WorldMap.BackToMapButton.ActiveTargetLocation = WorldMap.BackToMapButton.TargetLocation;
+                        }
+                        SaveLoad.SaveScores(localplayer, 0);
                     }
                     ActiveTutorialMode ModeAfter = TutorialModeAfterLastBox;
                     CloseTutorialBoxes();

@@ -276,6 +276,8 @@ namespace Tests.Game
             }
             finally
             {
+                // Three levels open start the assign-monster tutorial, which waits for the hero's party.
+                game.DeactivateTutorial();
                 completed.CopyTo(Player.CompletedLevelsPerArea, 0);
                 unlocked.CopyTo(Player.UnlockedLevelsPerArea, 0);
                 Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
@@ -394,6 +396,79 @@ namespace Tests.Game
                 completed.CopyTo(Player.CompletedLevelsPerArea, 0);
                 unlocked.CopyTo(Player.UnlockedLevelsPerArea, 0);
                 (Player.LevelsPlayed, Player.BuildingConstructionLevel[pen], Player.TutorialsCompletedArray[reveal]) = (played, penLevel, wasCompleted);
+                Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
+                fixture.Wait(0.2f);
+            }
+        }
+
+        /// <summary>
+        /// Back from the second win with a monster captured, the assign-monster tutorial on the area's levels waits
+        /// for the hero's party to be opened, its monster picker, and the monster put in the party; after it the
+        /// levels' Map button leads back to the map.
+        /// </summary>
+        [Fact]
+        public void TheQuestListAfterTheAssignMonsterTutorialLeadsBackToTheMap()
+        {
+            OnMapPage();
+            var game = fixture.Game;
+            int assign = TutorialArrayConverter.GetTutorialToInt(TutorialType.MenuMonsterAssignmentInMenu);
+            byte[] completed = (byte[])Player.CompletedLevelsPerArea.Clone();
+            byte[] unlocked = (byte[])Player.UnlockedLevelsPerArea.Clone();
+            bool wasCompleted = Player.TutorialsCompletedArray[assign];
+            Hero hero = game.localplayer.heroes[game.SelectedLocalPlayerID];
+            Hero_PetMonsterController[] kept = (Hero_PetMonsterController[])hero.PetMonsters.Clone();
+            int[] party = (int[])hero.PetMonstersAssignToParty_IndexFromPetMonsters.Clone();
+            Vector2 nowhere = new Vector2(512, 330);
+            try
+            {
+                // Two levels of the first area won, a monster captured and none in the party.
+                game.DeactivateTutorial();
+                System.Array.Clear(Player.CompletedLevelsPerArea);
+                System.Array.Clear(Player.UnlockedLevelsPerArea);
+                (Player.CompletedLevelsPerArea[0], Player.UnlockedLevelsPerArea[0]) = (2, 3);
+                Player.TutorialsCompletedArray[assign] = false;
+                hero.PetMonsters[1] = new Hero_PetMonsterController();
+                hero.PetMonsters[1].SetUpNewBondedPetMonster(1);
+                System.Array.Fill(hero.PetMonstersAssignToParty_IndexFromPetMonsters, -1);
+
+                // Into the area: the first box stays through taps until the hero beside the levels is customized.
+                MapIconButton village = game.worldmap.MapIcons.Single(i => i.worldmapzone == WorldMapZone.NearbyVillage);
+                Assert.True(fixture.TapUntil(village.vLocation, () => !WorldMap.ViewingMapNotQuests, 20));
+                fixture.Wait(1f);
+                fixture.Tap(nowhere);
+                fixture.Tap(nowhere);
+                Assert.Equal(ActiveTutorialMode.Menu_AssignMonster03_TapTheMOnsterPen, Game1.tutorialmode);
+                Assert.True(fixture.TapUntil(new Vector2(230, 330), () => game.menustate == MenuState.Heroes, 20));
+                fixture.Wait(1f);
+                Assert.True(fixture.TapUntil(new Vector2(Game1.ReferenceScreenRes.X * 0.75f, 480), () => Game1.tutorialmode == ActiveTutorialMode.Menu_AssignMonster04_SelectMonster, 20));
+                fixture.Wait(1.5f);
+
+                // +Monsters, the captured monster, Confirm; then the last box.
+                Assert.True(fixture.TapUntil(new Vector2(780, 260), () => Game1.tutorialmode == ActiveTutorialMode.Menu_AssignMonster05_PressAssign, 20));
+                fixture.Wait(1.5f);
+                Assert.True(fixture.TapUntil(new Vector2(410, 200), () => hero.PetMonsters[1].petmonster.MonsterSelected, 20));
+                fixture.Wait(0.5f);
+                Assert.True(fixture.TapUntil(new Vector2(120, 376), () => !UpgradeOverlay.MonsterSelectionViewActive, 20));
+                Assert.Equal(1, hero.PetMonstersAssignToParty_IndexFromPetMonsters[0]);
+                Assert.True(fixture.TapUntil(new Vector2(512, 150), () => Player.TutorialsCompletedArray[assign], 40));
+                fixture.Wait(1.5f);
+
+                // Back to the heroes, to the area's levels by the Map tab, and by their Map button to the map.
+                Assert.True(fixture.TapUntil(new Vector2(Game1.ReferenceScreenRes.X - 68, Game1.ReferenceScreenRes.Y * 0.48f), () => CharacterSelect.characterSelectScreenMode == CharacterSlectScreenMode.HeroSelect, 20));
+                fixture.Wait(1f);
+                Assert.True(fixture.TapUntil(game.framedbuttons[0].TargetLocation, () => game.menustate == MenuState.Quests, 20));
+                Assert.False(WorldMap.ViewingMapNotQuests);
+                fixture.Wait(1f);
+                Assert.True(fixture.TapUntil(WorldMap.BackToMapButton.TargetLocation, () => WorldMap.ViewingMapNotQuests, 20));
+            }
+            finally
+            {
+                game.DeactivateTutorial();
+                completed.CopyTo(Player.CompletedLevelsPerArea, 0);
+                unlocked.CopyTo(Player.UnlockedLevelsPerArea, 0);
+                Player.TutorialsCompletedArray[assign] = wasCompleted;
+                kept.CopyTo(hero.PetMonsters, 0);
+                party.CopyTo(hero.PetMonstersAssignToParty_IndexFromPetMonsters, 0);
                 Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
                 fixture.Wait(0.2f);
             }
