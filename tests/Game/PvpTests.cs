@@ -210,12 +210,9 @@ namespace Tests.Game
         public void AWonBattleShowsItsTrophyScreenOnceThenTheResultsAndTheWheel()
         {
             Game1 game = fixture.Game;
-            PersistenceTests.UseTables(PersistenceTests.DynamoDB);
             Hero hero = game.localplayer.heroes[game.SelectedLocalPlayerID];
-            // The hero at a level of its own (other tests leave the game's hero at 0, where other runs' parties lie).
             int heroLevel = hero.battledata.CurrentXPLevel;
-            hero.battledata.CurrentXPLevel = new Random().Next(20, 95);
-            UploadAnOpponentOfLevel(hero.battledata.CurrentXPLevel);
+            AnOpponentForAHeroOfALevelOfItsOwn(hero);
             try
             {
                 // The hunting grounds: past their intro, a random opponent, to battle.
@@ -225,11 +222,7 @@ namespace Tests.Game
                 HuntingGroundsManager.huntingGroundMode = HuntingGroundsMode.ModeSelectSetUp;
                 Game1.gamestate = Game1.nextgamestate = GameState.HuntingGroundsSetUp;
                 game.screenfade.InstantFade(false);
-                fixture.Wait(1);
-                Assert.True(fixture.TapUntil(new Vector2(512, 700), () => Game1.overlaymode == OverlayMode.None));
-                PVP_GameManager.RecievingHeroFromServer = PVP_GameManager.NewHeroHasBeenSet = false;
-                Assert.True(fixture.TapUntil(new Vector2(512, 260), () => PVP_GameManager.RecievingHeroFromServer || PVP_GameManager.NewHeroHasBeenSet));
-                Assert.True(fixture.TapUntil(new Vector2(512, 560), () => Game1.gamestate == GameState.Game, 300));
+                FromTheLobbyToABattle();
                 string opponent = PVP_GameManager.OpponentID;
                 var records = new List<MemoryStream>();
                 string version = "";
@@ -299,10 +292,23 @@ namespace Tests.Game
             }
         }
 
-        /// <summary>Bob, another player, has a party of this level on the server (the opponent found may be another
-        /// such); the player is signed in as someone new.</summary>
-        static void UploadAnOpponentOfLevel(int level)
+        /// <summary>The hunting grounds' lobby: past its intro, a random opponent, to battle.</summary>
+        void FromTheLobbyToABattle()
         {
+            fixture.Wait(1);
+            Assert.True(fixture.TapUntil(new Vector2(512, 700), () => Game1.overlaymode == OverlayMode.None));
+            PVP_GameManager.RecievingHeroFromServer = PVP_GameManager.NewHeroHasBeenSet = false;
+            Assert.True(fixture.TapUntil(new Vector2(512, 260), () => PVP_GameManager.RecievingHeroFromServer || PVP_GameManager.NewHeroHasBeenSet));
+            Assert.True(fixture.TapUntil(new Vector2(512, 560), () => Game1.gamestate == GameState.Game, 300));
+        }
+
+        /// <summary>The hero at a random level; Bob, another player, has a party of that level on the server (the opponent found may be another
+        /// such); the player is signed in as someone new.</summary>
+        static void AnOpponentForAHeroOfALevelOfItsOwn(Hero hero)
+        {
+            PersistenceTests.UseTables(PersistenceTests.DynamoDB);
+            // The hero at a level of its own (other tests leave the game's hero at 0, where other runs' parties lie).
+            int level = hero.battledata.CurrentXPLevel = new Random().Next(20, 95);
             string bob = Guid.NewGuid().ToString("N");
             SignInController.mInstance.SetPlayerID(bob);
             var bobs = new Player();
@@ -323,11 +329,9 @@ namespace Tests.Game
         public void TheArenaReachedRightAfterTheFirstWinDealsThePlayersDice()
         {
             Game1 game = fixture.Game;
-            PersistenceTests.UseTables(PersistenceTests.DynamoDB);
             Hero hero = game.localplayer.heroes[game.SelectedLocalPlayerID];
             int heroLevel = hero.battledata.CurrentXPLevel;
-            hero.battledata.CurrentXPLevel = new Random().Next(20, 95);
-            UploadAnOpponentOfLevel(hero.battledata.CurrentXPLevel);
+            AnOpponentForAHeroOfALevelOfItsOwn(hero);
             int reveal = TutorialArrayConverter.GetTutorialToInt(TutorialType.TownRevealInMenu);
             int pen = BuildingRevealManager.GetPieceTypeToInt(MapPieceType.Structure_HomeVillage_MonsterSelect);
             byte[] completed = (byte[])Player.CompletedLevelsPerArea.Clone();
@@ -347,11 +351,7 @@ namespace Tests.Game
 
                 // The Arena, past its intro, a random opponent, to battle: the player's first turn is dealt.
                 Assert.True(fixture.TapUntil(new Vector2(240, 195), () => Game1.gamestate == GameState.HuntingGrounds, 20));
-                fixture.Wait(1);
-                Assert.True(fixture.TapUntil(new Vector2(512, 700), () => Game1.overlaymode == OverlayMode.None));
-                PVP_GameManager.RecievingHeroFromServer = PVP_GameManager.NewHeroHasBeenSet = false;
-                Assert.True(fixture.TapUntil(new Vector2(512, 260), () => PVP_GameManager.RecievingHeroFromServer || PVP_GameManager.NewHeroHasBeenSet));
-                Assert.True(fixture.TapUntil(new Vector2(512, 560), () => Game1.gamestate == GameState.Game, 300));
+                FromTheLobbyToABattle();
                 Assert.True(fixture.TapUntil(Centre, () => Game1.gameroundstate == GameRoundState.PlayerDiceRolling, 100), Game1.gameroundstate + ", " + Game1.tutorialmode);
             }
             finally
