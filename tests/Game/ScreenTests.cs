@@ -233,7 +233,7 @@ namespace Tests.Game
                 OpenFromTheTown(MapPieceType.Structure_HomeVillage_PhoenixUpgradeShop);
                 fixture.Wait(2f);
                 // The inside's Back button, at the bottom left.
-                Assert.True(fixture.TapUntil(new Vector2(104, 710), () => Game1.overlaymode == OverlayMode.None, 20), (Game1.overlaymode, Game1.tutorialmode, game.menustate).ToString());
+                Assert.True(fixture.TapUntil(new Vector2(104, 710), () => Game1.overlaymode == OverlayMode.None), (Game1.overlaymode, Game1.tutorialmode, game.menustate).ToString());
                 fixture.Wait(1f);
 
                 // The town's arrow, at the bottom right.
