@@ -232,8 +232,10 @@ namespace Tests.Game
             {
                 OpenFromTheTown(MapPieceType.Structure_HomeVillage_PhoenixUpgradeShop);
                 fixture.Wait(2f);
-                // The inside's Back button, at the bottom left.
-                Assert.True(fixture.TapUntil(new Vector2(104, 710), () => Game1.overlaymode == OverlayMode.None), (Game1.overlaymode, Game1.tutorialmode, game.menustate).ToString());
+                // The inside's Back button, at the bottom left, tapped until the inside starts to leave: a tap
+                // lifted after it has gone lands on the town's cinema below.
+                Assert.True(fixture.TapUntil(new Vector2(104, 710), () => Game1.OverlayExiting), (Game1.overlaymode, Game1.tutorialmode, game.menustate).ToString());
+                Assert.True(fixture.RunUntil(() => Game1.overlaymode == OverlayMode.None));
                 fixture.Wait(1f);
 
                 // The town's arrow, at the bottom right.
