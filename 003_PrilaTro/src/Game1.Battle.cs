@@ -141,7 +141,6 @@ namespace PrilaTro
 				member.IsOpponnet = false;
 			}
 
-			Player.LevelsPlayed++;
 			gameroundstate = GameRoundState.DungeonIntroSetUp;
 		}
 

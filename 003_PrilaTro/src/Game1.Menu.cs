@@ -95,8 +95,16 @@ namespace PrilaTro
                 CameFromResultsScreen = false;
                 worldmap.CheckNewUnlockedArea_FromResults(localplayer, this, partyportraits);
                 OpenMenuPage(MenuState.Quests);
-                // Back in the area that was played, with its levels.
+                // Back in the area that was played, with its levels; the map gone as a tap into an area takes it.
                 worldmap.ZoomoutForMenuStartFromResults();
+                foreach (MapIconButton icon in worldmap.MapIcons)
+                {
+                    icon.SetZoomIn(false);
+                }
+                foreach (GameObject island in worldmap.Island)
+                {
+                    island.SetAlpha(true, 0.2f, 0, 0);
+                }
                 WorldMap.PerformZoomInActionsThatAreSharedWithBackFromCharacterSelect(this, localplayer);
                 ZoomedIntoArea();
                 MapWasInView = false;
@@ -466,8 +474,7 @@ namespace PrilaTro
             {
                 DeactivateTutorial();
             }
-            TransitionButtonsBakToOrigin(submenubuttons);
-            menustatusbar.LerpStatusBarOffScreen(true);
+            // The levels and the status bar stay as they are: the shop's Back resumes the menu as it was left.
             nextgamestate = GameState.ShopSetUp;
             screenfade.BeginFade(true);
         }

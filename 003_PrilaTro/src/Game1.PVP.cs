@@ -53,6 +53,9 @@ namespace PrilaTro
         {
             PVP_Active = true;
             PleaseWaitMessage.DrawMessage = false;
+            // A menu tutorial's box left waiting on the map ends here, as it does for a level started from it (the
+            // battle deals no dice while a tutorial mode is set); it comes again on the menu.
+            DeactivateTutorial();
             scrollingbackgroundformenu.SetColourMode(MenuState.HuntingGrounds);
             huntinggroundsmanager.SetUpHuntingGrounds(localplayer, SelectedLocalPlayerID);
             // The multiplayer intro is shown on the first visit of each session.

@@ -13,7 +13,7 @@ namespace PrilaTro
         /// A passed level adds its bonus XP (rooms cleared and the finish; the first ever level a
         /// fixed amount) to the hero and the party; the round's XP is then scaled for PVP, the tower
         /// and a tired hero, the shop's XP items act on it, and party members still dead lose
-        /// theirs. A passed level is also recorded as completed and its loot given to the player.
+        /// theirs. A passed quest level is also counted and recorded as completed, and any passed level gives its loot.
         /// </summary>
         public void SetUpResults()
         {
@@ -86,6 +86,7 @@ namespace PrilaTro
             {
                 if (PVP_Active == false && RiskyTowerActive == false && FreedomRoomActive == false && ActiveLevel > 0)
                 {
+                    Player.LevelsPlayed++;
                     RecordLevelCompleted();
                 }
                 LootDropList.GivePlayerItemsFromList(localplayer);
@@ -113,7 +114,7 @@ namespace PrilaTro
         /// <summary>
         /// When the results screen is done: the tower goes to its reward screen, PVP to the wheel
         /// after a win and back to the hunting grounds after a loss, and any other level to the
-        /// menu, using up a stamina life. Outside the tower a new monster or hero reveal comes
+        /// menu in its area, using up a stamina life. Outside the tower a new monster or hero reveal comes
         /// first.
         /// </summary>
         public void UpdateResults()
@@ -133,6 +134,8 @@ namespace PrilaTro
                 else
                 {
                     StaminaManager.LevelHasBeenCompletedANdResultsExited_ResetBattleSTaminaForNewCount(localplayer.heroes[SelectedLocalPlayerID], localplayer);
+                    // The menu comes back in the area played, its map icons checked for new unlocks.
+                    CameFromResultsScreen = true;
                 }
 
                 if (RiskyTowerActive == false)

@@ -291,11 +291,6 @@ namespace PrilaTro
                         {
                             TutoialForItemsActive = false;
                         }
-                        // The map button, held on the area's levels while a monster is to be assigned, comes in.
-                        if (TutorialToMarkCompleted == TutorialArrayConverter.GetTutorialToInt(TutorialType.MenuMonsterAssignmentInMenu))
-                        {
-                            WorldMap.BackToMapButton.ActiveTargetLocation = WorldMap.BackToMapButton.TargetLocation;
-                        }
                         SaveLoad.SaveScores(localplayer, 0);
                     }
                     ActiveTutorialMode ModeAfter = TutorialModeAfterLastBox;
@@ -319,6 +314,11 @@ namespace PrilaTro
             if (TutorialTexts != null)
             {
                 tutorialbox.DeactivateBox();
+                // The map button, held on the area's levels while a monster is to be assigned, comes in there however that tutorial ends.
+                if (TutorialToMarkCompleted == TutorialArrayConverter.GetTutorialToInt(TutorialType.MenuMonsterAssignmentInMenu) && !WorldMap.ViewingMapNotQuests)
+                {
+                    WorldMap.BackToMapButton.ActiveTargetLocation = WorldMap.BackToMapButton.TargetLocation;
+                }
             }
             TutorialTexts = null;
             TutorialArrowTargets = null;

@@ -229,17 +229,7 @@ namespace Tests.Game
                 Assert.Equal(0, PlayerDataClient.GetBattleEntryFromTable(opponent, ref records, ref version));
                 int recordsBefore = records.Count;
 
-                // The opponent's party is given 1 health, the hero more than they can take: roll, then attack.
-                for (int i = 0; i < 1000 && Game1.gameroundstate != GameRoundState.PVP_EarnedTrophies; i++)
-                {
-                    hero.battledata.Health = Math.Max(hero.battledata.Health, 10000);
-                    foreach (SmartObject monster in game.monsters)
-                        monster.battledata.Health = Math.Min(monster.battledata.Health, 1);
-                    fixture.Tap(game.CurrentAttackValue > 0 ? new Vector2(924, 668) : new Vector2(400, 690));
-                    fixture.Wait(0.1f);
-                }
-                Assert.Equal(GameRoundState.PVP_EarnedTrophies, Game1.gameroundstate);
-                Assert.False(Game1.LevelFailed);
+                WinTheBattle(hero);
 
                 // The screen stays, the trophy dice won handed over once, until a tap.
                 int trophyDice = Player.TrophyDiceCount;
@@ -292,6 +282,21 @@ namespace Tests.Game
             }
         }
 
+        /// <summary>The opponent's party is given 1 health, the hero more than they can take: roll, then attack, until the trophies are won.</summary>
+        void WinTheBattle(Hero hero)
+        {
+            for (int i = 0; i < 1000 && Game1.gameroundstate != GameRoundState.PVP_EarnedTrophies; i++)
+            {
+                hero.battledata.Health = Math.Max(hero.battledata.Health, 10000);
+                foreach (SmartObject monster in fixture.Game.monsters)
+                    monster.battledata.Health = Math.Min(monster.battledata.Health, 1);
+                fixture.Tap(fixture.Game.CurrentAttackValue > 0 ? new Vector2(924, 668) : new Vector2(400, 690));
+                fixture.Wait(0.1f);
+            }
+            Assert.Equal(GameRoundState.PVP_EarnedTrophies, Game1.gameroundstate);
+            Assert.False(Game1.LevelFailed);
+        }
+
         /// <summary>The hunting grounds' lobby: past its intro, a random opponent, to battle.</summary>
         void FromTheLobbyToABattle()
         {
@@ -322,8 +327,8 @@ namespace Tests.Game
         }
 
         /// <summary>
-        /// Right after the first win the town reveal is due; the Arena tapped on the map leads into a battle whose
-        /// first turn deals the player's dice (the tutorial is left for the menu).
+        /// Right after the first win the town reveal's box waits; the Arena tapped on the map leads into a battle whose
+        /// first turn deals the player's dice (the tutorial is left for the menu, where it is still due after the battle).
         /// </summary>
         [Fact]
         public void TheArenaReachedRightAfterTheFirstWinDealsThePlayersDice()
@@ -348,11 +353,23 @@ namespace Tests.Game
                 Player.BuildingConstructionLevel[pen] = 0;
                 Player.TutorialsCompletedArray[reveal] = false;
                 OnTheMap();
+                // Into the first area, where the town reveal's box comes and waits, and back to the map by the Map button.
+                MapIconButton village = game.worldmap.MapIcons.Single(i => i.worldmapzone == WorldMapZone.NearbyVillage);
+                Assert.True(fixture.TapUntil(village.vLocation, () => Game1.tutorialmode == ActiveTutorialMode.Menu_TownRevealClickToTown, 20));
+                fixture.Wait(1f);
+                Assert.True(fixture.TapUntil(WorldMap.BackToMapButton.TargetLocation, () => WorldMap.ViewingMapNotQuests, 20));
+                fixture.Wait(1f);
 
                 // The Arena, past its intro, a random opponent, to battle: the player's first turn is dealt.
                 Assert.True(fixture.TapUntil(new Vector2(240, 195), () => Game1.gamestate == GameState.HuntingGrounds, 20));
                 FromTheLobbyToABattle();
                 Assert.True(fixture.TapUntil(Centre, () => Game1.gameroundstate == GameRoundState.PlayerDiceRolling, 100), Game1.gameroundstate + ", " + Game1.tutorialmode);
+
+                // Won, to its results: it is not a quest, and the town reveal is still due.
+                WinTheBattle(hero);
+                Assert.True(fixture.TapUntil(Centre, () => Game1.gamestate == GameState.Results, 300));
+                Assert.Equal(1, Player.LevelsPlayed);
+                Assert.True(TutorialArrayConverter.isAboutToStartTownRevealTutorial(game));
             }
             finally
             {

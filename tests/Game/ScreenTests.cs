@@ -339,7 +339,7 @@ namespace Tests.Game
         }
 
         /// <summary>
-        /// Back from the first level won, the town reveal leads into the town, where the monster pen is tapped and
+        /// Back from the first level won, in its area, the town reveal leads into the town, where the monster pen is tapped and
         /// raised, then back to the map and into an area; after it the town and the hero shortcut are free again.
         /// </summary>
         [Fact]
@@ -358,18 +358,19 @@ namespace Tests.Game
             Vector2 penInTown = new Vector2(2 * 92 + 63, 2 * 90 * up - 100 + 64 * up);
             try
             {
-                // As the first win leaves it: back from the results in the area played.
+                // The first level won: its results lead back into its area, where its next level is open.
                 game.DeactivateTutorial();
                 System.Array.Clear(Player.CompletedLevelsPerArea);
                 System.Array.Clear(Player.UnlockedLevelsPerArea);
-                (Player.CompletedLevelsPerArea[0], Player.UnlockedLevelsPerArea[0], Player.LevelsPlayed) = (1, 2, 1);
+                (Player.UnlockedLevelsPerArea[0], Player.LevelsPlayed) = (1, 0);
                 Player.BuildingConstructionLevel[pen] = 0;
                 Player.TutorialsCompletedArray[reveal] = false;
                 WorldMap.ActiveAreainWorldMap = WorldMapZone.NearbyVillage;
-                Game1.CameFromResultsScreen = true;
-                Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
-                Game1.NextMenuState = MenuState.Quests;
+                (Game1.ActiveLevelAreaModifier, Game1.ActiveLevel, Game1.LevelFailed, Game1.PVP_Active, Game1.RiskyTowerActive) = (0, 1, false, false, false);
+                Game1.gamestate = Game1.nextgamestate = GameState.ResultsSetUp;
+                Assert.True(fixture.TapUntil(nowhere, () => Game1.gamestate == GameState.Menu, 300), Game1.gamestate.ToString());
                 fixture.Wait(1f);
+                Assert.Equal((WorldMapZone.NearbyVillage, false, 2, 1, 0f), (WorldMap.ActiveAreainWorldMap, WorldMap.ViewingMapNotQuests, game.submenubuttons.Count, Player.LevelsPlayed, game.worldmap.Island.Max(i => i.fAlpha)));
                 Assert.Equal(ActiveTutorialMode.Menu_TownRevealClickToTown, Game1.tutorialmode);
                 Assert.True(TutorialArrayConverter.ShouldTheMapButtonOrHeroSHortCutButtonBeBlocked(game));
 
@@ -415,29 +416,12 @@ namespace Tests.Game
             OnMapPage();
             var game = fixture.Game;
             int assign = TutorialArrayConverter.GetTutorialToInt(TutorialType.MenuMonsterAssignmentInMenu);
-            byte[] completed = (byte[])Player.CompletedLevelsPerArea.Clone();
-            byte[] unlocked = (byte[])Player.UnlockedLevelsPerArea.Clone();
-            bool wasCompleted = Player.TutorialsCompletedArray[assign];
             Hero hero = game.localplayer.heroes[game.SelectedLocalPlayerID];
-            Hero_PetMonsterController[] kept = (Hero_PetMonsterController[])hero.PetMonsters.Clone();
-            int[] party = (int[])hero.PetMonstersAssignToParty_IndexFromPetMonsters.Clone();
             Vector2 nowhere = new Vector2(512, 330);
+            System.Action restore = IntoTheFirstAreaAfterTheSecondWin();
             try
             {
-                // Two levels of the first area won, a monster captured and none in the party.
-                game.DeactivateTutorial();
-                System.Array.Clear(Player.CompletedLevelsPerArea);
-                System.Array.Clear(Player.UnlockedLevelsPerArea);
-                (Player.CompletedLevelsPerArea[0], Player.UnlockedLevelsPerArea[0]) = (2, 3);
-                Player.TutorialsCompletedArray[assign] = false;
-                hero.PetMonsters[1] = new Hero_PetMonsterController();
-                hero.PetMonsters[1].SetUpNewBondedPetMonster(1);
-                System.Array.Fill(hero.PetMonstersAssignToParty_IndexFromPetMonsters, -1);
-
-                // Into the area: the first box stays through taps until the hero beside the levels is customized.
-                MapIconButton village = game.worldmap.MapIcons.Single(i => i.worldmapzone == WorldMapZone.NearbyVillage);
-                Assert.True(fixture.TapUntil(village.vLocation, () => !WorldMap.ViewingMapNotQuests, 20));
-                fixture.Wait(1f);
+                // The first box stays through taps until the hero beside the levels is customized.
                 fixture.Tap(nowhere);
                 fixture.Tap(nowhere);
                 Assert.Equal(ActiveTutorialMode.Menu_AssignMonster03_TapTheMOnsterPen, Game1.tutorialmode);
@@ -466,6 +450,70 @@ namespace Tests.Game
             }
             finally
             {
+                restore();
+            }
+        }
+
+        /// <summary>
+        /// A level started from the assign-monster tutorial's box, the pre-level shop left by its Back: the area's
+        /// levels come back with their buttons, which lead to the shop again, and the Map button, which leads to the map.
+        /// </summary>
+        [Fact]
+        public void ThePreLevelShopsBackLeadsToTheAreasLevelsWhoseButtonsWork()
+        {
+            OnMapPage();
+            var game = fixture.Game;
+            System.Action restore = IntoTheFirstAreaAfterTheSecondWin();
+            try
+            {
+                Assert.Equal(ActiveTutorialMode.Menu_AssignMonster03_TapTheMOnsterPen, Game1.tutorialmode);
+                // The first level's button, in the list whose window's top-left is its origin.
+                Vector2 firstLevel = new Vector2((int)(Game1.ReferenceScreenRes.X * 0.42f), 190) + game.submenubuttons[0].TargetLocation;
+                for (int trip = 0; trip < 2; trip++)
+                {
+                    Assert.True(fixture.TapUntil(firstLevel, () => Game1.gamestate is GameState.TipMode or GameState.Shop, 300), (Game1.gamestate, Game1.tutorialmode).ToString());
+                    // A tip may come first: its No leads on to the shop.
+                    Assert.True(fixture.TapUntil(new Vector2(650, 500), () => Game1.gamestate == GameState.Shop, 300));
+                    fixture.Wait(2f);
+                    Assert.True(fixture.TapUntil(new Vector2(104, 710), () => Game1.gamestate == GameState.Menu, 300), Game1.gamestate.ToString());
+                    fixture.Wait(1f);
+                }
+                Assert.True(fixture.TapUntil(WorldMap.BackToMapButton.TargetLocation, () => WorldMap.ViewingMapNotQuests, 20));
+            }
+            finally
+            {
+                restore();
+            }
+        }
+
+        /// <summary>
+        /// As the second win leaves it (two levels of the first area won, a monster captured and none in the party),
+        /// tapped into that area, where the assign-monster tutorial starts; returns what puts the game back.
+        /// </summary>
+        System.Action IntoTheFirstAreaAfterTheSecondWin()
+        {
+            var game = fixture.Game;
+            int assign = TutorialArrayConverter.GetTutorialToInt(TutorialType.MenuMonsterAssignmentInMenu);
+            byte[] completed = (byte[])Player.CompletedLevelsPerArea.Clone();
+            byte[] unlocked = (byte[])Player.UnlockedLevelsPerArea.Clone();
+            bool wasCompleted = Player.TutorialsCompletedArray[assign];
+            Hero hero = game.localplayer.heroes[game.SelectedLocalPlayerID];
+            Hero_PetMonsterController[] kept = (Hero_PetMonsterController[])hero.PetMonsters.Clone();
+            int[] party = (int[])hero.PetMonstersAssignToParty_IndexFromPetMonsters.Clone();
+            game.DeactivateTutorial();
+            System.Array.Clear(Player.CompletedLevelsPerArea);
+            System.Array.Clear(Player.UnlockedLevelsPerArea);
+            (Player.CompletedLevelsPerArea[0], Player.UnlockedLevelsPerArea[0]) = (2, 3);
+            Player.TutorialsCompletedArray[assign] = false;
+            hero.PetMonsters[1] = new Hero_PetMonsterController();
+            hero.PetMonsters[1].SetUpNewBondedPetMonster(1);
+            System.Array.Fill(hero.PetMonstersAssignToParty_IndexFromPetMonsters, -1);
+
+            MapIconButton village = game.worldmap.MapIcons.Single(i => i.worldmapzone == WorldMapZone.NearbyVillage);
+            Assert.True(fixture.TapUntil(village.vLocation, () => !WorldMap.ViewingMapNotQuests, 20));
+            fixture.Wait(1f);
+            return () =>
+            {
                 game.DeactivateTutorial();
                 completed.CopyTo(Player.CompletedLevelsPerArea, 0);
                 unlocked.CopyTo(Player.UnlockedLevelsPerArea, 0);
@@ -474,7 +522,7 @@ namespace Tests.Game
                 party.CopyTo(hero.PetMonstersAssignToParty_IndexFromPetMonsters, 0);
                 Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
                 fixture.Wait(0.2f);
-            }
+            };
         }
     }
 }

@@ -108,8 +108,8 @@ namespace PrilaTro.ShopInterirors
             if (Leave && !Exiting)
             {
                 Exiting = true;
-                // The look picked in the changing room is kept, as the game's other changes are.
-                if (changingroom != null) SaveLoad.SaveScores(localplayer, 0);
+                // The look picked in a changing room (the dye shop's or the costume store's) is kept, as the game's other changes are.
+                if (changingroom != null || costumestore != null) SaveLoad.SaveScores(localplayer, 0);
                 VerticalLerper.SetLerp(false, -Game1.ReferenceScreenRes.Y, 0, 3);
                 portraits.LerpBackToPedia();
                 OverworldManager.CancelReleaseTaps = true;
