@@ -8,7 +8,6 @@
 using System;
 using System.Threading;
 using Jvm;
-using Microsoft.Xna.Framework.Input.Touch;
 using PrilaTro;
 
 var activity = Vm.Get(new Activity1().Handle);
@@ -16,7 +15,6 @@ var gameLoop = new Thread(() => Vm.Call(activity, "onCreate", "(Landroid/os/Bund
 gameLoop.Start();
 while (Activity1.androidGame == null && gameLoop.IsAlive)
     Thread.Sleep(10);
-TouchPanel.EnableMouseTouchPoint = true;
 Vm.Call(activity, "onStart", "()V");
 Vm.Call(activity, "onResume", "()V");
 

@@ -67,8 +67,6 @@ namespace PrilaTro
             {
                 MultiTouchLocationsArrayLastFrame[i] = new Vector2(-1000f, -1000f);
             }
-            // The mouse stands in for a finger where there is no touch screen.
-            TouchPanel.EnableMouseTouchPoint = true;
 
             gamepadstates_premapped = new GamePadState_PreMap[] { new GamePadState_PreMap() };
             gamepadstates_premapped2 = new GamePadState_PreMap[] { new GamePadState_PreMap() };

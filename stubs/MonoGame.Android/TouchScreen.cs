@@ -1,8 +1,8 @@
 // Stand-in for MonoGame Android's touch input (the game's view hands the touch screen's events to TouchPanel):
 // the mouse is the touch screen. MonoGame DesktopGL hands the mouse to no touch panel, so once the activity is
 // resumed, the window's mouse events (an SDL event watch, called where the window's events are pumped, on the
-// game loop's thread) go to TouchPanel's own (internal) AddEvent as mouse touch points, which TouchPanel keeps
-// while TouchPanel.EnableMouseTouchPoint is on.
+// game loop's thread) go to TouchPanel's own (internal) AddEvent as a touch screen's points, each press a
+// touch of its own as on Android.
 using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
@@ -50,7 +50,7 @@ namespace Microsoft.Xna.Framework
                 type == MouseButtonUp && Marshal.ReadByte(e, 16) == LeftButton ? TouchLocationState.Released :
                 type == MouseMotion && (Marshal.ReadInt32(e, 16) & LeftButton) != 0 ? TouchLocationState.Moved : null;
             if (state != null)
-                addEvent.Invoke(null, new object[] { 0, state.Value, new Vector2(Marshal.ReadInt32(e, 20), Marshal.ReadInt32(e, 24)), true });
+                addEvent.Invoke(null, new object[] { 0, state.Value, new Vector2(Marshal.ReadInt32(e, 20), Marshal.ReadInt32(e, 24)), false });
             return 1;
         }
     }
