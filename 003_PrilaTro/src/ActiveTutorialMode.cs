@@ -10,6 +10,7 @@ namespace PrilaTro
         Menu_AssignMonster03_TapTheMOnsterPen,
         Menu_AssignMonster04_SelectMonster,
         Menu_AssignMonster05_PressAssign,
+        Menu_CaptureDice01_TapACharacter,
         Menu_CaptureDice02_TapCaptureDice,
         Menu_CaptureDice03_BuildCaptureDice,
         Menu_CaptureDice04_BuildCaptureDiceSummary,

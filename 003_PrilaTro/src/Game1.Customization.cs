@@ -22,6 +22,11 @@ namespace PrilaTro
         CaptureDiceScreenController capturedicescreen;
 
         /// <summary>
+        /// The capture die at the bottom right of the customization, with the character's count: a tap opens the capture dice page.
+        /// </summary>
+        CaptureDiceForCustomizationHUDController capturediceHUD;
+
+        /// <summary>
         /// Opens the customization of the picked hero: builds the page's buttons and dice, and
         /// slides it in.
         /// </summary>
@@ -33,6 +38,7 @@ namespace PrilaTro
             CharacterSelect.SelectedPetMonsterControllerID = -1;
             upgradeoverlay = null;
             capturedicescreen = null;
+            capturediceHUD = new CaptureDiceForCustomizationHUDController();
 
             SetUpHeroCustomization();
             string[] PerksText = { AllGameText.Menu_Back, AllGameText.Menu_OK, AllGameText.Menu_OK, AllGameText.Menu_ConfirmMonsterSelected, AllGameText.Menu_Cancel };
@@ -77,12 +83,23 @@ namespace PrilaTro
             }
 
             TransitionButtonsBakToOrigin(framedbuttons);
+            // The status bar's base goes with the mode buttons, clear of the dice HUD and the capture die.
+            menustatusbar.LerpStatusBarOffScreen(true, true);
             ScreenHeading.CycleNewScreenHeading(ScreenHeadingMode.SelectDice);
             CharacterSelect.characterlevelbar.SetCharacter(localplayer.heroes[SelectedLocalPlayerID]);
 
             LerpSubMenuOffScreen(false, true, false, false);
             SetMenuHero_ScaleAndOffset(false, true, UpgradeBtnResult.none, false, SelectedLocalPlayerID, false);
             SetCustomizationHUD(true, false, false);
+        }
+
+        /// <summary>
+        /// The hero's capture dice page over the customization.
+        /// </summary>
+        void OpenCaptureDiceScreen()
+        {
+            capturedicescreen = new CaptureDiceScreenController();
+            capturedicescreen.SetUpCaptureDicePurchaseScreen(localplayer.heroes[SelectedLocalPlayerID], localplayer);
         }
 
         /// <summary>
@@ -339,6 +356,7 @@ namespace PrilaTro
                 Gamedice[i].DrawDice(pointspritebatchtoplayer, SpriteSheet, GameFont, Customization_VerticalOffset, 1, false, false, this, i, false);
             }
 
+            capturediceHUD.DrawCaptureDiceHUD(GameFont, pointspritebatchtoplayer, SpriteSheet, Vector2.Zero, hero);
             capturedicescreen?.DrawCaptureDIcePurchaseScreen(pointspritebatchtoplayer, SpriteSheet, GameFont, this);
             if (upgradeoverlay != null)
             {

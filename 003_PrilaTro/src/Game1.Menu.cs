@@ -509,6 +509,10 @@ namespace PrilaTro
             UpdateSubMenuScroll();
             if (HeroCustomizationActive)
             {
+                if (capturediceHUD.UpdateCaptureDiceHUD(MultiTouchTapArray))
+                {
+                    OpenCaptureDiceScreen();
+                }
                 capturedicescreen?.UpdateCaptureDicePurchaseScreen(DeltaTime, MultiTouchTapArray);
                 UpdateHeroCustomization(HeroSelectedForCustomizationRatherThanMonster);
                 if (ScrollerOffsetForTransitionsTarget.X == 0 && ScrollerOffsetForTransitions.X < 1f)
@@ -516,6 +520,7 @@ namespace PrilaTro
                     // Back on the hero select page.
                     HeroCustomizationActive = false;
                     CharacterSelect.characterSelectScreenMode = CharacterSlectScreenMode.HeroSelect;
+                    menustatusbar.LerpStatusBarOffScreen(false, true);
                     SetUpModeButtons();
                 }
                 return;
@@ -542,7 +547,20 @@ namespace PrilaTro
         {
             int MonsterID;
             bool NewMonster;
-            monsterpedia.UpdateMOnsterPediaPage(DeltaTime, MultiTouchTapArray, localplayer, SelectedLocalPlayerID, this, out MonsterID, out NewMonster, GameFont, SelectedLocalPlayerID);
+            // The hunter's screen that the hunt button opened has closed: the page comes back as it was.
+            if (SHowingMonsterHunterScreen && overlaymode == OverlayMode.None)
+            {
+                SHowingMonsterHunterScreen = false;
+                monsterpedia.SetUpMonsterPedia(localplayer, monsterpedia.monsterpediapageType, monsterpedia.CurrentMonsterPage, false);
+                menustatusbar.LerpStatusBarOffScreen(false, true);
+                SetUpModeButtons();
+            }
+            // The grid has slid off for the hunt button: the hunter's screen opens, as from the town.
+            if (monsterpedia.UpdateMOnsterPediaPage(DeltaTime, MultiTouchTapArray, localplayer, SelectedLocalPlayerID, this, out MonsterID, out NewMonster, GameFont, SelectedLocalPlayerID))
+            {
+                SHowingMonsterHunterScreen = true;
+                overlaymode = OverlayMode.MonsterHunterScreenSetUp;
+            }
             if (NewMonster)
             {
                 CurrentlySelectedMonsterIDFromMonsterPedia = MonsterID;
@@ -792,8 +810,7 @@ namespace PrilaTro
                     OpenHeroCustomization();
                     if (force == CustomizationMode.ForeToCaptureDice)
                     {
-                        capturedicescreen = new CaptureDiceScreenController();
-                        capturedicescreen.SetUpCaptureDicePurchaseScreen(localplayer.heroes[SelectedLocalPlayerID], localplayer);
+                        OpenCaptureDiceScreen();
                     }
                     break;
                 case CustomizationMode.ForceToMonsterDiceSelect:

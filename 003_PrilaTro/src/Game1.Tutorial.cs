@@ -131,7 +131,7 @@ namespace PrilaTro
             else if (TutorialArrayConverter.IsAboutToStartCaptureDiceMenuTutorial())
             {
                 ShowTutorialBoxes(
-                    new[] { ActiveTutorialMode.None, ActiveTutorialMode.Menu_CaptureDice02_TapCaptureDice, ActiveTutorialMode.Menu_CaptureDice03_BuildCaptureDice, ActiveTutorialMode.Menu_CaptureDice04_BuildCaptureDiceSummary },
+                    new[] { ActiveTutorialMode.Menu_CaptureDice01_TapACharacter, ActiveTutorialMode.Menu_CaptureDice02_TapCaptureDice, ActiveTutorialMode.Menu_CaptureDice03_BuildCaptureDice, ActiveTutorialMode.Menu_CaptureDice04_BuildCaptureDiceSummary },
                     new[] { AllGameText.MenuTutorial_BuildCaptureDice01, AllGameText.MenuTutorial_BuildCaptureDice02, AllGameText.MenuTutorial_BuildCaptureDice03, AllGameText.MenuTutorial_BuildCaptureDice04 },
                     ActiveTutorialMode.None, TutorialArrayConverter.GetTutorialToInt(TutorialType.MenuCaptureDiceTutorial));
             }
@@ -164,7 +164,8 @@ namespace PrilaTro
         /// asks for something to be done moves on once it is done: the town is opened, the building
         /// is raised (its keeper's box tapped away), the map is back, an area is opened; the hero's
         /// party is open (its customization), its monster picker is open, a monster is put in the
-        /// party. The town arrow, held while the town is shown, leads back to the map again once
+        /// party; for the capture dice, a character's customization is open, then its capture dice
+        /// page. The town arrow, held while the town is shown, leads back to the map again once
         /// the building is up.
         /// </summary>
         bool TutorialStepIsDone(bool Tapped)
@@ -181,7 +182,10 @@ namespace PrilaTro
                 case ActiveTutorialMode.Menu_TownReveal_WaitClickOnAreaName:
                     return !WorldMap.ViewingMapNotQuests;
                 case ActiveTutorialMode.Menu_AssignMonster03_TapTheMOnsterPen:
+                case ActiveTutorialMode.Menu_CaptureDice01_TapACharacter:
                     return HeroCustomizationActive;
+                case ActiveTutorialMode.Menu_CaptureDice02_TapCaptureDice:
+                    return capturedicescreen != null;
                 case ActiveTutorialMode.Menu_AssignMonster04_SelectMonster:
                     return UpgradeOverlay.MonsterSelectionViewActive;
                 case ActiveTutorialMode.Menu_AssignMonster05_PressAssign:

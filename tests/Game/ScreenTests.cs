@@ -70,8 +70,32 @@ namespace Tests.Game
             Assert.True(WorldMap.ViewingMapNotQuests);
         }
 
+        /// <summary>
+        /// The hunt button right of the Monsters page's grid opens the hunter's screen; its Back brings the page back,
+        /// with its status bar and mode buttons.
+        /// </summary>
         [Fact]
-        public void CustomizeOpensThePickedHerosCustomizationAndItsBackButtonReturns()
+        public void TheMonstersPagesHuntButtonOpensTheHuntersScreenWhoseBackBringsThePageBack()
+        {
+            OnMapPage();
+            var game = fixture.Game;
+            Assert.True(fixture.TapUntil(game.framedbuttons[2].TargetLocation, () => game.menustate == MenuState.Monsters, 20));
+            fixture.Wait(1f);
+
+            Assert.True(fixture.TapUntil(new Vector2(830, 150), () => Game1.overlaymode == OverlayMode.MonsterHunterScreen, 20));
+            // The hunter's Back takes taps once it has slid in, in 3 s.
+            fixture.Wait(3f);
+            Assert.True(fixture.TapUntil(new Vector2(104, 710), () => Game1.overlaymode == OverlayMode.None, 20));
+            fixture.Wait(1f);
+            Assert.Equal(0f, game.menustatusbar.Offset);
+            Assert.True(fixture.TapUntil(game.framedbuttons[0].TargetLocation, () => game.menustate == MenuState.Quests, 20));
+        }
+
+        /// <summary>The hero's capture dice page, open over the customization (null when not).</summary>
+        object CaptureDicePage() => typeof(Game1).GetField("capturedicescreen", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fixture.Game);
+
+        [Fact]
+        public void CustomizeOpensThePickedHerosCustomizationWhoseCaptureDieOpensItsCaptureDicePageAndItsBackButtonReturns()
         {
             OnMapPage();
             var game = fixture.Game;
@@ -80,6 +104,8 @@ namespace Tests.Game
 
             Assert.True(fixture.TapUntil(new Vector2(Game1.ReferenceScreenRes.X * 0.75f, 480), () => CharacterSelect.characterSelectScreenMode == CharacterSlectScreenMode.HeroCustomization, 20));
             fixture.Wait(1.5f);
+            // The capture die at the bottom right.
+            Assert.True(fixture.TapUntil(new Vector2(870, 675), () => CaptureDicePage() != null, 20));
             // The customization page's Back button, at its right edge.
             Assert.True(fixture.TapUntil(new Vector2(Game1.ReferenceScreenRes.X - 68, Game1.ReferenceScreenRes.Y * 0.48f), () => CharacterSelect.characterSelectScreenMode == CharacterSlectScreenMode.HeroSelect, 20));
             Assert.Equal(MenuState.Heroes, game.menustate);
@@ -451,6 +477,46 @@ namespace Tests.Game
             finally
             {
                 restore();
+            }
+        }
+
+        /// <summary>
+        /// The capture dice tutorial, due with two levels of the second area open, waits for a hero's customization, then
+        /// its second box stays through taps until the capture die opens the capture dice page.
+        /// </summary>
+        [Fact]
+        public void TheCaptureDiceTutorialsSecondBoxStaysUntilTheCaptureDicePageIsOpen()
+        {
+            OnMapPage();
+            var game = fixture.Game;
+            int capture = TutorialArrayConverter.GetTutorialToInt(TutorialType.MenuCaptureDiceTutorial);
+            bool wasCompleted = Player.TutorialsCompletedArray[capture];
+            byte[] unlocked = (byte[])Player.UnlockedLevelsPerArea.Clone();
+            Vector2 nowhere = new Vector2(512, 330);
+            try
+            {
+                game.DeactivateTutorial();
+                Player.TutorialsCompletedArray[capture] = false;
+                (Player.UnlockedLevelsPerArea[0], Player.UnlockedLevelsPerArea[1]) = (10, 2);
+                game.CheckMenuTutorial();
+                Assert.True(fixture.TapUntil(game.framedbuttons[1].TargetLocation, () => game.menustate == MenuState.Heroes, 20));
+                fixture.Wait(1f);
+                Assert.True(fixture.TapUntil(new Vector2(Game1.ReferenceScreenRes.X * 0.75f, 480), () => Game1.tutorialmode == ActiveTutorialMode.Menu_CaptureDice02_TapCaptureDice, 20));
+                fixture.Wait(1.5f);
+
+                fixture.Tap(nowhere);
+                fixture.Tap(nowhere);
+                Assert.Equal(ActiveTutorialMode.Menu_CaptureDice02_TapCaptureDice, Game1.tutorialmode);
+                Assert.True(fixture.TapUntil(new Vector2(870, 675), () => Game1.tutorialmode == ActiveTutorialMode.Menu_CaptureDice03_BuildCaptureDice, 20));
+                Assert.NotNull(CaptureDicePage());
+            }
+            finally
+            {
+                game.DeactivateTutorial();
+                Player.TutorialsCompletedArray[capture] = wasCompleted;
+                unlocked.CopyTo(Player.UnlockedLevelsPerArea, 0);
+                Game1.NextMenuState = MenuState.Quests;
+                fixture.Wait(0.2f);
             }
         }
 
