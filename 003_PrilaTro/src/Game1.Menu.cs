@@ -146,7 +146,12 @@ namespace PrilaTro
             if (menustate != MenuState.TitleScreen)
             {
                 bool TouchedHero;
-                menustatusbar.UpdateMenuStatusBar(DeltaTime, MultiTouchTapArray, localplayer, Rnd, MultiTouchTapArray, out TouchedHero, this);
+                bool TappedPastHero = Array.Exists(MultiTouchTapArray, tap => tap.X >= 300f);
+                // The bar right of the hero's part (its uncut dice) opens the inventory.
+                if (menustatusbar.UpdateMenuStatusBar(DeltaTime, MultiTouchTapArray, localplayer, Rnd, MultiTouchTapArray, out TouchedHero, this) && TappedPastHero)
+                {
+                    overlaymode = OverlayMode.InvetoryViewerSetUp;
+                }
                 if (TouchedHero && menustate != MenuState.Heroes)
                 {
                     NextMenuState = MenuState.Heroes;

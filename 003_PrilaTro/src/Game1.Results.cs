@@ -65,19 +65,6 @@ namespace PrilaTro
                 }
             }
 
-            if (PVP_Active)
-            {
-                Player.Stat_AllTime_MultiplayerGamesPlayed++;
-                if (LevelFailed)
-                {
-                    Player.Stat_AllTime_MultiplayerGamesLost++;
-                }
-                else
-                {
-                    Player.Stat_AllTime_MultiplayerGamesWon++;
-                }
-            }
-
             if (LevelFailed)
             {
                 localplayer.Stat_TimesDied++;

@@ -8,7 +8,7 @@ namespace PrilaTro
     /// <summary>
     /// The tutorials' driver. A tutorial is a run of text boxes, each setting the tutorial mode
     /// that the rest of the game checks; a tap moves on to the next box once the text is all
-    /// there (a town or assign-monster step moves on once what it asks is done). The first quest teaches the battle (CheckTutorial and CheckMonstersForTutorial are
+    /// there (a town, assign-monster or dice-smasher step moves on once what it asks is done). The first quest teaches the battle (CheckTutorial and CheckMonstersForTutorial are
     /// called at the battle's steps); the menu tutorials start when an area of the map is opened
     /// (CheckMenuTutorial) and are marked completed, and saved, after their last box.
     /// </summary>
@@ -160,11 +160,11 @@ namespace PrilaTro
         }
 
         /// <summary>
-        /// A box moves on when tapped once its text is all out; a town or assign-monster step that
+        /// A box moves on when tapped once its text is all out; a town, assign-monster or dice-smasher step that
         /// asks for something to be done moves on once it is done: the town is opened, the building
         /// is raised (its keeper's box tapped away), the map is back, an area is opened; the hero's
         /// party is open (its customization), its monster picker is open, a monster is put in the
-        /// party. The town arrow, held while the town is shown, leads back to the map again once
+        /// party; the inventory is open, the smasher is opened by its Smash button. The town arrow, held while the town is shown, leads back to the map again once
         /// the building is up.
         /// </summary>
         bool TutorialStepIsDone(bool Tapped)
@@ -186,6 +186,10 @@ namespace PrilaTro
                     return UpgradeOverlay.MonsterSelectionViewActive;
                 case ActiveTutorialMode.Menu_AssignMonster05_PressAssign:
                     return !UpgradeOverlay.MonsterSelectionViewActive && localplayer.heroes[SelectedLocalPlayerID].PetMonstersAssignToParty_IndexFromPetMonsters[SelectedMonsterSlot] >= 0;
+                case ActiveTutorialMode.Menu_DiceSmasher1_SelectInventory:
+                    return overlaymode == OverlayMode.InventoryViewer;
+                case ActiveTutorialMode.Menu_DiceSmasher2_TAP_GoToSmasher when TutorialTexts[TutorialStep] == AllGameText.MenuTutorial_SmashDice_SmashButton:
+                    return DiceSmasher.CameFromInventory;
                 case ActiveTutorialMode.Menu_RevealEcoHouse03_BuildHouse:
                     WorldMapHorizontalLocationManager.ForceUnBlockArrowForEcoHouseTutorial = true;
                     return Player.BuildingConstructionLevel[BuildingRevealManager.GetPieceTypeToInt(MapPieceType.Structure_HomeVillage_EcoHouse)] != 0;
@@ -235,7 +239,7 @@ namespace PrilaTro
 
         /// <summary>
         /// Runs the box shown, every frame: a tap shows the rest of its text, and a tap after that
-        /// (but not within half a second of the box opening), or for a town or assign-monster step
+        /// (but not within half a second of the box opening), or for a town, assign-monster or dice-smasher step
         /// what it asks being done, moves on to the next box, or ends the run after the last one.
         /// The tutorial arrows follow what they point at.
         /// </summary>

@@ -526,8 +526,7 @@ namespace PrilaTro
         /// <summary>
         /// Feature switches read across the game. All are static, so a change takes effect
         /// everywhere at once. Most default to false, meaning the feature is on.
-        /// Fature_MinerForUncutDiceHasBeenNotBeenFoundYet and
-        /// Feature_MenuStatusBarFullyDisabled_ShowingPhoenixAndCoins default to true.
+        /// Fature_MinerForUncutDiceHasBeenNotBeenFoundYet defaults to true.
         /// </summary>
         internal static bool Feature_CharacterSelectIconsDisabled_OnlyDrawHeroNoClickAllowed = false;
         internal static bool Feature_Customization_DiceCustomizationDisabled = false;
@@ -539,7 +538,7 @@ namespace PrilaTro
         internal static bool Feature_ArchitectsOfficeIsDisabled = false;
         internal static bool feature_KongButtonDisabled = false;
 
-        internal static bool Feature_MenuStatusBarFullyDisabled_ShowingPhoenixAndCoins = true;
+        internal static bool Feature_MenuStatusBarFullyDisabled_ShowingPhoenixAndCoins = false;
 
         internal static bool Feature_TrainShopIsDisabled = false;
 

@@ -229,13 +229,15 @@ namespace Tests.Game
                 Assert.Equal(0, PlayerDataClient.GetBattleEntryFromTable(opponent, ref records, ref version));
                 int recordsBefore = records.Count;
 
+                (int played, int won) = (Player.Stat_AllTime_MultiplayerGamesPlayed, Player.Stat_AllTime_MultiplayerGamesWon);
                 WinTheBattle(hero);
 
-                // The screen stays, the trophy dice won handed over once, until a tap.
+                // The screen stays, the trophy dice won handed over once, until a tap; the battle counts as one game won.
                 int trophyDice = Player.TrophyDiceCount;
                 fixture.Wait(1.5f);
                 Assert.Equal((GameRoundState.PVP_EarnedTrophies, trophyDice), (Game1.gameroundstate, Player.TrophyDiceCount));
                 Assert.True(fixture.TapUntil(Centre, () => Game1.gamestate == GameState.Results, 300));
+                Assert.Equal((played + 1, won + 1), (Player.Stat_AllTime_MultiplayerGamesPlayed, Player.Stat_AllTime_MultiplayerGamesWon));
                 Assert.True(fixture.TapUntil(Centre, () => Game1.gamestate == GameState.WheelOfFortune, 300));
 
                 // The opponent's battle record written once.

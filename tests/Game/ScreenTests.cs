@@ -288,6 +288,32 @@ namespace Tests.Game
             }
         }
 
+        /// <summary>A tap on the status bar's uncut dice opens the inventory, its stats drawn in light grey along its foot; its OK closes it.</summary>
+        [Fact]
+        public void TheStatusBarsUncutDiceOpenTheInventoryWithItsStatsAndItsOkClosesIt()
+        {
+            OnMapPage();
+            var game = fixture.Game;
+            int StatsPixels()
+            {
+                var screen = game.GraphicsDevice.PresentationParameters;
+                int top = (int)(screen.BackBufferHeight * 635 / Game1.ReferenceScreenRes.Y), rows = (int)(screen.BackBufferHeight * 90 / Game1.ReferenceScreenRes.Y);
+                var pixels = new Color[screen.BackBufferWidth * rows];
+                game.GraphicsDevice.GetBackBufferData(new Rectangle(0, top, screen.BackBufferWidth, rows), pixels, 0, pixels.Length);
+                return pixels.Count(c => c == Color.LightGray);
+            }
+            Assert.Equal(0, StatsPixels());
+
+            Assert.True(fixture.TapUntil(UncutDice, () => Game1.overlaymode == OverlayMode.InventoryViewer, 20));
+            fixture.Wait(1.5f);
+            Assert.True(fixture.RunUntil(() => StatsPixels() > 100, 200));
+            Assert.True(fixture.TapUntil(new Vector2(900, 690), () => Game1.overlaymode == OverlayMode.None, 20));
+            Assert.Equal(MenuState.Quests, game.menustate);
+        }
+
+        /// <summary>The uncut dice on the status bar, right of the hero's portrait.</summary>
+        static readonly Vector2 UncutDice = new Vector2(512, 44);
+
         [Fact]
         public void AMenuTutorialShowsItsTextOnATapMovesOnOnTheNextAndIsMarkedCompletedAfterItsLastBox()
         {
@@ -309,17 +335,23 @@ namespace Tests.Game
                 TutorialBox first = Box();
                 Assert.Equal(ActiveTutorialMode.Menu_DiceSmasher1_SelectInventory, Game1.tutorialmode);
 
-                // Past the box's first half second, a tap shows the rest of its text and stays on it; the next moves on.
+                // Past the box's first half second, a tap shows the rest of its text and stays on it, as do the next ones; the
+                // inventory opened by the status bar's uncut dice moves on.
                 fixture.Wait(0.6f);
                 Assert.False(first.paragraph.ParagraphIsComplete);
                 fixture.Tap(nowhere);
                 Assert.Same(first, Box());
                 Assert.True(first.paragraph.ParagraphIsComplete);
                 fixture.Tap(nowhere);
-                Assert.NotSame(first, Box());
-                Assert.Equal(ActiveTutorialMode.Menu_DiceSmasher2_TAP_GoToSmasher, Game1.tutorialmode);
+                fixture.Tap(nowhere);
+                Assert.Same(first, Box());
+                Assert.True(fixture.TapUntil(UncutDice, () => first != Box(), 20));
+                Assert.Equal((ActiveTutorialMode.Menu_DiceSmasher2_TAP_GoToSmasher, OverlayMode.InventoryViewer), (Game1.tutorialmode, Game1.overlaymode));
 
-                // Through the last box: the tutorial is completed, its boxes closed, and taps start nothing more.
+                // The inventory's Smash button opens the smasher; through the last box: the tutorial is completed, its boxes
+                // closed, and taps start nothing more.
+                fixture.Wait(1.5f);
+                Assert.True(fixture.TapUntil(new Vector2(850, 400 - 72 / Game1.ScreenRatioUpwardsMultiplier.Y), () => Game1.overlaymode == OverlayMode.DiceSmashing, 20));
                 Assert.True(fixture.TapUntil(nowhere, () => Player.TutorialsCompletedArray[smashing], 60));
                 TutorialBox last = Box();
                 Assert.Equal(ActiveTutorialMode.None, Game1.tutorialmode);
@@ -333,6 +365,8 @@ namespace Tests.Game
             finally
             {
                 game.DeactivateTutorial();
+                Game1.overlaymode = OverlayMode.None;
+                DiceSmasher.CameFromInventory = false;
                 Player.TutorialsCompletedArray[smashing] = wasCompleted;
                 Player.UnlockedLevelsPerArea[1] = unlocked;
             }
