@@ -120,6 +120,8 @@ namespace PrilaTro
                     new[] { ActiveTutorialMode.Menu_AssignMonster03_TapTheMOnsterPen, ActiveTutorialMode.Menu_AssignMonster04_SelectMonster, ActiveTutorialMode.Menu_AssignMonster05_PressAssign, ActiveTutorialMode.None },
                     new[] { AllGameText.MenuTutorial_SelectMonster, AllGameText.MenuTutorial_SelectMonster_TapMonster, AllGameText.MenuTutorial_SelectMonster_PressAssign, AllGameText.MenuTutorial_SelectMonster_Summary1 },
                     ActiveTutorialMode.None, TutorialArrayConverter.GetTutorialToInt(TutorialType.MenuMonsterAssignmentInMenu));
+                // The area's Map button is held while it runs, as the map's tap into an area holds it, however the area was entered.
+                WorldMap.BackToMapButton.ActiveTargetLocation = WorldMap.BackToMapButton.vLocation;
             }
             else if (TutorialArrayConverter.IsAboutToStartDiceBuilderMenuTutorial())
             {

@@ -231,6 +231,9 @@ namespace PrilaTro
             if (BackPressed(MultiTouchTapArray, DeltaTime, localplayer))
             {
                 Game1.PVP_Active = false;
+                // Back on the Arena's page, whose Map button the map's tap holds while the assign-monster tutorial is due
+                // (that tutorial doesn't start on the way into the Arena to let it go).
+                WorldMap.BackToMapButton.ActiveTargetLocation = WorldMap.BackToMapButton.TargetLocation;
                 Game1.nextgamestate = GameState.Menu;
                 screenfade.BeginFade(true);
             }

@@ -365,10 +365,7 @@ namespace Tests.Game
                 (Player.UnlockedLevelsPerArea[0], Player.LevelsPlayed) = (1, 0);
                 Player.BuildingConstructionLevel[pen] = 0;
                 Player.TutorialsCompletedArray[reveal] = false;
-                WorldMap.ActiveAreainWorldMap = WorldMapZone.NearbyVillage;
-                (Game1.ActiveLevelAreaModifier, Game1.ActiveLevel, Game1.LevelFailed, Game1.PVP_Active, Game1.RiskyTowerActive) = (0, 1, false, false, false);
-                Game1.gamestate = Game1.nextgamestate = GameState.ResultsSetUp;
-                Assert.True(fixture.TapUntil(nowhere, () => Game1.gamestate == GameState.Menu, 300), Game1.gamestate.ToString());
+                ThroughTheResultsOfAWin(1);
                 fixture.Wait(1f);
                 Assert.Equal((WorldMapZone.NearbyVillage, false, 2, 1, 0f), (WorldMap.ActiveAreainWorldMap, WorldMap.ViewingMapNotQuests, game.submenubuttons.Count, Player.LevelsPlayed, game.worldmap.Island.Max(i => i.fAlpha)));
                 Assert.Equal(ActiveTutorialMode.Menu_TownRevealClickToTown, Game1.tutorialmode);
@@ -379,7 +376,8 @@ namespace Tests.Game
                 fixture.Wait(1f);
                 Assert.True(fixture.TapUntil(new Vector2(65, 520), () => WorldMap.ViewingOverWorldTown, 20));
                 fixture.Wait(1.5f);
-                Assert.True(fixture.TapUntil(nowhere, () => Game1.tutorialmode == ActiveTutorialMode.Menu_TownReveal_ExplainClickOnBuilding, 40));
+                // Taps on the boxes before it may open another building's box, which the pen's wait below would take for its own.
+                Assert.True(fixture.TapUntil(nowhere, () => Game1.tutorialmode == ActiveTutorialMode.Menu_TownReveal_ExplainClickOnBuilding && !OverworldManager.overworldhintmanager.OverWorldHintManagerIsActive, 40));
                 Assert.True(fixture.TapUntil(penInTown, () => OverworldManager.overworldhintmanager.OverWorldHintManagerIsActive, 20));
                 Assert.True(fixture.TapUntil(nowhere, () => Game1.tutorialmode == ActiveTutorialMode.Menu_TownReveal_Repaired, 40));
                 Assert.Equal(1, Player.BuildingConstructionLevel[pen]);
@@ -406,7 +404,7 @@ namespace Tests.Game
         }
 
         /// <summary>
-        /// Back from the second win with a monster captured, the assign-monster tutorial on the area's levels waits
+        /// With two levels of the first area won and a monster captured, the area tapped on the map: the assign-monster tutorial on its levels waits
         /// for the hero's party to be opened, its monster picker, and the monster put in the party; after it the
         /// levels' Map button leads back to the map.
         /// </summary>
@@ -418,7 +416,7 @@ namespace Tests.Game
             int assign = TutorialArrayConverter.GetTutorialToInt(TutorialType.MenuMonsterAssignmentInMenu);
             Hero hero = game.localplayer.heroes[game.SelectedLocalPlayerID];
             Vector2 nowhere = new Vector2(512, 330);
-            System.Action restore = IntoTheFirstAreaAfterTheSecondWin();
+            System.Action restore = AfterTheSecondWin();
             try
             {
                 // The first box stays through taps until the hero beside the levels is customized.
@@ -463,7 +461,7 @@ namespace Tests.Game
         {
             OnMapPage();
             var game = fixture.Game;
-            System.Action restore = IntoTheFirstAreaAfterTheSecondWin();
+            System.Action restore = AfterTheSecondWin();
             try
             {
                 Assert.Equal(ActiveTutorialMode.Menu_AssignMonster03_TapTheMOnsterPen, Game1.tutorialmode);
@@ -487,16 +485,76 @@ namespace Tests.Game
         }
 
         /// <summary>
-        /// As the second win leaves it (two levels of the first area won, a monster captured and none in the party),
-        /// tapped into that area, where the assign-monster tutorial starts; returns what puts the game back.
+        /// The second win's results lead back into its area, where the assign-monster tutorial's box comes up over the levels and
+        /// holds their Map button, as the map's tap into the area does (on the map the box would leave no area to open).
         /// </summary>
-        System.Action IntoTheFirstAreaAfterTheSecondWin()
+        [Fact]
+        public void TheSecondWinsResultsLeadToTheLevelsWithTheAssignMonsterBoxUpAndTheMapButtonHeld()
+        {
+            OnMapPage();
+            System.Action restore = AfterTheSecondWin(() => ThroughTheResultsOfAWin(2));
+            try
+            {
+                Assert.Equal((ActiveTutorialMode.Menu_AssignMonster03_TapTheMOnsterPen, false, 3), (Game1.tutorialmode, WorldMap.ViewingMapNotQuests, fixture.Game.submenubuttons.Count));
+                Assert.False(fixture.TapUntil(WorldMap.BackToMapButton.TargetLocation, () => WorldMap.ViewingMapNotQuests, 10));
+            }
+            finally
+            {
+                restore();
+            }
+        }
+
+        /// <summary>
+        /// With two levels of the first area won, the Arena tapped on the map first (the tap holds the Map button while the assign-monster
+        /// tutorial is due, which doesn't start on the way into the Arena): the lobby's Back leads to the Arena's page, whose Map
+        /// button leads to the map.
+        /// </summary>
+        [Fact]
+        public void TheArenaTappedWhileTheAssignMonsterTutorialIsDueLeadsBackToAWorkingMapButton()
+        {
+            OnMapPage();
+            // Signed in, or the Arena's tap asks for it first.
+            string player = SignInController.mInstance.GetPlayerID();
+            System.Action restore = null;
+            try
+            {
+                SignInController.mInstance.SetPlayerID("arena");
+                restore = AfterTheSecondWin(() => Assert.True(fixture.TapUntil(
+                    fixture.Game.worldmap.MapIcons.Single(i => i.worldmapzone == WorldMapZone.Arena).vLocation, () => Game1.gamestate == GameState.HuntingGrounds, 20)));
+                // Past the lobby's intro (on the first visit), its Back.
+                Assert.True(fixture.TapUntil(new Vector2(512, 700), () => Game1.overlaymode == OverlayMode.None));
+                Assert.True(fixture.TapUntil(new Vector2(104, 710), () => Game1.gamestate == GameState.Menu, 300), Game1.gamestate.ToString());
+                fixture.Wait(1f);
+                Assert.True(fixture.TapUntil(WorldMap.BackToMapButton.TargetLocation, () => WorldMap.ViewingMapNotQuests, 20));
+            }
+            finally
+            {
+                restore?.Invoke();
+                SignInController.mInstance.SetPlayerID(player);
+            }
+        }
+
+        /// <summary>The results of a won level of the first area, tapped through to the menu.</summary>
+        void ThroughTheResultsOfAWin(int level)
+        {
+            WorldMap.ActiveAreainWorldMap = WorldMapZone.NearbyVillage;
+            (Game1.ActiveLevelAreaModifier, Game1.ActiveLevel, Game1.LevelFailed, Game1.PVP_Active, Game1.RiskyTowerActive) = (0, level, false, false, false);
+            Game1.gamestate = Game1.nextgamestate = GameState.ResultsSetUp;
+            Assert.True(fixture.TapUntil(new Vector2(512, 330), () => Game1.gamestate == GameState.Menu, 300), Game1.gamestate.ToString());
+        }
+
+        /// <summary>
+        /// Two levels of the first area won, a monster captured and none in the party (as the second win leaves them), then the
+        /// way in given: by default the map's tap into that area, where the assign-monster tutorial starts. Returns what puts the
+        /// game back, and puts it back itself if the way in fails.
+        /// </summary>
+        System.Action AfterTheSecondWin(System.Action into = null)
         {
             var game = fixture.Game;
             int assign = TutorialArrayConverter.GetTutorialToInt(TutorialType.MenuMonsterAssignmentInMenu);
             byte[] completed = (byte[])Player.CompletedLevelsPerArea.Clone();
             byte[] unlocked = (byte[])Player.UnlockedLevelsPerArea.Clone();
-            bool wasCompleted = Player.TutorialsCompletedArray[assign];
+            (int played, bool wasCompleted) = (Player.LevelsPlayed, Player.TutorialsCompletedArray[assign]);
             Hero hero = game.localplayer.heroes[game.SelectedLocalPlayerID];
             Hero_PetMonsterController[] kept = (Hero_PetMonsterController[])hero.PetMonsters.Clone();
             int[] party = (int[])hero.PetMonstersAssignToParty_IndexFromPetMonsters.Clone();
@@ -509,20 +567,28 @@ namespace Tests.Game
             hero.PetMonsters[1].SetUpNewBondedPetMonster(1);
             System.Array.Fill(hero.PetMonstersAssignToParty_IndexFromPetMonsters, -1);
 
-            MapIconButton village = game.worldmap.MapIcons.Single(i => i.worldmapzone == WorldMapZone.NearbyVillage);
-            Assert.True(fixture.TapUntil(village.vLocation, () => !WorldMap.ViewingMapNotQuests, 20));
-            fixture.Wait(1f);
-            return () =>
+            System.Action restore = () =>
             {
                 game.DeactivateTutorial();
                 completed.CopyTo(Player.CompletedLevelsPerArea, 0);
                 unlocked.CopyTo(Player.UnlockedLevelsPerArea, 0);
-                Player.TutorialsCompletedArray[assign] = wasCompleted;
+                (Player.LevelsPlayed, Player.TutorialsCompletedArray[assign]) = (played, wasCompleted);
                 kept.CopyTo(hero.PetMonsters, 0);
                 party.CopyTo(hero.PetMonstersAssignToParty_IndexFromPetMonsters, 0);
                 Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
                 fixture.Wait(0.2f);
             };
+            try
+            {
+                (into ?? (() => Assert.True(fixture.TapUntil(game.worldmap.MapIcons.Single(i => i.worldmapzone == WorldMapZone.NearbyVillage).vLocation, () => !WorldMap.ViewingMapNotQuests, 20))))();
+                fixture.Wait(1f);
+            }
+            catch
+            {
+                restore();
+                throw;
+            }
+            return restore;
         }
     }
 }
