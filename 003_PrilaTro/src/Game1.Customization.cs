@@ -94,12 +94,23 @@ namespace PrilaTro
         }
 
         /// <summary>
-        /// The hero's capture dice page over the customization.
+        /// The capture dice page of the character being customized, over the customization.
         /// </summary>
         void OpenCaptureDiceScreen()
         {
             capturedicescreen = new CaptureDiceScreenController();
-            capturedicescreen.SetUpCaptureDicePurchaseScreen(localplayer.heroes[SelectedLocalPlayerID], localplayer);
+            capturedicescreen.SetUpCaptureDicePurchaseScreen(CharacterBeingCustomized(), localplayer);
+        }
+
+        /// <summary>
+        /// The character being customized: the hero, or the pet monster selected in its place.
+        /// </summary>
+        SmartObject CharacterBeingCustomized()
+        {
+            Hero hero = localplayer.heroes[SelectedLocalPlayerID];
+            return HeroSelectedForCustomizationRatherThanMonster || CharacterSelect.SelectedPetMonsterControllerID < 0
+                ? (SmartObject)hero
+                : hero.PetMonsters[CharacterSelect.SelectedPetMonsterControllerID].petmonster;
         }
 
         /// <summary>

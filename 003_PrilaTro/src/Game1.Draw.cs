@@ -239,7 +239,6 @@ namespace PrilaTro
                     break;
                 case OverlayMode.InventoryViewer:
                     inventoryviewer.DrawInventoryViewer(batch, SpriteSheet, GameFont, localplayer, HUDSheet);
-                    inventoryviewer.DrawInventoryButtons(batch, SpriteSheet, GameFont);
                     break;
                 case OverlayMode.DiceSmashing:
                     diceSmasher.DrawDiceSmasher(batch, SpriteSheet, GameFont, HUDSheet, DungeonTiles, localplayer);

@@ -1002,17 +1002,14 @@ namespace PrilaTro
                 case OverlayMode.BuyCaptureDiceSetUp:
                     StartOverlay(OverlayMode.BuyCaptureDice);
                     buyCaptureDiceOverLay = new OverlayForBuyingCaptureDice();
-                    SmartObject Character = HeroSelectedForCustomizationRatherThanMonster || CharacterSelect.SelectedPetMonsterControllerID < 0
-                        ? (SmartObject)hero
-                        : hero.PetMonsters[CharacterSelect.SelectedPetMonsterControllerID].petmonster;
-                    buyCaptureDiceOverLay.SetUpBuyCaptureDice(Character, localplayer, GameFont);
+                    buyCaptureDiceOverLay.SetUpBuyCaptureDice(CharacterBeingCustomized(), localplayer, GameFont);
                     break;
                 case OverlayMode.BuyCaptureDice:
                     if (buyCaptureDiceOverLay.UpdateBuyCaptureDice(DeltaTime, MultiTouchTapArray, localplayer))
                     {
                         overlaymode = OverlayMode.None;
                         // The page is set up again, so that it shows the count a build has changed.
-                        capturedicescreen?.SetUpCaptureDicePurchaseScreen(localplayer.heroes[SelectedLocalPlayerID], localplayer);
+                        capturedicescreen?.SetUpCaptureDicePurchaseScreen(CharacterBeingCustomized(), localplayer);
                     }
                     break;
 

@@ -91,24 +91,50 @@ namespace Tests.Game
             Assert.True(fixture.TapUntil(game.framedbuttons[0].TargetLocation, () => game.menustate == MenuState.Quests, 20));
         }
 
-        /// <summary>The hero's capture dice page, open over the customization (null when not).</summary>
+        /// <summary>The capture dice page, open over the customization (null when not).</summary>
         object CaptureDicePage() => typeof(Game1).GetField("capturedicescreen", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fixture.Game);
 
         [Fact]
-        public void CustomizeOpensThePickedHerosCustomizationWhoseCaptureDieOpensItsCaptureDicePageAndItsBackButtonReturns()
+        public void CustomizeOpensThePickedHerosCustomizationWhoseCaptureDieOpensTheCaptureDicePageOfTheHeroOrOfThePetInFocusAndItsBackButtonReturns()
         {
             OnMapPage();
             var game = fixture.Game;
-            Assert.True(fixture.TapUntil(game.framedbuttons[1].TargetLocation, () => game.menustate == MenuState.Heroes, 20));
-            fixture.Wait(1f);
+            Hero hero = game.localplayer.heroes[game.SelectedLocalPlayerID];
+            Hero_PetMonsterController kept = hero.PetMonsters[0];
+            int[] party = (int[])hero.PetMonstersAssignToParty_IndexFromPetMonsters.Clone();
+            // The count the page shows.
+            int Shown() => (int)typeof(CaptureDice_GridManager).GetField("DiceHeld", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(
+                CaptureDicePage().GetType().GetField("capturedicecontroller", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(CaptureDicePage()));
+            try
+            {
+                // A pet in the party, with a count of its own.
+                hero.PetMonsters[0] = new Hero_PetMonsterController();
+                hero.PetMonsters[0].SetUpNewBondedPetMonster(0);
+                hero.PetMonstersAssignToParty_IndexFromPetMonsters[0] = 0;
+                hero.PetMonsters[0].petmonster.battledata.CaptureDice = hero.battledata.CaptureDice + 1;
+                Assert.True(fixture.TapUntil(game.framedbuttons[1].TargetLocation, () => game.menustate == MenuState.Heroes, 20));
+                fixture.Wait(1f);
 
-            Assert.True(fixture.TapUntil(new Vector2(Game1.ReferenceScreenRes.X * 0.75f, 480), () => CharacterSelect.characterSelectScreenMode == CharacterSlectScreenMode.HeroCustomization, 20));
-            fixture.Wait(1.5f);
-            // The capture die at the bottom right.
-            Assert.True(fixture.TapUntil(new Vector2(870, 675), () => CaptureDicePage() != null, 20));
-            // The customization page's Back button, at its right edge.
-            Assert.True(fixture.TapUntil(new Vector2(Game1.ReferenceScreenRes.X - 68, Game1.ReferenceScreenRes.Y * 0.48f), () => CharacterSelect.characterSelectScreenMode == CharacterSlectScreenMode.HeroSelect, 20));
-            Assert.Equal(MenuState.Heroes, game.menustate);
+                Assert.True(fixture.TapUntil(new Vector2(Game1.ReferenceScreenRes.X * 0.75f, 480), () => CharacterSelect.characterSelectScreenMode == CharacterSlectScreenMode.HeroCustomization, 20));
+                fixture.Wait(1.5f);
+                // The capture die at the bottom right.
+                Assert.True(fixture.TapUntil(new Vector2(870, 675), () => CaptureDicePage() != null, 20));
+                Assert.Equal(hero.battledata.CaptureDice, Shown());
+                // Select Monster puts the pet in focus; its capture die opens its page.
+                Assert.True(fixture.TapUntil(new Vector2(Game1.ReferenceScreenRes.X * 0.13f, 375), () => !Game1.HeroSelectedForCustomizationRatherThanMonster, 20));
+                fixture.Wait(1.5f);
+                Assert.True(fixture.TapUntil(new Vector2(870, 675), () => Shown() == hero.PetMonsters[0].petmonster.battledata.CaptureDice, 20));
+                // The customization page's Back button, at its right edge.
+                Assert.True(fixture.TapUntil(new Vector2(Game1.ReferenceScreenRes.X - 68, Game1.ReferenceScreenRes.Y * 0.48f), () => CharacterSelect.characterSelectScreenMode == CharacterSlectScreenMode.HeroSelect, 20));
+                Assert.Equal(MenuState.Heroes, game.menustate);
+            }
+            finally
+            {
+                hero.PetMonsters[0] = kept;
+                party.CopyTo(hero.PetMonstersAssignToParty_IndexFromPetMonsters, 0);
+                CharacterSelect.SelectedPetMonsterControllerID = -1;
+                Game1.HeroSelectedForCustomizationRatherThanMonster = true;
+            }
         }
 
         [Fact]
@@ -341,7 +367,7 @@ namespace Tests.Game
         static readonly Vector2 UncutDice = new Vector2(512, 44);
 
         [Fact]
-        public void AMenuTutorialShowsItsTextOnATapMovesOnOnTheNextAndIsMarkedCompletedAfterItsLastBox()
+        public void TheDiceSmasherTutorialsFirstBoxStaysThroughTapsUntilTheInventoryIsOpenThenSmashOpensTheSmasherAndTheTutorialIsMarkedCompletedAfterItsLastBox()
         {
             OnMapPage();
             var game = fixture.Game;
