@@ -145,6 +145,7 @@ namespace PrilaTro
                 if (ForceResetStartGameButton)
                 {
                     StartButton = new Shop_StartGameButton(localplayer);
+                    shopbackbutton = new TrainShopBackButton(localplayer);
                     ForceResetStartGameButton = false;
                 }
 

@@ -585,6 +585,37 @@ namespace Tests.Game
         }
 
         /// <summary>
+        /// In the pre-level shop an item's information opened and cancelled: the shop's Back leads to the area's levels.
+        /// </summary>
+        [Fact]
+        public void ThePreLevelShopsBackLeadsToTheLevelsAfterAnItemsInformationIsCancelled()
+        {
+            OnMapPage();
+            var game = fixture.Game;
+            System.Action restore = AfterTheSecondWin();
+            try
+            {
+                Vector2 firstLevel = new Vector2((int)(Game1.ReferenceScreenRes.X * 0.42f), 190) + game.submenubuttons[0].TargetLocation;
+                Assert.True(fixture.TapUntil(firstLevel, () => Game1.gamestate is GameState.TipMode or GameState.Shop, 300), (Game1.gamestate, Game1.tutorialmode).ToString());
+                Assert.True(fixture.TapUntil(new Vector2(650, 500), () => Game1.gamestate == GameState.Shop, 300));
+                fixture.Wait(2f);
+                object Field(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+                object shop = Field(Field(game, "shopcontroller"), "shopsystem");
+                // The first permanent purchase (never held, so open to a tap), then its information's Cancel.
+                Assert.True(fixture.TapUntil(new Vector2(150, 640), () => (bool)Field(shop, "ViewingPurchaseInformation"), 30));
+                fixture.Wait(1.5f);
+                Assert.True(fixture.TapUntil(new Vector2(424, 680), () => !(bool)Field(shop, "ViewingPurchaseInformation"), 30));
+                fixture.Wait(2f);
+                Assert.True(fixture.TapUntil(new Vector2(104, 710), () => Game1.gamestate == GameState.Menu, 300), Game1.gamestate.ToString());
+                Assert.False(WorldMap.ViewingMapNotQuests);
+            }
+            finally
+            {
+                restore();
+            }
+        }
+
+        /// <summary>
         /// The second win's results lead back into its area, where the assign-monster tutorial's box comes up over the levels and
         /// holds their Map button, as the map's tap into the area does (on the map the box would leave no area to open).
         /// </summary>

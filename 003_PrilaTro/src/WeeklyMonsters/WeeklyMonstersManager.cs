@@ -320,7 +320,7 @@ namespace PrilaTro.WeeklyMonsters
             {
                 timeoutoverlay.DrawTimeOutOverLay(pointspritebatchtoplayer, GameFont, SpriteSheet);
             }
-            backbutton.DrawBackOKButton(pointspritebatchtoplayer, SpriteSheet, GameFont, new Vector2(ButtonLerper.Value, 0) + FullOffSet);
+            backbutton.DrawBackOKButton(pointspritebatchtoplayer, SpriteSheet, GameFont, new Vector2(ButtonLerper.Value, 0));
         }
         #endregion
     }
