@@ -74,9 +74,12 @@ namespace PrilaTro
         #region Stats
         public static DateTime LastUniqueDay;
         public static int Stat_UniqueDaysLoggedIn;
-        public static int MonstersSeen;
+        /// <summary>
+        /// Counted from the game's player's MonstersSeenOrCaptured whenever read: the monsters seen, and the kinds ever caught.
+        /// </summary>
+        public static int MonstersSeen => Array.FindAll(GlobalInstances.GameInstance.localplayer.MonstersSeenOrCaptured, s => s >= -1).Length;
         public static int MonstersCaught_AllTimeCount;
-        public static int UniqueMonstersCaught;
+        public static int UniqueMonstersCaught => Array.FindAll(GlobalInstances.GameInstance.localplayer.MonstersSeenOrCaptured, s => s >= 0).Length;
         public static int StatNumberOfMonstersSetFree_Released;
         public static int Stat_HighestAttackValue;
         public static int Stat_HighestLevelMonsterTrainedTo;
@@ -259,9 +262,7 @@ namespace PrilaTro
 
             LastUniqueDay = DateTime.MinValue;
             Stat_UniqueDaysLoggedIn = 0;
-            MonstersSeen = 0;
             MonstersCaught_AllTimeCount = 0;
-            UniqueMonstersCaught = 0;
             StatNumberOfMonstersSetFree_Released = 0;
             Stat_HighestAttackValue = 0;
             Stat_HighestLevelMonsterTrainedTo = 0;

@@ -71,6 +71,18 @@ namespace Tests.Game
             Assert.True(ResultsScreenController.SomethingLevelledUp);
         }
 
+        /// <summary>The results of a battle in which three kinds of monster were seen and one of them caught: the stats count three seen and one kind caught.</summary>
+        [Fact]
+        public void AResultsMonstersSeenAndCaughtAreCountedInTheStats()
+        {
+            Hero hero = StartBattle(0, 0, 50);
+            int[] seen = new int[MonsterData.monstersdataobjects.Length], caught = new int[seen.Length];
+            seen[3] = seen[5] = seen[7] = 1;
+            caught[5] = 1;
+            new ResultsScreenController().SetUpResultsController(hero, seen, caught, fixture.Game.localplayer, new ScrollingBackground(Game1.Rnd), new int[seen.Length], new List<Vector3>(), new List<int>(), new SmartObject[0], fixture.Game);
+            Assert.Equal((3, 1), (Player.MonstersSeen, Player.UniqueMonstersCaught));
+        }
+
         [Theory]
         [InlineData(false, false, 55)]
         [InlineData(true, false, 27)]
