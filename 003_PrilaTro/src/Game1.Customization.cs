@@ -308,6 +308,8 @@ namespace PrilaTro
                 // +Monsters (upgradebuttons[0]), which the monster picker's Cancel hides with no pet in focus.
                 upgradebuttons[0].FadeAlphaBackUp();
             }
+            // An open capture dice page is set up again for the character now in focus.
+            capturedicescreen?.SetUpCaptureDicePurchaseScreen(CharacterBeingCustomized(), localplayer);
         }
 
         /// <summary>

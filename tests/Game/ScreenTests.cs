@@ -95,7 +95,7 @@ namespace Tests.Game
         object CaptureDicePage() => typeof(Game1).GetField("capturedicescreen", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fixture.Game);
 
         [Fact]
-        public void CustomizeOpensThePickedHerosCustomizationWhoseCaptureDieOpensTheCaptureDicePageOfTheHeroOrOfThePetInFocusAndItsBackButtonReturns()
+        public void CustomizeOpensThePickedHerosCustomizationWhoseCaptureDieOpensTheCaptureDicePageOfTheHeroOrOfThePetInFocusWhichFollowsTheFocusWhileOpenAndItsBackButtonReturns()
         {
             OnMapPage();
             var game = fixture.Game;
@@ -120,10 +120,14 @@ namespace Tests.Game
                 // The capture die at the bottom right.
                 Assert.True(fixture.TapUntil(new Vector2(870, 675), () => CaptureDicePage() != null, 20));
                 Assert.Equal(hero.battledata.CaptureDice, Shown());
-                // Select Monster puts the pet in focus; its capture die opens its page.
+                // Select Monster puts the pet in focus, and the open page shows its count.
                 Assert.True(fixture.TapUntil(new Vector2(Game1.ReferenceScreenRes.X * 0.13f, 375), () => !Game1.HeroSelectedForCustomizationRatherThanMonster, 20));
+                Assert.Equal(hero.PetMonsters[0].petmonster.battledata.CaptureDice, Shown());
                 fixture.Wait(1.5f);
-                Assert.True(fixture.TapUntil(new Vector2(870, 675), () => Shown() == hero.PetMonsters[0].petmonster.battledata.CaptureDice, 20));
+                // Its capture die opens its page anew.
+                object page = CaptureDicePage();
+                Assert.True(fixture.TapUntil(new Vector2(870, 675), () => CaptureDicePage() != page, 20));
+                Assert.Equal(hero.PetMonsters[0].petmonster.battledata.CaptureDice, Shown());
                 // The customization page's Back button, at its right edge.
                 Assert.True(fixture.TapUntil(new Vector2(Game1.ReferenceScreenRes.X - 68, Game1.ReferenceScreenRes.Y * 0.48f), () => CharacterSelect.characterSelectScreenMode == CharacterSlectScreenMode.HeroSelect, 20));
                 Assert.Equal(MenuState.Heroes, game.menustate);
