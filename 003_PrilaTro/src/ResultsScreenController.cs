@@ -65,6 +65,11 @@ namespace PrilaTro
                 levelfailed = new ResultsScreenLevelFailed();
                 levelfailed.SetUpLevelFailedViewer(hero);
             }
+            // A failed quest loses the round's captures; the tower's keeps them.
+            if (Game1.LevelFailed && !Game1.RiskyTowerActive)
+            {
+                MonstersCapturedThisRound_Temp = MonstersCapturedThisRound_BUT_DID_NOT_FIT_Temp = new int[MonstersCapturedThisRound_Temp.Length];
+            }
 
             monstersseencaptured = new Results_NewMonstersSeenCaptured();
             monstersseencaptured.SetUpNewMonstersSeenCaptured(MonstersSeenThisRound_Temp, MonstersCapturedThisRound_Temp, localplayer, hero, MonstersCapturedThisRound_BUT_DID_NOT_FIT_Temp, MonstersCapturedSecondaryColours_Temp, IDForMonstersCaptured_SecondaryColour);

@@ -91,6 +91,41 @@ namespace Tests.Game
             Assert.True(fixture.TapUntil(game.framedbuttons[0].TargetLocation, () => game.menustate == MenuState.Quests, 20));
         }
 
+        /// <summary>A hunt (the hunter's Hunt, then Confirm with the 30 uncut dice it costs) marks the hunted kind as caught.</summary>
+        [Fact]
+        public void AHuntMarksTheHuntedKindAsCaught()
+        {
+            OnMapPage();
+            var game = fixture.Game;
+            Hero hero = game.localplayer.heroes[game.SelectedLocalPlayerID];
+            int[] kinds = game.localplayer.MonstersSeenOrCaptured;
+            bool[] free = hero.PetMonsters.Select(p => p.MonsterID == -1).ToArray();
+            int dice = Player.UncutDiceCount;
+            try
+            {
+                game.localplayer.MonstersSeenOrCaptured = Enumerable.Repeat(-1, kinds.Length).ToArray();
+                Player.UncutDiceCount = 30;
+                Player.SetUncutDiceVallidator();
+                Assert.True(fixture.TapUntil(game.framedbuttons[2].TargetLocation, () => game.menustate == MenuState.Monsters, 20));
+                fixture.Wait(1f);
+                Assert.True(fixture.TapUntil(new Vector2(830, 150), () => Game1.overlaymode == OverlayMode.MonsterHunterScreen, 20));
+                fixture.Wait(3f);
+                fixture.Tap(new Vector2(768, 620));
+                Assert.True(fixture.TapUntil(new Vector2(512, 560), () => Player.UncutDiceCount == 0, 20));
+                Assert.Equal(1, Player.UniqueMonstersCaught);
+                fixture.Wait(1f);
+                Assert.True(fixture.TapUntil(new Vector2(104, 710), () => Game1.overlaymode == OverlayMode.None, 20));
+            }
+            finally
+            {
+                game.localplayer.MonstersSeenOrCaptured = kinds;
+                Player.UncutDiceCount = dice;
+                Player.SetUncutDiceVallidator();
+                for (int i = 0; i < free.Length; i++)
+                    if (free[i]) hero.PetMonsters[i] = new Hero_PetMonsterController();
+            }
+        }
+
         /// <summary>The capture dice page, open over the customization (null when not).</summary>
         object CaptureDicePage() => typeof(Game1).GetField("capturedicescreen", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fixture.Game);
 

@@ -30,6 +30,7 @@ namespace PrilaTro.MonsterHunter
             MonsterID = MonstersAvailableByID.MonstersAvailable[Pick];
             Hero hero = localplayer.heroes[SelectedLocalPlayerID];
             hero.TryToAddNewMonsterToBackUpMonsters(MonsterID, new List<Vector3>(), new List<int>());
+            localplayer.MonstersSeenOrCaptured[MonsterID] = System.Math.Max(localplayer.MonstersSeenOrCaptured[MonsterID], 0);
             SaveLoad.SaveScores(localplayer, 0);
 
             DrawRect = MonsterData.monstersdataobjects[MonsterID].DrawRectangle;
