@@ -73,7 +73,7 @@ namespace Tests.Game
 
         /// <summary>The results of a battle in which three kinds of monster were seen and one of them caught: the stats count three seen and one kind caught.</summary>
         [Fact]
-        public void AResultsMonstersSeenAndCaughtAreCountedInTheStats()
+        public void ABattlesResultsCountTheMonstersSeenAndCaughtInTheStats()
         {
             Hero hero = StartBattle(0, 0, 50);
             int[] seen = new int[MonsterData.monstersdataobjects.Length], caught = new int[seen.Length];

@@ -359,7 +359,9 @@ namespace Tests.Game
             Assert.True(fixture.TapUntil(UncutDice, () => Game1.overlaymode == OverlayMode.InventoryViewer, 20));
             fixture.Wait(1.5f);
             Assert.True(fixture.RunUntil(() => StatsPixels() > 100, 200));
-            Assert.True(fixture.TapUntil(new Vector2(900, 690), () => Game1.overlaymode == OverlayMode.None, 20));
+            // OK tapped until the inventory starts to leave: a tap once it has gone lands on the status bar's sign-in button below.
+            Assert.True(fixture.TapUntil(new Vector2(900, 690), () => Game1.OverlayExiting, 20));
+            Assert.True(fixture.RunUntil(() => Game1.overlaymode == OverlayMode.None));
             Assert.Equal(MenuState.Quests, game.menustate);
         }
 
