@@ -308,7 +308,9 @@ namespace Tests.Game
                 Open(OverlayMode.BuildingInteriorSetUp, MapPieceType.Structure_HomeVillage_DyeShop);
                 // The hero's second look stands second of the five in the row; OK waits for its slide to end.
                 Assert.True(fixture.TapUntil(new Vector2(362, 300), () => hero.skin_Appearance == 1, 20));
-                Assert.True(fixture.TapUntil(new Vector2(Game1.ReferenceScreenRes.X - 104, 710), () => Game1.overlaymode == OverlayMode.None, 300));
+                // OK tapped until the shop starts to leave: a tap once it has gone lands on the status bar's sign-in button below.
+                Assert.True(fixture.TapUntil(new Vector2(Game1.ReferenceScreenRes.X - 104, 710), () => Game1.OverlayExiting, 300));
+                Assert.True(fixture.RunUntil(() => Game1.overlaymode == OverlayMode.None));
 
                 var loaded = new Player();
                 SaveSelectionHandler.LoadForCorrectDataSystem(loaded);
