@@ -133,6 +133,7 @@ namespace PrilaTro
                     // Leaving the spa buy view rebuilds the start button and resets the shopkeeper
                     // to its normal lines.
                     StartButton = new Shop_StartGameButton(localplayer);
+                    shopbackbutton = new TrainShopBackButton(localplayer);
                     transitvehicle.shopkeeperGuy.SetUpShopKeeperGuy(GameFont);
                 }
             }

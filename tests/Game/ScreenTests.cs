@@ -70,6 +70,16 @@ namespace Tests.Game
             Assert.True(WorldMap.ViewingMapNotQuests);
         }
 
+        /// <summary>The hunter's screen, opened by the hunt button right of the Monsters page's grid.</summary>
+        void TheHunterFromTheMonstersPage()
+        {
+            OnMapPage();
+            var game = fixture.Game;
+            Assert.True(fixture.TapUntil(game.framedbuttons[2].TargetLocation, () => game.menustate == MenuState.Monsters, 20));
+            fixture.Wait(1f);
+            Assert.True(fixture.TapUntil(new Vector2(830, 150), () => Game1.overlaymode == OverlayMode.MonsterHunterScreen, 20));
+        }
+
         /// <summary>
         /// The hunt button right of the Monsters page's grid opens the hunter's screen; its Back brings the page back,
         /// with its status bar and mode buttons.
@@ -77,18 +87,36 @@ namespace Tests.Game
         [Fact]
         public void TheMonstersPagesHuntButtonOpensTheHuntersScreenWhoseBackBringsThePageBack()
         {
-            OnMapPage();
             var game = fixture.Game;
-            Assert.True(fixture.TapUntil(game.framedbuttons[2].TargetLocation, () => game.menustate == MenuState.Monsters, 20));
-            fixture.Wait(1f);
-
-            Assert.True(fixture.TapUntil(new Vector2(830, 150), () => Game1.overlaymode == OverlayMode.MonsterHunterScreen, 20));
+            TheHunterFromTheMonstersPage();
             // The hunter's Back takes taps once it has slid in, in 3 s.
             fixture.Wait(3f);
             Assert.True(fixture.TapUntil(new Vector2(104, 710), () => Game1.overlaymode == OverlayMode.None, 20));
             fixture.Wait(1f);
             Assert.Equal(0f, game.menustatusbar.Offset);
             Assert.True(fixture.TapUntil(game.framedbuttons[0].TargetLocation, () => game.menustate == MenuState.Quests, 20));
+        }
+
+        /// <summary>
+        /// The hunter opened by the Monsters page's hunt button, its Hunt tapped: the buy view's Back leads back to the hunter's
+        /// first page, whose Back closes the hunter.
+        /// </summary>
+        [Fact]
+        public void TheHuntersBuyViewsBackLeadsToTheHuntersFirstPageWhoseBackClosesTheHunter()
+        {
+            var game = fixture.Game;
+            TheHunterFromTheMonstersPage();
+            object Field(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+            // Where the hunter's screen slides to: 0 its first page, one width left the buy view.
+            var screen = (LerpHandler_Float)Field(Field(Field(game, "monsterhunterscreenmanager"), "weeklymonstersmanager"), "EntireScreenLerper");
+            // Its Hunt button, there once the server has answered.
+            Assert.True(fixture.TapUntil(new Vector2(768, 620), () => screen.TargetValue == -1024, 50));
+            fixture.Wait(3f);
+
+            Assert.True(fixture.TapUntil(new Vector2(104, 710), () => screen.TargetValue == 0, 20));
+            fixture.Wait(3f);
+            Assert.Equal((OverlayMode.MonsterHunterScreen, 0f), (Game1.overlaymode, screen.Value));
+            Assert.True(fixture.TapUntil(new Vector2(104, 710), () => Game1.overlaymode == OverlayMode.None, 20));
         }
 
         /// <summary>The capture dice page, open over the customization (null when not).</summary>
@@ -578,6 +606,17 @@ namespace Tests.Game
             }
         }
 
+        /// <summary>The first of the area's levels tapped, on to its pre-level shop.</summary>
+        void IntoThePreLevelShop()
+        {
+            // The first level's button, in the list whose window's top-left is its origin.
+            Vector2 firstLevel = new Vector2((int)(Game1.ReferenceScreenRes.X * 0.42f), 190) + fixture.Game.submenubuttons[0].TargetLocation;
+            Assert.True(fixture.TapUntil(firstLevel, () => Game1.gamestate is GameState.TipMode or GameState.Shop, 300), (Game1.gamestate, Game1.tutorialmode).ToString());
+            // A tip may come first: its No leads on to the shop.
+            Assert.True(fixture.TapUntil(new Vector2(650, 500), () => Game1.gamestate == GameState.Shop, 300));
+            fixture.Wait(2f);
+        }
+
         /// <summary>
         /// A level started from the assign-monster tutorial's box, the pre-level shop left by its Back: the area's
         /// levels come back with their buttons, which lead to the shop again, and the Map button, which leads to the map.
@@ -586,19 +625,13 @@ namespace Tests.Game
         public void ThePreLevelShopsBackLeadsToTheAreasLevelsWhoseButtonsWork()
         {
             OnMapPage();
-            var game = fixture.Game;
             System.Action restore = AfterTheSecondWin();
             try
             {
                 Assert.Equal(ActiveTutorialMode.Menu_AssignMonster03_TapTheMOnsterPen, Game1.tutorialmode);
-                // The first level's button, in the list whose window's top-left is its origin.
-                Vector2 firstLevel = new Vector2((int)(Game1.ReferenceScreenRes.X * 0.42f), 190) + game.submenubuttons[0].TargetLocation;
                 for (int trip = 0; trip < 2; trip++)
                 {
-                    Assert.True(fixture.TapUntil(firstLevel, () => Game1.gamestate is GameState.TipMode or GameState.Shop, 300), (Game1.gamestate, Game1.tutorialmode).ToString());
-                    // A tip may come first: its No leads on to the shop.
-                    Assert.True(fixture.TapUntil(new Vector2(650, 500), () => Game1.gamestate == GameState.Shop, 300));
-                    fixture.Wait(2f);
+                    IntoThePreLevelShop();
                     Assert.True(fixture.TapUntil(new Vector2(104, 710), () => Game1.gamestate == GameState.Menu, 300), Game1.gamestate.ToString());
                     fixture.Wait(1f);
                 }
@@ -621,10 +654,7 @@ namespace Tests.Game
             System.Action restore = AfterTheSecondWin();
             try
             {
-                Vector2 firstLevel = new Vector2((int)(Game1.ReferenceScreenRes.X * 0.42f), 190) + game.submenubuttons[0].TargetLocation;
-                Assert.True(fixture.TapUntil(firstLevel, () => Game1.gamestate is GameState.TipMode or GameState.Shop, 300), (Game1.gamestate, Game1.tutorialmode).ToString());
-                Assert.True(fixture.TapUntil(new Vector2(650, 500), () => Game1.gamestate == GameState.Shop, 300));
-                fixture.Wait(2f);
+                IntoThePreLevelShop();
                 object Field(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
                 object shop = Field(Field(game, "shopcontroller"), "shopsystem");
                 // The first permanent purchase (never held, so open to a tap), then its information's Cancel.
@@ -638,6 +668,38 @@ namespace Tests.Game
             finally
             {
                 restore();
+            }
+        }
+
+        /// <summary>
+        /// In the pre-level shop the spa opened by its Go There Spa and left by its Cancel: the shop's Back leads to the area's levels.
+        /// </summary>
+        [Fact]
+        public void ThePreLevelShopsBackLeadsToTheLevelsAfterTheSpaIsCancelled()
+        {
+            OnMapPage();
+            var game = fixture.Game;
+            // The spa car is coupled to the train while solo stamina is on, as a save's load sets it.
+            bool staminaDisabled = Game1.Feature_SP_Stamina_Disabled;
+            Game1.Feature_SP_Stamina_Disabled = false;
+            System.Action restore = AfterTheSecondWin();
+            try
+            {
+                IntoThePreLevelShop();
+                object Field(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+                var spa = (StaminaSpaController)Field(Field(game, "shopcontroller"), "spacontroller");
+                // Go There Spa, between Back and Play>, then the spa's Cancel.
+                Assert.True(fixture.TapUntil(new Vector2(512, 710), () => spa.StaminaSpa_BuyView_Active, 30));
+                fixture.Wait(1.5f);
+                Assert.True(fixture.TapUntil(new Vector2(424, 680), () => !spa.StaminaSpa_BuyView_Active, 30));
+                fixture.Wait(2f);
+                Assert.True(fixture.TapUntil(new Vector2(104, 710), () => Game1.gamestate == GameState.Menu, 300), Game1.gamestate.ToString());
+                Assert.False(WorldMap.ViewingMapNotQuests);
+            }
+            finally
+            {
+                restore();
+                Game1.Feature_SP_Stamina_Disabled = staminaDisabled;
             }
         }
 

@@ -67,7 +67,13 @@ namespace PrilaTro.MonsterHunter
                     Game1.iapoverlay.ActivateIAP(localplayer, false, GameFont);
                 }
             }
-            return backbutton.UpdateBackOKButton(MultiTouchTapArray, DeltaTime, new Vector2(XOffset, 0));
+            if (!backbutton.UpdateBackOKButton(MultiTouchTapArray, DeltaTime, new Vector2(XOffset, 0)))
+                return false;
+            // The hunter's own Back stands on this spot too: the tap is spent here, so that it leads
+            // back to the hunter's first page and no further.
+            for (int i = 0; i < MultiTouchTapArray.Length; i++)
+                MultiTouchTapArray[i] = new Vector2(-1000f, -1000f);
+            return true;
         }
 
         public void DrawHuntingBuyManager(SpriteBatch pointspritebatchtoplayer, Texture2D SpriteSheet, SpriteFont GameFont, float XOffset, Texture2D HUDSheet, Player localplayer)
