@@ -130,9 +130,10 @@ namespace PrilaTro
                 }
                 else
                 {
-                    // Leaving the spa buy view rebuilds the start button and resets the shopkeeper
+                    // Leaving the spa buy view rebuilds the start and back buttons and resets the shopkeeper
                     // to its normal lines.
                     StartButton = new Shop_StartGameButton(localplayer);
+                    shopbackbutton = new TrainShopBackButton(localplayer);
                     transitvehicle.shopkeeperGuy.SetUpShopKeeperGuy(GameFont);
                 }
             }
