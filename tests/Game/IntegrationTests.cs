@@ -25,7 +25,7 @@ namespace Tests.Game
             }
             Game1.overlaymode = OverlayMode.None;
             Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
-            Assert.True(fixture.RunUntil(() => Game1.gamestate == GameState.Menu && !fixture.Game.screenfade.FadeActive, 400));
+            Assert.True(fixture.RunUntil(() => Game1.gamestate == GameState.Menu && !fixture.Game.screenfade.FadeActive));
         }
 
         [Fact]

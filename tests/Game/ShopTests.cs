@@ -205,7 +205,7 @@ namespace Tests.Game
                 for (int i = 0; i < 3; i++)
                     fixture.Tap(new Vector2(786, 530));
                 fixture.Tap(new Vector2(858, 560));
-                Assert.True(fixture.RunUntil(() => DiceSmasher.DiceExplosionActive, 600));
+                Assert.True(fixture.RunUntil(() => DiceSmasher.DiceExplosionActive));
                 fixture.Wait(0.5f);
                 Assert.Equal(27, PrilaTro.Player.UncutDiceCount);
 
@@ -240,7 +240,7 @@ namespace Tests.Game
                     int held = RareOrBetter();
 
                     fixture.Tap(new Vector2(858, 560));
-                    Assert.True(fixture.RunUntil(() => DiceSmasher.DiceExplosionActive, 600));
+                    Assert.True(fixture.RunUntil(() => DiceSmasher.DiceExplosionActive));
                     fixture.Wait(0.5f);
                     Assert.True(RareOrBetter() - held >= guaranteed, guarantee + ": " + (RareOrBetter() - held));
                     // A tap once the shards have landed sets the smasher up for the next go.
