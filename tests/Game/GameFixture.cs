@@ -84,6 +84,9 @@ namespace Tests.Game
             return done();
         }
 
+        /// <summary>A private instance field of the object, read by reflection.</summary>
+        public static object Field(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
         /// <summary>The game's tables of heroes, items, bosses and monsters, as its start sets them up, and the player's statics at their defaults.</summary>
         public static void SetUpTables()
         {

@@ -6,6 +6,7 @@ using PrilaTro;
 using PrilaTro.Overworld;
 using PrilaTro.Overworld.MapPieceTypes;
 using Xunit;
+using static Tests.Game.GameFixture;
 
 namespace Tests.Game
 {
@@ -138,7 +139,6 @@ namespace Tests.Game
         {
             var game = fixture.Game;
             TheHunterFromTheMonstersPage();
-            object Field(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
             // Where the hunter's screen slides to: 0 its first page, one width left the buy view.
             var screen = (LerpHandler_Float)Field(Field(Field(game, "monsterhunterscreenmanager"), "weeklymonstersmanager"), "EntireScreenLerper");
             // Its Hunt button, there once the server has answered.
@@ -693,7 +693,6 @@ namespace Tests.Game
             try
             {
                 IntoThePreLevelShop();
-                object Field(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
                 object shop = Field(Field(game, "shopcontroller"), "shopsystem");
                 // The first permanent purchase (never held, so open to a tap), then its information's Cancel.
                 Assert.True(fixture.TapUntil(new Vector2(150, 640), () => (bool)Field(shop, "ViewingPurchaseInformation"), 30));
@@ -724,7 +723,6 @@ namespace Tests.Game
             try
             {
                 IntoThePreLevelShop();
-                object Field(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
                 var spa = (StaminaSpaController)Field(Field(game, "shopcontroller"), "spacontroller");
                 // Go There Spa, between Back and Play>, then the spa's Cancel.
                 Assert.True(fixture.TapUntil(new Vector2(512, 710), () => spa.StaminaSpa_BuyView_Active, 30));

@@ -9,6 +9,7 @@ using PrilaTro.ShopInterirors;
 using PrilaTro.ShopInterirors.CosPlayConventionHall;
 using Xamarin.InAppBilling;
 using Xunit;
+using static Tests.Game.GameFixture;
 
 namespace Tests.Game
 {
@@ -331,7 +332,6 @@ namespace Tests.Game
         {
             OnTheMenu();
             HostTheGameInAnActivity();
-            object Field(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
             PrilaTro.Player.CompletedLevelsPerArea[0] = System.Math.Max(PrilaTro.Player.CompletedLevelsPerArea[0], (byte)1);
             Player.Coins = 10000;
             Game1.gamestate = Game1.nextgamestate = GameState.ShopSetUp;

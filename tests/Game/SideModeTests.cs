@@ -14,6 +14,7 @@ using PrilaTro.StickerCollectionScreen.TradeUp;
 using PrilaTro.WeeklyMonsters;
 using PrilaTro.WheelOfFortune;
 using Xunit;
+using static Tests.Game.GameFixture;
 
 namespace Tests.Game
 {
@@ -216,7 +217,6 @@ namespace Tests.Game
         public void TheWeeklyMonstersCountdownShowsTheTimeLeftInTheWeek()
         {
             new IntegrationTests(fixture).OnTheMenu();
-            object Field(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
             string Shown() => Game1.overlaymode == OverlayMode.WeeklyMonster
                 ? (string)Field(Field(Field(fixture.Game, "weeklymonstermanager"), "countdowntimer"), "StringForDrawing") : null;
             try
