@@ -83,16 +83,17 @@ namespace Tests.Game
             Assert.Equal((3, 1), (Player.MonstersSeen, Player.UniqueMonstersCaught));
         }
 
-        /// <summary>A failed quest in which a monster was caught: the monster is lost, kept neither in a slot nor as caught, while the monsters seen still count.</summary>
+        /// <summary>A failed quest in which one monster was caught and another did not fit: both are lost, kept neither in a slot nor as caught, while the monsters seen still count.</summary>
         [Fact]
         public void AFailedQuestLosesItsCapturesButCountsItsMonstersSeen()
         {
             Hero hero = StartBattle(0, 0, 50);
-            int[] seen = new int[MonsterData.monstersdataobjects.Length], caught = new int[seen.Length];
+            int[] seen = new int[MonsterData.monstersdataobjects.Length], caught = new int[seen.Length], notfit = new int[seen.Length];
             seen[3] = seen[5] = 1;
             caught[5] = 1;
+            notfit[7] = 1;
             Game1.LevelFailed = true;
-            new ResultsScreenController().SetUpResultsController(hero, seen, caught, fixture.Game.localplayer, new ScrollingBackground(Game1.Rnd), new int[seen.Length], new List<Vector3>(), new List<int>(), new SmartObject[0], fixture.Game);
+            new ResultsScreenController().SetUpResultsController(hero, seen, caught, fixture.Game.localplayer, new ScrollingBackground(Game1.Rnd), notfit, new List<Vector3>(), new List<int>(), new SmartObject[0], fixture.Game);
             Game1.LevelFailed = false;
             Assert.Equal((2, 0), (Player.MonstersSeen, Player.UniqueMonstersCaught));
             Assert.DoesNotContain(hero.PetMonsters, p => p.MonsterID == 5);

@@ -113,8 +113,10 @@ namespace Tests.Game
                 Player.UncutDiceCount = 30;
                 Player.SetUncutDiceVallidator();
                 TheHunterFromTheMonstersPage();
+                var screen = (LerpHandler_Float)Field(Field(Field(game, "monsterhunterscreenmanager"), "weeklymonstersmanager"), "EntireScreenLerper");
+                // Its Hunt button, there once the server has answered.
+                Assert.True(fixture.TapUntil(new Vector2(768, 620), () => screen.TargetValue == -1024, 50));
                 fixture.Wait(3f);
-                fixture.Tap(new Vector2(768, 620));
                 Assert.True(fixture.TapUntil(new Vector2(512, 560), () => Player.UncutDiceCount == 0, 20));
                 Assert.Equal(1, Player.UniqueMonstersCaught);
                 fixture.Wait(1f);

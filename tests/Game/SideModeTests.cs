@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using Com.Sollenex.Android.Api;
 using Microsoft.Xna.Framework;
 using PrilaTro;

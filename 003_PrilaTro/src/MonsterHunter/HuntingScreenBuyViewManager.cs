@@ -68,11 +68,15 @@ namespace PrilaTro.MonsterHunter
                 }
             }
             if (!backbutton.UpdateBackOKButton(MultiTouchTapArray, DeltaTime, new Vector2(XOffset, 0)))
+            {
                 return false;
+            }
             // The hunter's own Back stands on this spot too: the tap is spent here, so that it leads
             // back to the hunter's first page and no further.
             for (int i = 0; i < MultiTouchTapArray.Length; i++)
+            {
                 MultiTouchTapArray[i] = new Vector2(-1000f, -1000f);
+            }
             return true;
         }
 
