@@ -188,10 +188,14 @@ namespace PrilaTro
             {
                 menustatusbar.DrawMenuStatusBar(pointspritebatchtoplayer, GameFont, HUDSheet, localplayer, SelectedLocalPlayerID, SpriteSheet);
             }
-            // The mode buttons sit on the status bar's base.
+            // The mode buttons, and the world map's weekly monsters button, sit on the status bar's base.
             foreach (FramedButton button in framedbuttons)
             {
                 button.DrawButton(pointspritebatchtoplayer, SpriteSheet, GameFont, SpriteSheet, pointspritebatchtoplayer, Vector2.Zero);
+            }
+            if (menustate == MenuState.Quests && !Game1.Feature_TownMapDisabled && worldmap.weeklymonstersbuttonmanager != null)
+            {
+                worldmap.weeklymonstersbuttonmanager.DrawWeeklyMonstersButton(pointspritebatchtoplayer, SpriteSheet, GameFont, WorldMap.ScrollOffestForMap);
             }
             foreach (Coins c in coins)
             {

@@ -19,7 +19,7 @@ namespace PrilaTro
         internal static int MaxIslands = 2;
         internal static int NumberOfAreas = 9;
 
-        WeeklyMonstersButtonManager weeklymonstersbuttonmanager;
+        internal WeeklyMonstersButtonManager weeklymonstersbuttonmanager;
 
         internal static bool ForceZoomBackToMap = false;
 
@@ -724,11 +724,6 @@ namespace PrilaTro
             {
                 horizontalmanager.DrawHorizontalScrollManager(pointspritebatchtoplayer, HUDSheet, ViewingMapNotQuests,
                     GameFont);
-
-                if (weeklymonstersbuttonmanager != null)
-                {
-                    weeklymonstersbuttonmanager.DrawWeeklyMonstersButton(pointspritebatchtoplayer, SpriteSheet, GameFont, ScrollOffestForMap);
-                }
             }
 
 

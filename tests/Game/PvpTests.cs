@@ -401,7 +401,8 @@ namespace Tests.Game
         }
 
         /// <summary>The internet check, made as the map zooms into the Arena, resolves the host of the setting
-        /// INTERNET_CHECK_HOST (here this machine); back on the map, its weekly monster button is there.</summary>
+        /// INTERNET_CHECK_HOST (here this machine); back on the map, its weekly monster button is there, drawn over
+        /// the status bar's base, and a tap on it opens the weekly overlay.</summary>
         [Fact]
         public void TheWeeklyMonsterButtonShowsWhenTheInternetChecksHostResolves()
         {
@@ -417,6 +418,12 @@ namespace Tests.Game
                 OnTheMap();
                 Assert.True(fixture.TapUntil(new Vector2(240, 195), () => PlatformState.InternetIsAvailable));
                 OnTheMap();
+                // The button's face: the base alone is one colour.
+                var screen = fixture.Game.GraphicsDevice.PresentationParameters;
+                var face = new Rectangle(screen.BackBufferWidth * 60 / 1024, screen.BackBufferHeight * 605 / 768, screen.BackBufferWidth * 120 / 1024, screen.BackBufferHeight * 30 / 768);
+                var pixels = new Color[face.Width * face.Height];
+                fixture.Game.GraphicsDevice.GetBackBufferData(face, pixels, 0, pixels.Length);
+                Assert.True(pixels.Distinct().Count() > 1);
                 Assert.True(fixture.TapUntil(new Vector2(120, 620), () => Game1.overlaymode == OverlayMode.WeeklyMonster, 20));
             }
             finally
