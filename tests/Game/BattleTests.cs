@@ -8,6 +8,7 @@ using Microsoft.Xna.Framework.Input.Touch;
 using PrilaTro;
 using PrilaTro.Quests;
 using Xunit;
+using static Tests.Game.GameFixture;
 
 namespace Tests.Game
 {
@@ -242,8 +243,8 @@ namespace Tests.Game
                 Assert.Equal(6, Game1.CurrentRoom);
 
                 // Every chest holds the least coins; the first is tapped.
-                object room = typeof(Game1).GetField("treasureroom", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(game);
-                var chests = (TreasureChest[])typeof(TreasureRoom).GetField("treasurechests", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(room);
+                object room = Field(game, "treasureroom");
+                var chests = (TreasureChest[])Field(room, "treasurechests");
                 foreach (TreasureChest chest in chests) chest.contents = TreasureContents.Money_Minimum;
                 Step(40);
                 int coins = game.localplayer.Coins;

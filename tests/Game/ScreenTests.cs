@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using Microsoft.Xna.Framework;
 using PrilaTro;
 using PrilaTro.Overworld;
@@ -82,6 +81,19 @@ namespace Tests.Game
         }
 
         /// <summary>
+        /// The hunter's screen, its Hunt tapped (it answers once the server has) until the screen has slid to the buy view;
+        /// it gives where the screen slides to: 0 its first page, one width left the buy view.
+        /// </summary>
+        LerpHandler_Float TheHuntersBuyView()
+        {
+            TheHunterFromTheMonstersPage();
+            var screen = (LerpHandler_Float)Field(Field(Field(fixture.Game, "monsterhunterscreenmanager"), "weeklymonstersmanager"), "EntireScreenLerper");
+            Assert.True(fixture.TapUntil(new Vector2(768, 620), () => screen.TargetValue == -1024, 50));
+            fixture.Wait(3f);
+            return screen;
+        }
+
+        /// <summary>
         /// The hunt button right of the Monsters page's grid opens the hunter's screen; its Back brings the page back,
         /// with its status bar and mode buttons.
         /// </summary>
@@ -112,11 +124,7 @@ namespace Tests.Game
                 game.localplayer.MonstersSeenOrCaptured = Enumerable.Repeat(-1, kinds.Length).ToArray();
                 Player.UncutDiceCount = 30;
                 Player.SetUncutDiceVallidator();
-                TheHunterFromTheMonstersPage();
-                var screen = (LerpHandler_Float)Field(Field(Field(game, "monsterhunterscreenmanager"), "weeklymonstersmanager"), "EntireScreenLerper");
-                // Its Hunt button, there once the server has answered.
-                Assert.True(fixture.TapUntil(new Vector2(768, 620), () => screen.TargetValue == -1024, 50));
-                fixture.Wait(3f);
+                TheHuntersBuyView();
                 Assert.True(fixture.TapUntil(new Vector2(512, 560), () => Player.UncutDiceCount == 0, 20));
                 Assert.Equal(1, Player.UniqueMonstersCaught);
                 fixture.Wait(1f);
@@ -139,14 +147,7 @@ namespace Tests.Game
         [Fact]
         public void TheHuntersBuyViewsBackLeadsToTheHuntersFirstPageWhoseBackClosesTheHunter()
         {
-            var game = fixture.Game;
-            TheHunterFromTheMonstersPage();
-            // Where the hunter's screen slides to: 0 its first page, one width left the buy view.
-            var screen = (LerpHandler_Float)Field(Field(Field(game, "monsterhunterscreenmanager"), "weeklymonstersmanager"), "EntireScreenLerper");
-            // Its Hunt button, there once the server has answered.
-            Assert.True(fixture.TapUntil(new Vector2(768, 620), () => screen.TargetValue == -1024, 50));
-            fixture.Wait(3f);
-
+            var screen = TheHuntersBuyView();
             Assert.True(fixture.TapUntil(new Vector2(104, 710), () => screen.TargetValue == 0, 20));
             fixture.Wait(3f);
             Assert.Equal((OverlayMode.MonsterHunterScreen, 0f), (Game1.overlaymode, screen.Value));
@@ -154,7 +155,7 @@ namespace Tests.Game
         }
 
         /// <summary>The capture dice page, open over the customization (null when not).</summary>
-        object CaptureDicePage() => typeof(Game1).GetField("capturedicescreen", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fixture.Game);
+        object CaptureDicePage() => Field(fixture.Game, "capturedicescreen");
 
         [Fact]
         public void CustomizeOpensThePickedHerosCustomizationWhoseCaptureDieOpensTheCaptureDicePageOfTheHeroOrOfThePetInFocusWhichFollowsTheFocusWhileOpenAndItsBackButtonReturns()
@@ -165,8 +166,7 @@ namespace Tests.Game
             Hero_PetMonsterController kept = hero.PetMonsters[0];
             int[] party = (int[])hero.PetMonstersAssignToParty_IndexFromPetMonsters.Clone();
             // The count the page shows.
-            int Shown() => (int)typeof(CaptureDice_GridManager).GetField("DiceHeld", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(
-                CaptureDicePage().GetType().GetField("capturedicecontroller", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(CaptureDicePage()));
+            int Shown() => (int)Field(Field(CaptureDicePage(), "capturedicecontroller"), "DiceHeld");
             try
             {
                 // A pet in the party, with a count of its own.
@@ -280,7 +280,7 @@ namespace Tests.Game
             OnMapPage();
             Game1.NextMenuState = MenuState.Options;
             fixture.Wait(1f);
-            var sfx = (TweakButton)typeof(Game1).GetField("mSoundFX", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fixture.Game);
+            var sfx = (TweakButton)Field(fixture.Game, "mSoundFX");
             int held = sfx.GetCurrentValue();
             try
             {
@@ -439,8 +439,7 @@ namespace Tests.Game
         {
             OnMapPage();
             var game = fixture.Game;
-            var boxField = typeof(Game1).GetField("tutorialbox", BindingFlags.NonPublic | BindingFlags.Instance);
-            TutorialBox Box() => (TutorialBox)boxField.GetValue(game);
+            TutorialBox Box() => (TutorialBox)Field(game, "tutorialbox");
             Vector2 nowhere = new Vector2(512, 330);
             int smashing = TutorialArrayConverter.GetTutorialToInt(TutorialType.MenuDiceSmashingIn);
             bool wasCompleted = Player.TutorialsCompletedArray[smashing];
