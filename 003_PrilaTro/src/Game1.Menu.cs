@@ -1030,8 +1030,8 @@ namespace PrilaTro
                     // While it is open the town below takes no taps.
                     bool EmptyAllInputs = true;
                     shopinteriormanager.UpdateShopInteriorManager(DeltaTime, MultiTouchTapArray, localplayer, GameFont, SelectedLocalPlayerID, this, ref EmptyAllInputs);
-                    // Once it has gone, the town's arrow back to the map is free again.
-                    WorldMapHorizontalLocationManager.IneteriorExitid_HoldBlockArrowUntilOverLay |= OverlayExiting;
+                    // Once it has gone, by its exit or handed back to the inventory, the town's arrow is free again.
+                    WorldMapHorizontalLocationManager.IneteriorExitid_HoldBlockArrowUntilOverLay |= OverlayExiting || overlaymode != OverlayMode.BuildingInterior;
                     if (EmptyAllInputs)
                     {
                         EmptyInput_EachFrame();

@@ -368,6 +368,34 @@ namespace Tests.Game
         }
 
         [Fact]
+        public void AfterTheInventorysPhoenixUpShopIsLeftTheMapsArrowLeadsToTheTown()
+        {
+            OnMapPage();
+            try
+            {
+                Assert.True(fixture.TapUntil(UncutDice, () => Game1.overlaymode == OverlayMode.InventoryViewer, 20));
+                fixture.Wait(1.5f);
+                // The Phoenix Up icon, top left of the inventory; the shop's Back returns to the inventory, whose OK closes it.
+                Assert.True(fixture.TapUntil(new Vector2(174, 188), () => Game1.overlaymode == OverlayMode.BuildingInterior, 20));
+                fixture.Wait(2f);
+                Assert.True(fixture.TapUntil(new Vector2(104, 710), () => Game1.overlaymode == OverlayMode.InventoryViewer, 20));
+                fixture.Wait(1.5f);
+                Assert.True(fixture.TapUntil(new Vector2(900, 690), () => Game1.OverlayExiting, 20));
+                Assert.True(fixture.RunUntil(() => Game1.overlaymode == OverlayMode.None));
+                fixture.Wait(1f);
+
+                // The map's arrow, at the bottom left.
+                Assert.True(fixture.TapUntil(new Vector2(65, 520), () => WorldMap.ViewingOverWorldTown, 20));
+            }
+            finally
+            {
+                Game1.overlaymode = OverlayMode.None;
+                Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
+                fixture.Wait(0.2f);
+            }
+        }
+
+        [Fact]
         public void TheWorldMapOpensTheAreasThePlayerHasReachedAndListsTheirLevels()
         {
             OnMapPage();
