@@ -125,14 +125,13 @@ namespace PrilaTro.AdPlayer
         }
 
         /// <summary>
-        /// Adds one stamp for every result except "ERROR".
+        /// Adds one stamp for every result except "ERROR" and "CLOSE_ABORTED".
         /// </summary>
         public override void OnMovieComplete()
         {
             if (AdState.videoResult == "CLOSE_ABORTED")
             {
-                AdState.movieState = MOVIE_STATE.MOVIE_ENDED_SUCCESSFUL;
-                Game1.CinemaStampsCollected++;
+                AdState.movieState = MOVIE_STATE.MOVIE_ENDED_FAILED;
             }
             else if (AdState.videoResult == "ERROR")
             {
