@@ -114,10 +114,10 @@ namespace PrilaTro
 					}
 					else if (Frame >= MaxFrames) 
 					{
-						// With PlayOnlyOnce the frame rests at MaxFrames, one past the last of the
+						// With PlayOnlyOnce the frame rests at MaxFrames - 1, the last of the
 						// MaxFrames frames.
 						if (PlayOnlyOnce) {
-							Frame = MaxFrames;
+							Frame = MaxFrames - 1;
 						} else {
 							Frame = 0;
 						}
