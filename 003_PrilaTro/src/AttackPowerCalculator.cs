@@ -296,11 +296,11 @@ namespace PrilaTro
 
 		/// <summary>
 		/// Maps the final attack value to a 0..1 scale using fixed steps, e.g. 450 gives 0.4.
-		/// Values of 2000 or more fall through to the default 0.25, not to 1.
+		/// Values of 2000 or more map to 1.
 		/// </summary>
 		internal static float GetAttackPower_ZeroToOne()
 		{
-			float AttackPower = 0.25f;
+			float AttackPower = 1;
 
 			if(FinalAttackValue < 30)
 			{
