@@ -29,13 +29,17 @@ namespace PrilaTro.AutoHint
 
         /// <summary>
         /// Counts shards, distinct items and distinct seen monsters, works out what the player can
-        /// afford, then builds one hint per unlocked hero and per filled pet slot. NumberOfItems
-        /// and NumberOfDNA are never reset here, so calling this twice adds to the previous counts.
+        /// afford, then builds one hint per unlocked hero and per filled pet slot. NumberOfItems,
+        /// NumberOfDNA and the upgrade flags are reset at the start of each call.
         /// </summary>
         public void SetUpNewHintList(Player localplayer, bool IncludeAllCharacters)
         {
             this.NumberofMajorEntries = 0;
             this.UpdatesAreReadyForLevelSelectScreen = false;
+            this.NumberOfItems = 0;
+            this.NumberOfDNA = 0;
+            this.HasSomethingToUpgrade = false;
+            this.HasSOmetingMajorToUpgrade = false;
             // Total of every shard colour, passed to each hint and drawn with the entry.
             this.NumberOfShards = localplayer.DiceShardInventory.FireShardCount + localplayer.DiceShardInventory.ForestShardCount + localplayer.DiceShardInventory.HealthShardCount + localplayer.DiceShardInventory.NormalShardCount + localplayer.DiceShardInventory.RareShardCount + localplayer.DiceShardInventory.VeryRareShardCount + localplayer.DiceShardInventory.WaterShardCount;
             // Counts item kinds held, not quantities: stocks of {3, 0, 1} give 2.
