@@ -178,7 +178,7 @@ namespace PrilaTro
 
                     // Once overrolled, the notice appears only while the number is still falling
                     // or has settled, not while health is being pushed back up.
-                    if ((!ReadyForCapture && RollLerper.CurrentTransitioningValue < RollLerper.CurrentTargetValue_DoNotDraw) || (!ReadyForCapture && RollLerper.CurrentTransitioningValue == RollLerper.CurrentTargetValue_DoNotDraw) ) //stops it from appearing when the health is being pushed back up.
+                    if ((!ReadyForCapture && RollLerper.CurrentTransitioningValue > RollLerper.CurrentTargetValue_DoNotDraw) || (!ReadyForCapture && RollLerper.CurrentTransitioningValue == RollLerper.CurrentTargetValue_DoNotDraw) ) //stops it from appearing when the health is being pushed back up.
                     {
                         CaptureFailedObject.SetUpCaptureFailedMessage();
                         DisplayCaptureFailed = true;
