@@ -198,14 +198,14 @@ namespace PrilaTro
                 }
                 else
                 {
-                    // Here JustSelectedIndexFromGrid is used as a NOGRID index, so it must be
-                    // within MonstersNOGRID's bounds.
-                    if (MonstersNOGRID[JustSelectedIndexFromGrid].IconType == CharacterSelectIconType.MonsterSlotActiveLocked)
+                    // Here the selected NOGRID slot index is used, which is always within
+                    // MonstersNOGRID's bounds.
+                    if (MonstersNOGRID[NOGRIDSelectedIndex].IconType == CharacterSelectIconType.MonsterSlotActiveLocked)
                     {
                         FindIndexOfButtons = 1;
                         OnlyShowQuickMessages = true;
                     }
-                    else if (MonstersNOGRID[JustSelectedIndexFromGrid].IconType == CharacterSelectIconType.MonsterSlotActiveEmpty)
+                    else if (MonstersNOGRID[NOGRIDSelectedIndex].IconType == CharacterSelectIconType.MonsterSlotActiveEmpty)
                     {
                         FindIndexOfButtons = 1;
                         OnlyShowQuickMessages = true;
