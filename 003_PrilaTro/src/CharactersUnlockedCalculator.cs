@@ -46,8 +46,8 @@ namespace PrilaTro
         }
 
         /// <summary>
-        /// Unlocks any hero whose goal is met, through the check's side effect; the return value is
-        /// always false as written.
+        /// Unlocks any hero whose goal is met, through the check's side effect; returns true if any
+        /// hero was just unlocked.
         /// </summary>
         internal static bool CheckUplockedCharacters(Player localplayer)
         {
@@ -59,7 +59,8 @@ namespace PrilaTro
                     bool WasJustUnlocked2 = false;
                     float p = 0;
                     bool R;
-                    string UnlockString = CharactersUnlockedCalculator.GetStringAndCheckThisHeroForUnlock(i, localplayer, out WasJustUnlocked2, out p, false, out R);
+                    string UnlockString = CharactersUnlockedCalculator.GetStringAndCheckThisHeroForUnlock(i, localplayer, out WasJustUnlocked2, out p, true, out R);
+                    WasJustUnlocked = WasJustUnlocked || WasJustUnlocked2;
                 }
             }
 
