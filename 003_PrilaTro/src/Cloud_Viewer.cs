@@ -400,6 +400,7 @@ namespace PrilaTro
 
 							CloudLerpOutYesNo();
 							mIsChangeAccount = false;
+							mNextAccountType = "";
 						}
 					}
 					else if(didWeLoginIfWeDidntWeCouldBeHere == true)
@@ -453,6 +454,7 @@ namespace PrilaTro
 						if(id2 == 0)
 						{
 							mIsChangeAccount = false;
+							mNextAccountType = "";
 							CloudLerpOutYesNo();
 							mTutbox.SetUpTutorial (AllGameText.CloudDialog, GameFont, ActiveTutorialMode.None, true, mTutPos, mTutLength, mTutScale, false);
 							mTutbox.paragraph.ff_frame.SetForSpeech ();
