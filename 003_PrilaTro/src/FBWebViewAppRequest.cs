@@ -100,7 +100,7 @@ namespace PrilaTro
 		#region FBWebClient
 		
         /// <summary>
-        /// Every finished page load, whatever its URL, ends the activity with Result.Ok and an
+        /// A finished load of the redirect URL ends the activity with Result.Ok and an
         /// empty intent. The caller cannot tell a send from a cancel.
         /// </summary>
         private class FBWebClient : WebViewClient
@@ -116,6 +116,9 @@ namespace PrilaTro
             public override void OnPageFinished(WebView view, String url)
             {
                 base.OnPageFinished(view, url);
+
+                if (url == null || !url.StartsWith("https://www.facebook.com/connect/login_success.html"))
+                    return;
 
                 Intent data = new Intent();
                 
