@@ -31,6 +31,7 @@ namespace PrilaTro
                         {
                             ID = 2;
                         }
+                        return ID;
                     }
                     // The record of used picks is only created in room 1. Later rooms need that
                     // earlier array, and GetCourtyardMonsterID would fail if it is still null.
