@@ -353,6 +353,10 @@ namespace PrilaTro
 			AppRequestData requestData = DeserializeAppRequest(inAppRequest);
 
 			inAppRequest.RealData = requestData;
+			if(requestData != null)
+			{
+				inAppRequest.RequestType = (RequestType)requestData.RequestType;
+			}
 
 
 			//disable same type of request from same player
