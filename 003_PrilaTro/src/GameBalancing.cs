@@ -34,11 +34,10 @@ namespace PrilaTro
                 {
                     contents[i] = TreasureContents.Item;
                 }
-
+                return contents;
             }
 
-            // Refills the pool, so the two seeds above and the tutorial fill are replaced by the
-            // random draw.
+            // Refills the pool, so the two seeds above are replaced by the random draw.
             SetItemsIntounasignedcontents(unasignedcontents);
 
             RandomizeDistributionOfUnnasignedContentsToContents(contents, unasignedcontents);
