@@ -48,8 +48,10 @@ namespace PrilaTro
                                 resultsID = TempMonsterID;
                             }
                         }
-
-                        resultsID = TempMonsterID;
+                        else
+                        {
+                            resultsID = TempMonsterID;
+                        }
                     }
 
                     CountTries++;
