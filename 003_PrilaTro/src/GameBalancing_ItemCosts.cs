@@ -33,19 +33,19 @@ namespace PrilaTro
 
 		#region "Public Functions"
 		/// <summary>
-		/// Reads the Phoenix Up upgrade level, but prices it from the Monster Catcher base cost and
+		/// Reads the Phoenix Up upgrade level and prices it from the Phoenix Up base cost and
 		/// multiplier.
 		/// </summary>
 		internal static int GetCostOfNextLevelOfPhoenixUp()
 		{
-			int Cost = ItemCosts_MonsterCatcher_upgradeBaseCost;
+			int Cost = ItemCosts_PheonixUp_UpgardeBase;
 
 			/* If our level is greater than level 1, get a multiple */
 			if (Player.ShopItems_PheonixUp_UpgradeLevelLevel > 1)
 			{
 				/* Multiple the cost of next level by the base cost multiple level - 1, because the
 				 * level cost starts off as 1. */
-				Cost = (int)(Cost * (ItemCosts_MonsterCatcher_BaseCostMultiplier * (Player.ShopItems_PheonixUp_UpgradeLevelLevel - 1)));
+				Cost = (int)(Cost * (ItemCosts_PheonixUp_BaseCostMultiplier * (Player.ShopItems_PheonixUp_UpgradeLevelLevel - 1)));
 			}
 
 			return Cost;
