@@ -61,27 +61,27 @@ namespace PrilaTro
 
             if (tableentry == TableEntryType.Gold_FromUncutDice_Lvl1)
             {
-                if (UncutDiceCount >= UncutTransaltesToThisMuchGold_Lvl1)
+                if (UncutDiceCount >= UnctDiceToCoins_DiceCountLvl1)
                     returnvalue = true;
             }
             else if (tableentry == TableEntryType.Gold_FromUncutDice_Lvl2)
             {
-                if (UncutDiceCount >= UncutTransaltesToThisMuchGold_Lvl2)
+                if (UncutDiceCount >= UnctDiceToCoins_DiceCountLvl2)
                     returnvalue = true;
             }
             else if (tableentry == TableEntryType.Gold_FromUncutDice_Lvl3)
             {
-                if (UncutDiceCount >= UncutTransaltesToThisMuchGold_Lvl3)
+                if (UncutDiceCount >= UnctDiceToCoins_DiceCountLvl3)
                     returnvalue = true;
             }
             else if (tableentry == TableEntryType.Gold_FromUncutDice_Lvl4)
             {
-                if (UncutDiceCount >= UncutTransaltesToThisMuchGold_Lvl4)
+                if (UncutDiceCount >= UnctDiceToCoins_DiceCountLvl4)
                     returnvalue = true;
             }
             else if (tableentry == TableEntryType.Gold_FromUncutDice_Lvl5)
             {
-                if (UncutDiceCount >= UncutTransaltesToThisMuchGold_Lvl5)
+                if (UncutDiceCount >= UnctDiceToCoins_DiceCountLvl5)
                     returnvalue = true;
             }
 
