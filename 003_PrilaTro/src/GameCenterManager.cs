@@ -83,6 +83,10 @@ public class GameCenterManager : GameComponent
     {
         // When signed in it lets the controller know.
         SignInController.mInstance.SetSignInType("GameCentre", true);
+        lock (this)
+        {
+            loginComplete = true;
+        }
     }
 
     public void SignIn()
