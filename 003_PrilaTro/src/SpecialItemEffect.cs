@@ -17,5 +17,6 @@ namespace PrilaTro
         DeflectPercentageOfWaterAttackAsNeutral,
         DeflectPercentageOfPoisonAttackAsNeutral,
         DeflectPercentageOfNeutralAttackAsNeutral,
+        SplitWaterAttack,
     }
 }
