@@ -214,9 +214,9 @@ namespace PrilaTro
         //date
         public void KeenAddEvent(String _field, System.DateTime _utc)
         {
-            // Java's Date constructor takes years offset from 1900 and months from 0, so passing
-            // the .NET values as they are shifts the date.
-            Java.Util.Date date = new Java.Util.Date(_utc.Year, _utc.Month, _utc.Day, _utc.Hour, _utc.Minute);
+            // Java's Date constructor takes years offset from 1900 and months from 0, so the
+            // .NET values are converted before being passed.
+            Java.Util.Date date = new Java.Util.Date(_utc.Year - 1900, _utc.Month - 1, _utc.Day, _utc.Hour, _utc.Minute);
             mDictionary.Add(_field, date);
         }
 
@@ -226,7 +226,7 @@ namespace PrilaTro
             Java.Util.Date[] date = new Java.Util.Date[_utc.Length];
             for (Int32 c = 0; c < _utc.Length; c++)
             {
-                Java.Util.Date d = new Java.Util.Date(_utc[c].Year, _utc[c].Month, _utc[c].Day, _utc[c].Hour, _utc[c].Minute);
+                Java.Util.Date d = new Java.Util.Date(_utc[c].Year - 1900, _utc[c].Month - 1, _utc[c].Day, _utc[c].Hour, _utc[c].Minute);
                 date[c] = d;
             }
             mDictionary.Add(_field, (Java.Lang.Object[])date);
