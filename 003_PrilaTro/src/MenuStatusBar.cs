@@ -107,10 +107,10 @@ namespace PrilaTro
             {
                 for (int i = 0; i < MultiTouchTapArray.Length; i++)
                 {
-                    // The hit area shrinks as the bar slides up: taps above 96 - Offset count, so
-                    // nothing is hit at Offset 100. Consumed taps move to negative coordinates and
-                    // fail X >= 0.
-                    if (MultiTouchTapArray[i].X >= 0f && MultiTouchTapArray[i].Y < 96f - Offset)
+                    // The hit area shrinks as the top slides up: taps above 96 minus the top's
+                    // offset count, so nothing is hit once the top is fully hidden. Consumed taps
+                    // move to negative coordinates and fail X >= 0.
+                    if (MultiTouchTapArray[i].X >= 0f && MultiTouchTapArray[i].Y < 96f - (LerpBaseOnly ? 0f : Offset))
                     {
                         Game1.PlaySpecificSoundEffect(SoundEffectType.MenuBtn_Confirm);
                         Touched = true;
