@@ -196,7 +196,7 @@ namespace PrilaTro
                 int CurrentHealthLow = hero.battledata.Health;
                 int CurrentHealthHigh = hero.battledata.Health;
 
-                TargettedEnemy = -1;
+                TargettedEnemy = 0;
                 int HighHeathArraIndex = 0;
                 // Counts the hero plus living pets; it is not read after the loop.
                 int heartcounter = 1;
@@ -235,7 +235,7 @@ namespace PrilaTro
                 //STRONGEST
                 if (Target_Weakest_Strongest_Random == 1)
                 {
-                    if (CurrentHealthHigh > CurrentHealthLow || CurrentPoisonAttackValue + (hero.battledata.CurrentPoisonValue * 2) > CurrentHealthHigh)
+                    if (CurrentAttackValue > CurrentHealthHigh || CurrentPoisonAttackValue + (hero.battledata.CurrentPoisonValue * 2) > CurrentHealthHigh)
                     {
                         CommitIsSafe = true;
                         TargettedEnemy = HighHeathArraIndex;
