@@ -124,10 +124,10 @@ namespace PrilaTro.MonsterIsland.MonsterIslandUI
             Draw(pointspritebatch, SpriteSheet, vLocation + offset, innerFrameScale, 0, true, Game1.WhitePixelRect, alphaForFrame.Value, new Color(FramedButton.MainButtonColourBlue), new Vector2 (0.5f,0.5f));
             Draw(pointspritebatch, SpriteSheet, vLocation + offset-new Vector2(0,playerBoxMonsterVerticalOffsetFromCenter), monsterScale, 0, true, memberMonster.DrawRectangle,
                 alphaForFrame.Value, Color.White, new Vector2((memberMonster.DrawRectangle.Width/2), (memberMonster.DrawRectangle.Height / 2)));
-            // Names are measured only here and not drawn, because JustCalculateDontDraw is true.
+            // Names are drawn here, below the monster, because JustCalculateDontDraw is false.
             TextFunctions.DrawJustifiedText(memberMonster.Name, 2f,
                 vLocation + offset + new Vector2(0, innerFrameScale.Y / 2) - new Vector2(0, 10f), Color.White, alphaForFrame.Value,
-                gameFont, pointspritebatch, JustCalculateDontDraw: true, playerBoxFontScalar: true);
+                gameFont, pointspritebatch, JustCalculateDontDraw: false, playerBoxFontScalar: true);
         }
     }
 }
