@@ -82,8 +82,8 @@ namespace PrilaTro
             RalleVelX = 8;
             RalleVelY = 5;
 
-            // Each page skips 40 entries, so page 2 starts at entry 80 before any filtering.
-            MonsterPageOffset_NumberOfMonstersInArrayToOffsetBy = RalleVelY * RalleVelX * CurrentMonsterPage; 
+            // Each page starts after the entries that earlier pages showed or skipped.
+            MonsterPageOffset_NumberOfMonstersInArrayToOffsetBy = PageStartIndex(localplayer, CurrentMonsterPage);
             pediamonsters = new MonsterPediaMonster[RalleVelX, RalleVelY];
 
             for(int y=0; y < RalleVelY; y++)
@@ -192,6 +192,26 @@ namespace PrilaTro
         public void SetForFusion()
         {
             MonsterFusionScreen = true;
+        }
+
+        private int PageStartIndex(Player localplayer, int PageNumber)
+        {
+            int Index = 0;
+            int Matches = 0;
+            while (Matches < RalleVelX * RalleVelY * PageNumber && Index < localplayer.MonstersSeenOrCaptured.Length)
+            {
+                int Value = localplayer.MonstersSeenOrCaptured[Index];
+                bool Match = monsterpediapageType == MonsterPediaPageType.SeenMonsters ? Value != -2
+                    : monsterpediapageType == MonsterPediaPageType.CapturedMonsters ? Value >= 0
+                    : monsterpediapageType == MonsterPediaPageType.DNAStore ? Value >= 1
+                    : true;
+                if (Match)
+                {
+                    Matches++;
+                }
+                Index++;
+            }
+            return Index;
         }
 
         public bool AutoSelectMonster(int SelectedMonsterID)
