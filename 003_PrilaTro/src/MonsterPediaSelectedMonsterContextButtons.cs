@@ -34,6 +34,7 @@ namespace PrilaTro
             TargetButtonScale = 0;
             CycleOffForever = false;
             scaleLerpTimer = 0;
+            CurrentMonsterID = -1;
             nextbuttnmode = ButtonMode.None;
         }
 
@@ -201,9 +202,8 @@ namespace PrilaTro
                 {
                     ContextButtons[i].scale = MonsterPedia.Buttonscale * ButtonScale * ExtraScaleModifierForLocationInfo;
                     ContextButtons[i].ButtonText.scale = 2.879f * ButtonScale * ExtraScaleModifierForLocationInfo;
-                    // Each button overwrites Pressed, so only the last button's result is
-                    // returned.
-                    Pressed = ContextButtons[i].UpdateButton(MultiTouchTapArray, DeltaTime);
+                    // A press on any button sets Pressed, and later buttons do not clear it.
+                    Pressed = ContextButtons[i].UpdateButton(MultiTouchTapArray, DeltaTime) || Pressed;
                     
                     if ((Pressed) && (ButtonScale != 1))
                     {
