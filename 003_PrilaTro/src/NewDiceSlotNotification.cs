@@ -167,9 +167,11 @@ namespace PrilaTro
 				string SlotType = AllGameText.NewSlots_StorageSlot;
 
 
-				// The larger gap of the two is shown; when one side is 0 (not upcoming) this still
-				// picks the nonzero side.
-				if (newdiceslotsUnlockedScreen.ClosestBackUpMonsterSlotUnlock > newdiceslotsUnlockedScreen.ClosestPrimaryMonsterSlotUnlock)
+				// The smaller in-range gap of the two is shown; a side that is 0 (not upcoming) or
+				// out of range is skipped.
+				if (newdiceslotsUnlockedScreen.ClosestBackUpMonsterSlotUnlock > 0 && newdiceslotsUnlockedScreen.ClosestBackUpMonsterSlotUnlock < BiggestViewableLevelGap
+					&& (newdiceslotsUnlockedScreen.ClosestPrimaryMonsterSlotUnlock <= 0 || newdiceslotsUnlockedScreen.ClosestPrimaryMonsterSlotUnlock >= BiggestViewableLevelGap
+						|| newdiceslotsUnlockedScreen.ClosestBackUpMonsterSlotUnlock < newdiceslotsUnlockedScreen.ClosestPrimaryMonsterSlotUnlock))
 				{
 					ClosestGap = newdiceslotsUnlockedScreen.ClosestBackUpMonsterSlotUnlock;
 				}
