@@ -21,6 +21,7 @@ namespace PrilaTro.PVP_Criticals
         public void ActivateNewCriticalMessage(Critical critical, SpriteFont GameFont)
         {
             Deactivating = false;
+            Timer = 0;
             tutbox = new TutorialBox();
 
             string Message = "";
