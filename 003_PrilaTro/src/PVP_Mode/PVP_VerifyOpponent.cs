@@ -107,9 +107,9 @@ namespace PrilaTro.PVP_Mode
                             }
                         }
 
-                        // Unlike the items loop, this part reads petmonster without the null
-                        // check.
-                        if (PVP_GameManager.PVPOpponentHero.PetMonsters[k].petmonster.battledata.ActiveDiceList != null)
+                        // Like the items loop, this part checks petmonster for null
+                        // first.
+                        if ((PVP_GameManager.PVPOpponentHero.PetMonsters[k].petmonster != null) && (PVP_GameManager.PVPOpponentHero.PetMonsters[k].petmonster.battledata.ActiveDiceList != null))
                         {
                             for (int q = 0; q < PVP_GameManager.PVPOpponentHero.PetMonsters[k].petmonster.battledata.ActiveDiceList.Length; q++)
                             {
