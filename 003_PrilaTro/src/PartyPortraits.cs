@@ -378,6 +378,7 @@ namespace PrilaTro
 									//select player
 									if( portraitScreenMode == PortraitScreenMode.MonsterSelect )
 									{
+										NewlySelectedID = SelectedLocalPlayerID;
 										SelectedHeroLerpinfOffSCreen = true;
 										TransitioningToMonstareSelect = false;
 
