@@ -31,9 +31,9 @@ namespace PrilaTro
 
         public PhoenixUpTutorialSystem(bool FreePheonixes, bool IsFinalMessageTellingPlayerToPay, SpriteFont GameFont)
         {
-            // True once this tutorial has been completed before, despite the name; the first-time
-            // intro text is picked only when it is already marked complete.
-            IsFirstTutoial = Player.TutorialsCompletedArray[TutorialArrayConverter.GetTutorialToInt(TutorialType.InGame_PhoenixTutorial)];
+            // True while this tutorial has not been completed yet; the first-time intro text is
+            // picked only then.
+            IsFirstTutoial = !Player.TutorialsCompletedArray[TutorialArrayConverter.GetTutorialToInt(TutorialType.InGame_PhoenixTutorial)];
             IsFinalMessage = IsFinalMessageTellingPlayerToPay;
             ScreenTimer = 0;
 
