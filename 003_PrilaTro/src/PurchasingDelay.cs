@@ -20,9 +20,9 @@ namespace PrilaTro
 
         public void StartRestoreMessage()
         {
-            // Only RestoreActive is set here, not bActive, so update and draw do nothing for a
-            // restore unless bActive is already true.
+            // bActive is set along with RestoreActive so update and draw run for a restore.
             RestoreActive = true;
+            bActive = true;
             FrameTimer = 0;
             Frame = 0;
             Restore_Wait_Sucess_Fail = 0;
