@@ -182,10 +182,10 @@ namespace PrilaTro.Quests
                 ff_frame.SetForMasseuese();
                 ff_frame.SetForQuest(4);
 
-                // This uses strictly greater than, so reaching the target exactly does not count
-                // as newly completed. For example, progress 3 plus 2 against a target of 5 gives
-                // 5, which is not greater than 5, so it is not flagged.
-                if (helper.ProgressValue + helper.NumberOfNewThingsAchievedDuringThisBattle > helper.TargetValue)
+                // This uses greater than or equal, so reaching the target exactly counts as newly
+                // completed. For example, progress 3 plus 2 against a target of 5 gives 5, which
+                // reaches 5, so it is flagged.
+                if (helper.ProgressValue + helper.NumberOfNewThingsAchievedDuringThisBattle >= helper.TargetValue)
                 {
                     IsNewlyCompleted = true;
                     CannotSkipScreen = true;
