@@ -437,9 +437,9 @@ namespace PrilaTro.Quests
                             {
                                 GoodQuestFound = false;
 
-                                // This writes to slot 1's field directly, not to the out
-                                // parameter.
-                                Quest1_ExtraValue = Game1.Rnd.Next(2, 5); 
+                                // This writes to the out parameter, not to a slot's field
+                                // directly.
+                                Quest_ExtraValue = Game1.Rnd.Next(2, 5); 
 
                                 // Draws 1 to 7. Anything above 2 becomes 1, so the target is 1
                                 // with a chance of 6 in 7 and 2 with a chance of 1 in 7.
@@ -455,7 +455,7 @@ namespace PrilaTro.Quests
                                 }
 
                                 //wird zur Zeit nicht verwendet, da noch kein schönes UI!
-                                Quest1_ExtraValue = 2;
+                                Quest_ExtraValue = 2;
                             }
                         }
 
