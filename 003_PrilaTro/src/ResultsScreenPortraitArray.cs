@@ -170,11 +170,11 @@ namespace PrilaTro
                 float StartingLeft = Game1.ReferenceScreenRes.X - (FrameArray[0].DrawRect.Width * FrameArray[0].scale * ColumnsPerRow + DistanceInBetween * (ColumnsPerRow - 1));                                
                 StartingLeft *= 0.5f;
 
-                for (int i = 0; i < ColumnsPerRow; i++)
+                for (int i = 0; i < ColumnsPerRow && RowIndex * ColumnsPerRow + i < FrameArray.Length; i++)
                 {
                     // vLocation is the frame centre, because the origin is centred: left edge plus
                     // half a frame (100), plus one frame and one gap per column.
-                    FrameArray[i].vLocation = new Vector2(StartingLeft + (FrameArray[0].DrawRect.Width * FrameArray[0].scale) * 0.5f + (FrameArray[0].DrawRect.Width * FrameArray[0].scale) * i +(DistanceInBetween * i), StartingHeight); 
+                    FrameArray[RowIndex * ColumnsPerRow + i].vLocation = new Vector2(StartingLeft + (FrameArray[0].DrawRect.Width * FrameArray[0].scale) * 0.5f + (FrameArray[0].DrawRect.Width * FrameArray[0].scale) * i +(DistanceInBetween * i), StartingHeight); 
                 }
             }
             //now we have to do what we did above but for the position of the portraits, we need to add a height offset to the portraits too
