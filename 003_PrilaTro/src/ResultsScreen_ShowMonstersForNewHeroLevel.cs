@@ -93,6 +93,7 @@ namespace PrilaTro
 		{
 			if (ScreenToShow)
 			{
+				CurrentMonsterSHowingIndex = 0;
 				LerpOnNewMonster ();
 
 				BackGround = new NameThatPokemansBackGround ();
