@@ -97,12 +97,11 @@ namespace PrilaTro.RiskyTower
 
                 // Second pass walks the table in index order and counts the position down on each
                 // matching unused entry. The entry where it reaches 0 is the chosen boss. Its
-                // condition uses CurrentRoom - 1 against the highest floor, so it also admits
-                // entries whose highest floor is one below the current room.
+                // condition is the same floor range test as the first pass.
                 for (int i = 0; i < RiskyTowerMonsterData.Length; i++)
                 {
                     if (RiskyTowerMonsterData[i].LowestLevelCanAppear <= Game1.CurrentRoom &&
-                        (Game1.CurrentRoom - 1) <= RiskyTowerMonsterData[i].HighestLevelCanAppear)
+                        Game1.CurrentRoom <= RiskyTowerMonsterData[i].HighestLevelCanAppear)
                     {
                         if (RiskyTowerMonsterData[i].HasAppearedInThisTower == false)
                         {
