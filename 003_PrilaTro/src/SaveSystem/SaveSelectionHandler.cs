@@ -118,7 +118,7 @@ namespace PrilaTro.SaveSystem
         /// <summary>
         /// Reads the backup file kept in the app's private Android directory. Unlike the
         /// isolated-storage files, this file is not gzip-compressed. A missing directory or file is
-        /// created empty, so the read then loads nothing.
+        /// created empty, so the read then fails and the caller shows the overlay.
         /// </summary>
         public static void LoadAndroidPhysicalBackupFile(Player localplayer, bool fromCloud)
         {         
@@ -190,9 +190,8 @@ namespace PrilaTro.SaveSystem
                                         {
                                             using (BinaryReader reader = new BinaryReader(memStream))
                                             {
-                                                // Load errors are only logged here and are not
-                                                // rethrown. A corrupt backup can therefore leave the
-                                                // player partly loaded without showing the overlay.
+                                                // Load errors are logged here and rethrown, so the
+                                                // caller shows the overlay for a corrupt backup.
                                                 try
                                                 {
                                                     SavedVersionNumber.LoadVersionNumber(reader);
@@ -201,18 +200,21 @@ namespace PrilaTro.SaveSystem
                                                 catch (Exception ex)
                                                 {
                                                     Console.WriteLine("ERROR TRYING TO LOAD USING LOAD FUNCTIONS: MESSAGE: " + ex.Message);
+                                                    throw;
                                                 }
                                             }
                                         }
                                         catch (Exception ex)
                                         {
                                             Console.WriteLine("COULDNT OPEN BINARY READER WTF: MESSAGE: "+ ex.Message);
+                                            throw;
                                         }
                                     } //end binary writer
                                 }
                                 catch (Exception ex)
                                 {
                                     Console.WriteLine("ERROR TRYING TO GET DATA FROM ANDROID FILE: MESSAGE: " + ex.Message);
+                                    throw;
                                 }
                             } //end memory STram
                         } //end byte array outputstream
