@@ -135,7 +135,7 @@ namespace PrilaTro
         private void ApplyValue(Vector2 DragDistance)
         {
 
-            // With no axis limit only Y is moved here, because the else-if below is then skipped.
+            // With no axis limit both Y and X are moved here.
             if (RestrictToVertical || (RestrictToHorizontal == false && RestrictToVertical == false))
             {
                 // Inside the falloff band and pushing outward, the step shrinks as the edge gets
@@ -153,7 +153,7 @@ namespace PrilaTro
                     Offset.Y += DragDistance.Y;
                 }
             }
-            else if (RestrictToHorizontal || (RestrictToHorizontal == false && RestrictToVertical == false))
+            if (RestrictToHorizontal || (RestrictToHorizontal == false && RestrictToVertical == false))
             {
                 if (Offset.X < ScrollStart.X + FallOffDistance.X && DragDistance.X < 0)
                 {
