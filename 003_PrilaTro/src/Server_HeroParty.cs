@@ -523,16 +523,16 @@ namespace PrilaTro
 
         private void HandleDownloadedAllHeroPartyDataByVersion(String version, BinaryReader br, Hero h)
         {
-            // Convert.ToSingle uses the current culture, so a version such as "1.5" parses
-            // differently where the decimal separator is a comma.
-            float versionnumber = Convert.ToSingle(version);
+            // The version is parsed with the invariant culture, so "1.5" reads the same on every
+            // device locale.
+            float versionnumber = Convert.ToSingle(version, System.Globalization.CultureInfo.InvariantCulture);
 
-            System.Console.WriteLine("VERSION CHECK: " + Convert.ToSingle(version));
+            System.Console.WriteLine("VERSION CHECK: " + versionnumber);
 
             // A newer remote version hands off to the version check and leaves the hero unloaded.
             if (versionnumber > Game1.MultiPlayerVersionNumber)
             {
-                version_number_force_update.CheckVersionNumberFromRemoteData(Convert.ToSingle(version));
+                version_number_force_update.CheckVersionNumberFromRemoteData(versionnumber);
             }
             else
             {
@@ -542,9 +542,9 @@ namespace PrilaTro
 
         private void HandleDownloadedHeroPartyDataByVersion(String version, MemoryStream ms, Hero h)
         {
-            // The local version is compared with itself here, so this branch always loads the
-            // stream.
-            float versionnumber = Game1.MultiPlayerVersionNumber;
+            // The remote version is compared with the local one; a newer remote version hands
+            // off to the version check.
+            float versionnumber = Convert.ToSingle(version, System.Globalization.CultureInfo.InvariantCulture);
 
             if (versionnumber > Game1.MultiPlayerVersionNumber)
             {
