@@ -346,6 +346,8 @@ namespace PrilaTro.ShopInterirors.CryoBuilding
                                 else if (Player.MonsterCatcherMonstersStored[frozenmonsterscroller.CurrentlySelectedFrozenMonster].DiceUnlocked_ZeroLocked_onePlansPurchased_TwoBuilt[x] == 2)
                                     localplayer.heroes[SelectedLocalPlayerID].PetMonsters[MonIndexe].petmonster.battledata.sDiceStatus[x].dicestatus = DiceStatus.Unlocked_And_Built;
                             }
+                            if (x < Player.MonsterCatcherMonstersStored[frozenmonsterscroller.CurrentlySelectedFrozenMonster].DiceLevel.Length)
+                                localplayer.heroes[SelectedLocalPlayerID].PetMonsters[MonIndexe].petmonster.battledata.sDiceStatus[x].DiceLevel = Player.MonsterCatcherMonstersStored[frozenmonsterscroller.CurrentlySelectedFrozenMonster].DiceLevel[x];
                         }
                     // The stored entry is removed before the frozen monster is appended below, so
                     // in a swap the index being removed still refers to the selected entry.
