@@ -26,7 +26,7 @@ namespace PrilaTro {
 			ShopContinueToBattle =  csv.getCorrectText("ShopContinueToBattle");
 
 			//Spa or XP Bar
-			SpaDescIntro =  csv.getCorrectText("ShopGoThere");
+			SpaDescIntro =  csv.getCorrectText("SpaDescIntro");
 			SpaDesc001 =  csv.getCorrectText("SpaDesc001");
 			SpaDesc002 =  csv.getCorrectText("SpaDesc002");
 			SpaDesc003 =  csv.getCorrectText("SpaDesc003");
