@@ -63,8 +63,8 @@ namespace PrilaTro
                 Minutes = GameBalanceStats.TimeForStmainaRegen - elapsedSpan.Minutes - 1;
                 Seconds = 60 - elapsedSpan.Seconds;
 
-                // The string is built three times here, and each build with Seconds at 60 raises
-                // Minutes again.
+                // The string is built three times here; only the first build with Seconds at 60
+                // raises Minutes.
                 SetRefreshedTimeRamainingString(localplayer);
                 localplayer.TimeToRefresh_StaminaString = AllGameText.HeroResting + SetRefreshedTimeRamainingString(localplayer);
                 localplayer.TimeToRefresh_StaminaString_JustNumber = SetRefreshedTimeRamainingString(localplayer) ?? "";
@@ -152,10 +152,11 @@ namespace PrilaTro
         {
             string Secondstring = Seconds + "";
             // Seconds is 60 when the second count is exactly 0; this shows it as 00 and rolls
-            // Minutes up, changing the shared Minutes value.
+            // Minutes up, changing the shared Minutes and Seconds values.
             if (Seconds == 60)
             {
                 Minutes += 1;
+                Seconds = 0;
                 Secondstring = "00";
             }
             else if (Seconds < 10)
