@@ -60,8 +60,7 @@ namespace PrilaTro.Vallidation
         internal static bool DiceSetBibleChecker(BattleData battledata, bool IsMonter, int TemplateCharacterArrayIndexID)
         {
             bool VallidationFailed = false;
-            // This is never reset inside the loop. Once one slot passes, every later slot also
-            // passes.
+            // This is reset for each slot inside the loop.
             bool VallidationID_Good = false;
 
             if (TemplateCharacterArrayIndexID > 0)
@@ -80,6 +79,7 @@ namespace PrilaTro.Vallidation
                     // Check all helid dice IDs for hacks
                     for (int i = MonsterData.monstersdataobjects[TemplateCharacterArrayIndexID].LockedDice; i < battledata.ActiveDiceList.Length; i++)
                     {
+                        VallidationID_Good = false;
                         // Placeholder slot types always pass, whatever the template allows.
                         if (battledata.ActiveDiceList[i] == DiceType.EmptySlot ||
                             battledata.ActiveDiceList[i] == DiceType.Locked ||
