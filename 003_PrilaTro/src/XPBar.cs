@@ -102,7 +102,7 @@ namespace PrilaTro
 
             //calculate how many levels will be gained
 
-            currXP = XPBonus;
+            currXP = XPProgressThisLevelbeforeAddingBonus + XPBonus;
             currLevel = CurrentLevel;
             nextLevelTarget = GetXPTargetForNextLevel(currLevel);
 
@@ -159,7 +159,8 @@ namespace PrilaTro
 
         public void SetNewMonsterLevel(float XPProgressThisLevelbeforeAddingBonus, float XPBonus, int CurrentLevel)
         {
-            float XPBonusLocal = XPBonus;
+            NewMonsterLevel = 0;
+            float XPBonusLocal = XPProgressThisLevelbeforeAddingBonus + XPBonus;
             int currLevelLocal = CurrentLevel;          
             int nextLevelTargetLocal = GetXPTargetForNextLevel(currLevelLocal);
 
