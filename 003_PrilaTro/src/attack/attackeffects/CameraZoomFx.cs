@@ -50,11 +50,10 @@ namespace PrilaTro.attack.attackeffects
                   break;
                 case CAMERASTATE.HOLD:
                   // moveY holds the X difference and moveX the Y difference, so the names are
-                  // swapped. The test below is true whenever the two squares are equal, which
-                  // includes the point where the camera has reached its target.
+                  // swapped. The test below is true once the camera has reached its target.
                   float moveY = Game1.TargetWorldOriginandScale.X - Game1.WorldOriginandScale.X;
                   float moveX = Game1.TargetWorldOriginandScale.Y - Game1.WorldOriginandScale.Y;
-                  bool test = (moveY * moveY - moveX * moveX) == 0;
+                  bool test = (moveY * moveY + moveX * moveX) == 0;
                   if (test)
                   {
                       mState = CAMERASTATE.FOLLOW;
