@@ -75,14 +75,16 @@ namespace PrilaTro.attack.attackeffects {
                 if(origin.IsOpponnet) {
                     mScale.X                = -1.0f;
                 }
-                // Five shadow objects are built here but never added to mShadows, so the shadow
-                // and mAlpha loops run over empty lists.
+                // Five shadow objects are built here and added to mShadows, each with an entry in
+                // mAlpha.
                 for(int i = 0; i < 5; ++i) {
                     GameObject obj      = new GameObject();
                     obj.DrawOrigin      = origin.DrawOrigin;
                     obj.DrawRect        = new Rectangle(origin.DrawRect.Left, origin.DrawRect.Top + origin.DrawRect.Height + 1, origin.DrawRect.Width, origin.DrawRect.Height);
                     obj.scale           = origin.scale;
                     obj.vLocation       = origin.vLocation;
+                    mShadows.Add(obj);
+                    mAlpha.Add(0f);
                     mModifiedColor      = origin.GetModfiedColour();
                 }
 
