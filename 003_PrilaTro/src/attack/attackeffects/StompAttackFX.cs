@@ -134,7 +134,7 @@ namespace PrilaTro.attack.attackeffects
         internal override void Draw()
         {
             // The origin itself is redrawn here with the mirror scale and tint while it moves.
-            if (!mFirstUpdate && SimpleSprite.PointSpriteBatch == null)
+            if (mFirstUpdate || SimpleSprite.PointSpriteBatch == null)
                 return;
 
             mGfxCopy.WorldOffsetDraw(SimpleSprite.PointSpriteBatch, SimpleSprite.GetTexture("SpriteSheet"),
