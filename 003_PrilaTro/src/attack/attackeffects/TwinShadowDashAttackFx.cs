@@ -238,7 +238,7 @@ namespace PrilaTro.attack.attackeffects
         internal override void Draw()
         {
             // Shadows are drawn first so the fighter appears over them.
-            if (!mFirstUpdate && SimpleSprite.PointSpriteBatch == null)
+            if (!mFirstUpdate || SimpleSprite.PointSpriteBatch == null)
                 return;
 
             for (int i = 0; i < mShadows.Count; ++i)
