@@ -19,5 +19,29 @@ namespace Tests.Game
         [InlineData(1, 20)]
         [InlineData(4, 99)]
         public void LevelCapComesFromTheRank(int rank, int cap) => Assert.Equal(cap, GameBalancing_LevelCap.GetLevelCap(rank));
+
+        [Theory]
+        [InlineData(1, 500)]
+        [InlineData(3, 2000)]
+        public void ThePhoenixUpUpgradeIsPricedFromItsOwnBaseCost(int level, int cost)
+        {
+            int old = Player.ShopItems_PheonixUp_UpgradeLevelLevel;
+            Player.ShopItems_PheonixUp_UpgradeLevelLevel = level;
+            try { Assert.Equal(cost, GameBalancing_ItemCosts.GetCostOfNextLevelOfPhoenixUp()); }
+            finally { Player.ShopItems_PheonixUp_UpgradeLevelLevel = old; }
+        }
+
+        [Fact]
+        public void DuringTheItemsTutorialEveryTreasureChestHoldsAnItem()
+        {
+            GameFixture.SetUpTables();
+            Game1.TutoialForItemsActive = true;
+            try
+            {
+                for (int i = 0; i < 10; i++)
+                    Assert.All(GameBalancing.SetTreasureChestContents(3, 0, Game1.Rnd), c => Assert.Equal(TreasureContents.Item, c));
+            }
+            finally { Game1.TutoialForItemsActive = false; }
+        }
     }
 }

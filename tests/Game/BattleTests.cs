@@ -64,6 +64,29 @@ namespace Tests.Game
             ItemEffectsCalculator.SetDefenderEnemyElement(d);
             Assert.Equal(damage, ItemEffectsCalculator.ConvertAttackPointsToValueWithItems(100));
         }
+
+        /// <summary>Level 2 the first time: one monster in rooms 1 and 2, two in room 3, the four courtyard monsters once each.</summary>
+        [Fact]
+        public void TheFirstTimeSpawnOverrideDealsEachCourtyardMonsterOnce()
+        {
+            int level = Game1.ActiveLevel, room = Game1.CurrentRoom;
+            Player.CompletedLevelsPerArea[0] = 1;
+            Player.UnlockedLevelsPerArea[0] = 2;
+            Game1.ActiveLevel = 2;
+            var dealt = new List<int>();
+            try
+            {
+                for (Game1.CurrentRoom = 1; Game1.CurrentRoom <= 3; Game1.CurrentRoom++)
+                {
+                    int count = FTUE_MonsterSpawnOverride.CheckMonterOverridesForMonsterType(true);
+                    Assert.Equal(Game1.CurrentRoom == 3 ? 2 : 1, count);
+                    for (int i = 0; i < count; i++) dealt.Add(FTUE_MonsterSpawnOverride.CheckMonterOverridesForMonsterType(false));
+                }
+                dealt.Sort();
+                Assert.Equal(new[] { 2, 3, 4, 6 }, dealt);
+            }
+            finally { Game1.ActiveLevel = level; Game1.CurrentRoom = room; }
+        }
     }
 
     /// <summary>
