@@ -126,6 +126,21 @@ namespace Tests.Game
             Assert.Equal(stamps + 1, Game1.CinemaStampsCollected);
         }
 
+        [Fact]
+        public void AMovieClosedBeforeItsEndEarnsNoStamp()
+        {
+            Activity1 activity = HostTheGameInAnActivity();
+            int stamps = Game1.CinemaStampsCollected;
+            var cinema = new WatchMovieManager(Player);
+            AdState.movieState = MOVIE_STATE.MOVIE_PLAYING;
+            // The video's activity answers as the player closes it early.
+            var closed = new Android.Content.Intent().PutExtra("ENGAGEMENT_STATUS", "CLOSE_ABORTED");
+            typeof(Activity1).GetMethod("OnActivityResult", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(activity, new object[] { Activity1.sponsorPayResultCode, Android.App.Result.Canceled, closed });
+            cinema.UpdateWatchMovieManager(0.01f, NoTap, Player, fixture.Game.GameFont, fixture.Game);
+
+            Assert.Equal(stamps, Game1.CinemaStampsCollected);
+        }
+
         /// <summary>
         /// Opens the Phoenix Up shop, picks the Phoenix Up and presses buy, letting each slide end.
         /// </summary>
