@@ -333,6 +333,34 @@ namespace Tests.Game
             }
         }
 
+        /// <summary>Knocked out on a level not yet beaten, the Phoenix Up tutorial never done: the teacher gives the tutorial's intro.</summary>
+        [Fact]
+        public void TheFirstPhoenixUpOfAllShowsTheTutorialsIntro()
+        {
+            Hero hero = StartLevel();
+            var game = fixture.Game;
+            int tutorial = TutorialArrayConverter.GetTutorialToInt(TutorialType.InGame_PhoenixTutorial);
+            (bool done, byte area1) = (Player.TutorialsCompletedArray[tutorial], Player.CompletedLevelsPerArea[1]);
+            Player.TutorialsCompletedArray[tutorial] = false;
+            Player.CompletedLevelsPerArea[0] = 2;
+            Player.CompletedLevelsPerArea[1] = 0;
+            try
+            {
+                hero.battledata.Health = 5;
+                Game1.PlayerTakingTurn = false;
+                game.monsters[0].Attacking = true;
+                game.CurrentAttackValue = 50;
+                Game1.gameroundstate = GameRoundState.AIAttackingSetUp;
+                Assert.True(StepUntil(() => Game1.gameroundstate == GameRoundState.PhoenixUp), Game1.gameroundstate.ToString());
+                var phoenixtutorial = (PhoenixUpTutorialSystem)Field(Field(game, "pheonixUpPopUp"), "phoenixtutorial");
+                Assert.Equal(TransitionalText.PhoenixUpIntroTutorial, phoenixtutorial.TextBoxString);
+            }
+            finally
+            {
+                (Player.TutorialsCompletedArray[tutorial], Player.CompletedLevelsPerArea[1]) = (done, area1);
+            }
+        }
+
         [Theory]
         [InlineData(0, true)]    // knocked out to exactly 0: the capture dice game starts
         [InlineData(-1, false)]  // one point too many, and no monster catcher: the monster is just killed

@@ -197,6 +197,34 @@ namespace Tests.Game
             }
         }
 
+        /// <summary>Garbage in the main save and in the backup file: the load tells of the lost save and starts the player afresh.</summary>
+        [Fact]
+        public void ACorruptMainSaveAndBackupAreToldWithThePlayerMadeAnew()
+        {
+            Player before = fixture.Game.localplayer;
+            // The backup file is found through the game's activity, which the host makes.
+            Android.App.Activity activity = Microsoft.Xna.Framework.Game.Activity;
+            Microsoft.Xna.Framework.Game.Activity = new Activity1();
+            string backup = Path.Combine(Android.App.Application.Context.GetDir("TDDSaveData", Android.Content.FileCreationMode.Private).CanonicalPath, "AndroidSave.txt");
+            using (var store = SaveLoad.GetUserStoreAsAppropriateForCurrentPlatform())
+            using (var write = store.OpenFile("highscore", FileMode.Create))
+                write.Write(new byte[] { 1, 2, 3, 4, 5 });
+            File.WriteAllBytes(backup, new byte[] { 1, 2, 3 });
+            try
+            {
+                SaveSelectionHandler.LoadForCorrectDataSystem(before);
+                Assert.Equal(OverlayMode.Error_LoadFailed_DataRetrievedSetUp, Game1.overlaymode);
+                Assert.NotSame(before, fixture.Game.localplayer);
+            }
+            finally
+            {
+                fixture.Game.localplayer = before;
+                SaveLoad.SaveScores(before);
+                Microsoft.Xna.Framework.Game.Activity = activity;
+                Game1.overlaymode = OverlayMode.None;
+            }
+        }
+
         /// <summary>Signed in, the sign-in centre never opened: Options → Cloud Save → Download → Yes brings the uploaded save back.</summary>
         [Fact]
         public void DownloadFromTheCloudPageOnAFreshStartBringsTheUploadedSaveBack()

@@ -147,6 +147,38 @@ namespace Tests.Game
             Assert.All(drawn, id => Assert.InRange(12, RiskyTower_MonsterData.RiskyTowerMonsterData[id].LowestLevelCanAppear, RiskyTower_MonsterData.RiskyTowerMonsterData[id].HighestLevelCanAppear + 1));
         }
 
+        /// <summary>On the first floor of a band the bosses of the band before, still unused, are no longer drawn.</summary>
+        [Fact]
+        public void TheFirstFloorOfABandDrawsABossOfThatBand()
+        {
+            RiskyTower_MonsterData.SetUpRiskyTowerMonsterData();
+            RiskyTower_MonsterData.ResetRiskyTowerMonsterArray();
+            Game1.CurrentRoom = 11;
+            RiskyTower_MonsterData.GetBaseMonsterIDFromRiskyTowerBossMonster(out int id, fixture.Game);
+            Assert.Equal(11, RiskyTower_MonsterData.RiskyTowerMonsterData[id].LowestLevelCanAppear);
+        }
+
+        /// <summary>The Scientist with four monsters in the party: the results show the five frames each in a place of its own, on two rows.</summary>
+        [Fact]
+        public void AFullPartyOfFiveHasEachFrameInItsOwnPlaceOnTheResults()
+        {
+            Hero hero = StartBattle(0, 0, 50);
+            hero = fixture.Game.localplayer.heroes[8];   // the Scientist, the one hero with four monster slots
+            for (int i = 0; i < 4; i++)
+            {
+                hero.PetMonsters[i].SetUpNewBondedPetMonster(i);
+                hero.PetMonstersAssignToParty_IndexFromPetMonsters[i] = i;
+            }
+            var results = new ResultsScreenController();
+            int[] none = new int[MonsterData.monstersdataobjects.Length];
+            results.SetUpResultsController(hero, none, none.ToArray(), fixture.Game.localplayer, new ScrollingBackground(Game1.Rnd), none.ToArray(), new List<Vector3>(), new List<int>(), new SmartObject[0], fixture.Game);
+
+            var frames = (GameObject[])GameFixture.Field(GameFixture.Field(results, "portraitarray"), "FrameArray");
+            Assert.Equal(5, frames.Length);
+            Assert.Equal(5, frames.Select(f => f.vLocation).Distinct().Count());
+            Assert.DoesNotContain(Vector2.Zero, frames.Select(f => f.vLocation));
+        }
+
         [Theory]
         [InlineData(false, 3)]
         [InlineData(true, 0)]
