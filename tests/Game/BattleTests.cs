@@ -87,6 +87,32 @@ namespace Tests.Game
             }
             finally { Game1.ActiveLevel = level; Game1.CurrentRoom = room; }
         }
+
+        /// <summary>A monster set on the weakest (kind 0), whose roll can finish the hero, the weakest of the party, aims at the hero.</summary>
+        [Fact]
+        public void AMonsterAfterTheWeakestAimsAtTheHeroWhenTheHeroIsTheWeakest()
+        {
+            Hero hero = new Hero(0);
+            hero.battledata.Health = 5;
+            for (int i = 0; i < 2; i++)
+            {
+                hero.PetMonsters[i].SetUpNewBondedPetMonster(0);
+                hero.PetMonsters[i].petmonster.battledata.Health = 50;
+                hero.PetMonsters[i].petmonster.battledata.CurrentXPLevel = 5;
+                hero.PetMonstersAssignToParty_IndexFromPetMonsters[i] = i;
+            }
+            for (int seed = 0; seed < 10; seed++)
+            {
+                var rnd = new Random(seed);
+                var ai = new MonsterAIController();
+                ai.SetUpAIControllerForNewRound(rnd, false);
+                ai.NumberOfDiceRollsToMake = 1;
+                ai.UpdateAIController(1f, rnd, out _, out bool commit, hero, 10, 0, 0, 100, 100, 0);
+                ai.SelectTargetEnemy(rnd, hero);
+                Assert.True(commit);
+                Assert.True(hero.battledata.HasBeenTargettedForAttack_CurrentlyOnlyUsedForEnemyV_Player);
+            }
+        }
     }
 
     /// <summary>

@@ -255,6 +255,21 @@ namespace Tests.Game
         }
 
         [Fact]
+        public void TheLevelUpNoticeNamesTheNearerMonsterSlotInView()
+        {
+            GameFixture.SetUpTables();
+            Hero hero = new Hero(0);
+            hero.battledata.CurrentXPLevel = 9;
+            var unlocked = new NewDiceSlotsUnlockedScreen();
+            unlocked.SetUpNewDiceSlotsUnlocked(hero, 3);
+            var notice = new NewSlotsAvailableDisplayHandler();
+            notice.SetUpNew_DiceslotChecker(unlocked, hero);
+            // The combat slot, 11 levels off, is out of view; the storage slot, 6 off, is the line's.
+            object last = ((object[])GameFixture.Field(notice, "slotstrings")).Last();
+            Assert.Equal(hero.CharacterName + AllGameText.NewSlots_Is + 6 + AllGameText.NewSlots_Levels + AllGameText.NewSlots_StorageSlot, GameFixture.Field(last, "TextToDisplay"));
+        }
+
+        [Fact]
         public void APickedChestPaysOutWhatItHolds()
         {
             Player player = NewPlayer();

@@ -154,6 +154,40 @@ namespace Tests.Game
             Assert.True(fixture.TapUntil(new Vector2(104, 710), () => Game1.overlaymode == OverlayMode.None, 20));
         }
 
+        /// <summary>The Captured tab's second page goes on after the kinds the first page showed.</summary>
+        [Fact]
+        public void TheCapturedTabsSecondPageGoesOnWhereTheFirstEnded()
+        {
+            Player localplayer = fixture.Game.localplayer;
+            int[] kinds = localplayer.MonstersSeenOrCaptured;
+            try
+            {
+                // Every other kind caught, the rest never seen: the first page shows kinds 1 to 79.
+                localplayer.MonstersSeenOrCaptured = Enumerable.Range(0, kinds.Length).Select(i => i % 2 == 1 ? 1 : (int)CapturedState.NotSeen).ToArray();
+                var pedia = new MonsterPedia();
+                pedia.SetUpMonsterPedia(localplayer, MonsterPediaPageType.CapturedMonsters, 1, true);
+                Assert.Equal(Enumerable.Range(40, 40).Select(i => 2 * i + 1), pedia.pediamonsters.Cast<MonsterPediaMonster>().Select(m => m.MonsterArrayID).OrderBy(id => id));
+            }
+            finally
+            {
+                localplayer.MonstersSeenOrCaptured = kinds;
+            }
+        }
+
+        /// <summary>Picking the page's first kind, kind 0, brings up its buttons.</summary>
+        [Fact]
+        public void PickingKindZeroOnTheMonstersPageBringsUpItsButtons()
+        {
+            Player localplayer = fixture.Game.localplayer;
+            var pedia = new MonsterPedia();
+            pedia.SetUpMonsterPedia(localplayer, MonsterPediaPageType.AllMonsters, 0, true);
+            Assert.Equal(0, pedia.pediamonsters[0, 0].MonsterArrayID);
+            pedia.NewPediaMonsterTouched(0, 0, localplayer, fixture.Game.SelectedLocalPlayerID);
+            var buttons = (MonsterPediaSelectedMonsterContextButtons)Field(pedia, "monsterpediaContextButtons");
+            buttons.UpdateContextButtons(1f / 60, new[] { new Vector2(-1, -1) }, localplayer);
+            Assert.NotNull(Field(buttons, "ContextButtons"));
+        }
+
         /// <summary>The capture dice page, open over the customization (null when not).</summary>
         object CaptureDicePage() => Field(fixture.Game, "capturedicescreen");
 
