@@ -10,7 +10,7 @@ using PrilaTro.RiskyTower;
 namespace PrilaTro
 {
 	/// <summary>
-	/// The battle driver under UpdateGameLoop (Game1.3.cs): setting up a level and its rooms, the
+	/// The battle driver under UpdateGameLoop (Game1.GameLoop.cs): setting up a level and its rooms, the
 	/// dice tray and its rolls, the HUD's taps, the enemies' dice, and the attacks.
 	///
 	/// A level is MaximumRoomsOnThisLevel rooms of monsters, the last holding the level's boss when

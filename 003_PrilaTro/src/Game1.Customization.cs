@@ -7,7 +7,7 @@ namespace PrilaTro
     /// The heroes page's customization: three pages side by side that ScrollerOffsetForTransitions
     /// slides between (0 the hero select, one screen width the picked hero's customization, two
     /// the page an upgrade button or dice slot opens), the hero moving to its place on each, and
-    /// the dice HUD along the bottom. Game1.4 runs the taps.
+    /// the dice HUD along the bottom. Game1.CustomizationTaps.cs runs the taps.
     /// </summary>
     public partial class Game1 : Game
     {

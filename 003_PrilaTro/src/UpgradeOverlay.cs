@@ -8,7 +8,7 @@ namespace PrilaTro
     /// The page an upgrade button or a dice slot opens beside the customization page: the dice
     /// the character can put in the tapped slot, the items page, or the hero's pet monsters to put
     /// in the party. Opening it slides that page in; its OK / Confirm / Cancel buttons (Game1's
-    /// PerksButtons, run by Game1.4) slide back.
+    /// PerksButtons, run by Game1.CustomizationTaps.cs) slide back.
     /// </summary>
     class UpgradeOverlay
     {
