@@ -15,7 +15,7 @@ namespace PrilaTro.attack.attackeffects
         Vector2 mSpritePos;
         float mElapsed;
         float mTimeScale;
-        bool mFirstUpdate;
+        bool mFirstUpdateComplete;
         float mRotation;
         float mSpeedMod;
 
@@ -39,7 +39,7 @@ namespace PrilaTro.attack.attackeffects
              mSpeedMod = SpeedMod;
              mDamageDealt = false;
              mTimeScale = -1;
-            this.mFirstUpdate = false;
+            this.mFirstUpdateComplete = false;
             this.mAttackValue = attackvalue;
             this.mPoisonValue = currentPoisonValue;
             this.mRotateAroundSelf = RotateAroundSelf;
@@ -61,11 +61,11 @@ namespace PrilaTro.attack.attackeffects
                     return false;
             }
 
-            if (!this.mFirstUpdate)
+            if (!this.mFirstUpdateComplete)
             {
                 Game1.PlaySpecificSoundEffect(SoundEffectType.AttackStart_FireBall);
                 mOriginScale = origin.scale;
-                this.mFirstUpdate = true;
+                this.mFirstUpdateComplete = true;
 
                 if (origin.battledata.ElementType == Element_Or_AttackType.Fire)
                     mSpriteObj.SetAllColours(1f, .4f, .2f);
@@ -214,7 +214,7 @@ namespace PrilaTro.attack.attackeffects
             {
                 return;
             }
-            if (mFirstUpdate)
+            if (mFirstUpdateComplete)
             {
                 // Drawn at half of origin scale times Scale.
                 mSpriteObj.Draw(mSpritePos, mOriginScale/2, mRotation, 1f);

@@ -16,7 +16,7 @@ namespace PrilaTro.attack.attackeffects {
         const float GRAVITY = 4500;
 
         Vector2 mSpritePos;
-        bool    mFirstUpdate;
+        bool    mFirstUpdateComplete;
         float   mRotation;
 
         int     mAttackValue;
@@ -37,7 +37,7 @@ namespace PrilaTro.attack.attackeffects {
             mSpritePos          = new Vector2(0);
             mSpriteObj          = new T();
             mAlpha              = 0f;
-            mFirstUpdate        = false;
+            mFirstUpdateComplete        = false;
             mAttackValue        = attackvalue;
             mPoisonValue        = currentPoisonValue;
             mDelay              = delay;
@@ -53,7 +53,7 @@ namespace PrilaTro.attack.attackeffects {
             }
             // One-time setup after the delay: the particle bands are the same as the meteor's, the
             // start X is target X - 50 + [0,100), and the drip sound plays.
-            if(!mFirstUpdate) {
+            if(!mFirstUpdateComplete) {
                 //Particles for attack value.
                 if(mAttackValue == 0) {
                     ParticleCounter = 0;
@@ -82,7 +82,7 @@ namespace PrilaTro.attack.attackeffects {
                     PoisonParticleCounter = 30;
                 }
                 mOriginScale            = origin.scale * 0.8f;
-                mFirstUpdate      = true;
+                mFirstUpdateComplete      = true;
 
                 //Range of separation, from origins X position
                 int rangeOfSeparation = 100;
@@ -148,7 +148,7 @@ namespace PrilaTro.attack.attackeffects {
             if(mSpriteObj == null) {
                 return;
             }
-            if(mFirstUpdate) {
+            if(mFirstUpdateComplete) {
                 mSpriteObj.Draw(mSpritePos, mOriginScale / 2, mRotation, mAlpha); 
             }
         }

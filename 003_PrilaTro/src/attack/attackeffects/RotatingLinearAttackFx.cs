@@ -16,7 +16,7 @@ namespace PrilaTro.attack.attackeffects {
         float                                   mElapsed;               
         float                                   mTimeScale;
 
-        bool                                    mFirstUpdate;
+        bool                                    mFirstUpdateComplete;
         float                                   mRotation;
 
         int                                     mAttackValue;
@@ -47,7 +47,7 @@ namespace PrilaTro.attack.attackeffects {
             mSpriteObj          = new T();
             mDamageDealt        = false;
             mTimeScale          = -1f;
-            mFirstUpdate        = false;
+            mFirstUpdateComplete        = false;
             mAttackValue        = attackvalue;
             mPoisonValue        = currentPoisonValue;
             mScale              = scale;
@@ -73,10 +73,10 @@ namespace PrilaTro.attack.attackeffects {
             }
             // The tint comes from the attacker's element. Fire, Water and Forest have their own
             // colours; any other element is grey.
-            if(!mFirstUpdate) {
+            if(!mFirstUpdateComplete) {
                 Game1.PlaySpecificSoundEffect(SoundEffectType.AttackStart_SpinnyThings);
                 mOriginScale    = origin.scale * mScale;
-                mFirstUpdate    = true;
+                mFirstUpdateComplete    = true;
 
                 //Colour based on attack type.
                 if(origin.battledata.ElementType == Element_Or_AttackType.Fire) {
@@ -197,7 +197,7 @@ namespace PrilaTro.attack.attackeffects {
             if(mSpriteObj == null) {
                 return;
             }
-            if(mFirstUpdate) {
+            if(mFirstUpdateComplete) {
                 int grey = 0;
                 // Newest first; alpha drops 0.1 per step, from 0.7 down to -0.2, so the older
                 // samples fade out.

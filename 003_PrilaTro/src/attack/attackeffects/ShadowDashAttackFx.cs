@@ -16,7 +16,7 @@ namespace PrilaTro.attack.attackeffects
         Vector2 mOriginalPos;
         float mElapsed;
         float mAlphaElapsed;
-        bool mFirstUpdate;
+        bool mFirstUpdateComplete;
         Color mModifiedColor;
 
         int mAttackValue;
@@ -39,7 +39,7 @@ namespace PrilaTro.attack.attackeffects
         {
             mElapsed = mAlphaElapsed = 0;
             mOriginalPos = mSpritePos = new Vector2(0);
-            mFirstUpdate = false;
+            mFirstUpdateComplete = false;
             mAttackValue = attackvalue;
             mPoisonValue = currentPoisonValue;
 
@@ -63,7 +63,7 @@ namespace PrilaTro.attack.attackeffects
                     return false;
             }
 
-            if (!this.mFirstUpdate)
+            if (!this.mFirstUpdateComplete)
             {
                 Game1.PlaySpecificSoundEffect(SoundEffectType.AttackStart_Sword);
                 this.mSpritePos = mOriginalPos = origin.vLocation;
@@ -74,7 +74,7 @@ namespace PrilaTro.attack.attackeffects
                     this.mTargetX = target.vLocation.X - ((float)target.DrawRect.Width * target.scale)/2 - ((float)origin.scale * origin.DrawRect.Width/2) - 20;
                 else
                     this.mTargetX = target.vLocation.X + ((float)target.DrawRect.Width * target.scale) / 2 + ((float)origin.scale * origin.DrawRect.Width/2) + 20;
-                this.mFirstUpdate = true;
+                this.mFirstUpdateComplete = true;
                 this.mGfxCopy = origin;
 
                 // Opponents face the other way, so drawing is mirrored on X.
@@ -258,7 +258,7 @@ namespace PrilaTro.attack.attackeffects
 
         internal override void Draw()
         {
-            if (!this.mFirstUpdate || SimpleSprite.PointSpriteBatch ==null)
+            if (!this.mFirstUpdateComplete || SimpleSprite.PointSpriteBatch ==null)
                 return;
             for (int i = 0; i < this.mShadows.Count; ++i)
             {

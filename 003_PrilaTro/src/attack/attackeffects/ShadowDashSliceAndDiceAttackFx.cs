@@ -20,7 +20,7 @@ namespace PrilaTro.attack.attackeffects {
         Vector2                                 mOriginalPos;
         float                                   mElapsed;               
         float mAlphaElapsed;               
-        bool                                    mFirstUpdate;
+        bool                                    mFirstUpdateComplete;
         Color                                   mModifiedColor;
 
         int                                     mAttackValue;
@@ -37,7 +37,7 @@ namespace PrilaTro.attack.attackeffects {
         internal ShadowDashSliceAndDiceAttackFx(int attackvalue, int currentPoisonValue, float delay = 0) {
             mElapsed                = mAlphaElapsed = 0f;
             mOriginalPos            = mSpritePos    = new Vector2(0);
-            mFirstUpdate            = false;
+            mFirstUpdateComplete            = false;
             mAttackValue            = attackvalue;
             mPoisonValue            = currentPoisonValue;
             mDelay                  = delay;
@@ -55,7 +55,7 @@ namespace PrilaTro.attack.attackeffects {
                     return false;
                 }
             }
-            if(!mFirstUpdate) {
+            if(!mFirstUpdateComplete) {
                 // The original position is kept so the final state can return the attacker exactly
                 // there.
                 mSpritePos                  = mOriginalPos      = origin.vLocation;
@@ -70,7 +70,7 @@ namespace PrilaTro.attack.attackeffects {
                     mTargetX                = target.vLocation.X + target.DrawRect.Width * target.scale / 2f + origin.scale * origin.DrawRect.Width / 2f + 20;
                 }
 
-                mFirstUpdate                = true;
+                mFirstUpdateComplete                = true;
                 mGfxCopy                    = origin;
                 if(origin.IsOpponnet) {
                     mScale.X                = -1.0f;
@@ -246,7 +246,7 @@ namespace PrilaTro.attack.attackeffects {
         }
 
         internal override void Draw() {
-            if(!mFirstUpdate || SimpleSprite.PointSpriteBatch == null) {
+            if(!mFirstUpdateComplete || SimpleSprite.PointSpriteBatch == null) {
                 return;
             }
             for(int i = 0; i < mShadows.Count; ++i) {

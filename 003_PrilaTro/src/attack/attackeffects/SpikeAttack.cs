@@ -14,7 +14,7 @@ namespace PrilaTro.attack.attackeffects
     {
         Vector2         mSpritePos;         // attack sprite position
 
-        bool            mFirstUpdate;       // true for the first call to update
+        bool            mFirstUpdateComplete;
         int             mAttackValue;       // attack value to use to hurt opponent
         int             mPoisonValue;       // poison value to use to hurt opponent
         float           mOriginScale;       // the scale of which the origin should be drawn
@@ -31,7 +31,7 @@ namespace PrilaTro.attack.attackeffects
             mSpritePos = new Vector2(0.0f);
             mSpriteObj = new T();
             mAlpha = 0.0f;
-            mFirstUpdate = false;
+            mFirstUpdateComplete = false;
             mAttackValue = attackvalue;
             mPoisonValue = currentPoisonValue;
             mScaleMod = ScaleMod;
@@ -55,14 +55,14 @@ namespace PrilaTro.attack.attackeffects
             }
 
             // first frame initialization
-            if (mFirstUpdate == false)
+            if (mFirstUpdateComplete == false)
             {
                 // set dtu point to the center of the obj
                 mSpriteObj.SetDrawOriginToCentre();
                 // get the scale based on a ratio of scale
                 mOriginScale = target.scale * 0.4f * mScaleMod;
                 // mark done
-                mFirstUpdate = true;
+                mFirstUpdateComplete = true;
 
                 // get the backrange point and start on the left of that
                 float fRange = 50 * mRange;
@@ -140,7 +140,7 @@ namespace PrilaTro.attack.attackeffects
             if (mSpriteObj == null)
                 return;
 
-            if (mFirstUpdate)
+            if (mFirstUpdateComplete)
                 mSpriteObj.Draw(mSpritePos, mOriginScale / 2, (0.0f), mAlpha);
         }
     }

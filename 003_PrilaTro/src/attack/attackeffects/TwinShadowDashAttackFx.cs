@@ -14,7 +14,7 @@ namespace PrilaTro.attack.attackeffects
         Vector2                 mOriginalPos;       // current pos
         float                   mElapsed;           // seconds elapsed
         float                   mAlphaElapsed;      // seconds elapsed for alpha calculations
-        bool                    mFirstUpdate;       // true for the first call to update
+        bool                    mFirstUpdateComplete;
         Color                   mModifiedColor;     // color modifications
 
         int                     mAttackValue;       // attack value to use to hurt opponent
@@ -38,7 +38,7 @@ namespace PrilaTro.attack.attackeffects
         {
             mElapsed = mAlphaElapsed = 0.0f;
             mOriginalPos = mSpritePos = new Vector2(0.0f);
-            mFirstUpdate = false;
+            mFirstUpdateComplete = false;
             mAttackValue = attackvalue;
             mPoisonValue = currentPoisonValue;
             mDelay = delay;
@@ -61,7 +61,7 @@ namespace PrilaTro.attack.attackeffects
                     return false;
             }
 
-            if (mFirstUpdate == false)
+            if (mFirstUpdateComplete == false)
             {
                 // The start position is captured once so the dash back returns exactly there.
                 mSpritePos = mOriginalPos = origin.vLocation;
@@ -73,7 +73,7 @@ namespace PrilaTro.attack.attackeffects
                     mTargetX = target.vLocation.X + target.DrawRect.Width * target.scale / 2.0f + origin.scale * origin.DrawRect.Width / 2.0f + 20.0f;
 
                 // done with first update
-                mFirstUpdate = true;
+                mFirstUpdateComplete = true;
 
                 // assign copy and adjust scale
                 mGfxCopy = origin;
@@ -238,7 +238,7 @@ namespace PrilaTro.attack.attackeffects
         internal override void Draw()
         {
             // Shadows are drawn first so the fighter appears over them.
-            if (!mFirstUpdate || SimpleSprite.PointSpriteBatch == null)
+            if (!mFirstUpdateComplete || SimpleSprite.PointSpriteBatch == null)
                 return;
 
             for (int i = 0; i < mShadows.Count; ++i)

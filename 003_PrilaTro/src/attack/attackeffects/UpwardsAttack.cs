@@ -12,7 +12,7 @@ namespace PrilaTro.attack.attackeffects
     {
         Vector2         mSpritePos;         // attack sprite position
 
-        bool            mFirstUpdate;       // true for the first call to update
+        bool            mFirstUpdateComplete;
         int             mAttackValue;       // attack value to use to hurt opponent
         int             mPoisonValue;       // poison value to use to hurt opponent
         float           mOriginScale;       // the scale of which the origin should be drawn
@@ -38,7 +38,7 @@ namespace PrilaTro.attack.attackeffects
             mSpritePos = new Vector2(0.0f);
             mSpriteObj = new T();
             mAlpha = 0.0f;
-            mFirstUpdate = false;
+            mFirstUpdateComplete = false;
             mAttackValue = attackvalue;
             mPoisonValue = currentPoisonValue;
             mPositionHistory = new List<Vector3>();
@@ -62,14 +62,14 @@ namespace PrilaTro.attack.attackeffects
             }
 
             // first frame initialization
-            if (mFirstUpdate == false)
+            if (mFirstUpdateComplete == false)
             {
                 // set dtu point to the center of the obj
                 mSpriteObj.SetDrawOriginToCentre();
                 // get the scale based on a ratio of scale
                 mOriginScale = target.scale * 0.8f * mScaleMod;
                 // mark done
-                mFirstUpdate = true;
+                mFirstUpdateComplete = true;
 
                 // get the backrange point and start on the left of that
                 float fRange = target.DrawRect.Width / 2 * target.scale;
@@ -215,7 +215,7 @@ namespace PrilaTro.attack.attackeffects
             if (mSpriteObj == null)
                 return;
 
-            if (mFirstUpdate)
+            if (mFirstUpdateComplete)
             {
                 int count = 0;
                 // Who wants motion blur!

@@ -15,7 +15,7 @@ namespace PrilaTro.attack.attackeffects
         float mWaveElapsed;
         float mElapsed;
         float mTimeScale;
-        bool mFirstUpdate;
+        bool mFirstUpdateComplete;
 
         float mAmplitude;
         float mFrequency;
@@ -53,7 +53,7 @@ namespace PrilaTro.attack.attackeffects
 
             mDamageDealt = false;
             mTimeScale = -1.0f;
-            mFirstUpdate = false;
+            mFirstUpdateComplete = false;
 
             mAttackValue = attackvalue;
             mPoisonValue = currentPoisonValue;
@@ -85,13 +85,13 @@ namespace PrilaTro.attack.attackeffects
 
             // One-time setup runs after the delay, so the start sound, colour and scale belong to
             // the moment the projectile actually launches.
-            if (!mFirstUpdate)
+            if (!mFirstUpdateComplete)
             {
                 Game1.PlaySpecificSoundEffect(SoundEffectType.AttackStart_CurvyFireBalll_WaveAttack);
                 // The origin's scale is captured once, so later changes to the origin do not
                 // resize a projectile already in flight.
                 mOriginScale = origin.scale * mScale;
-                mFirstUpdate = true;
+                mFirstUpdateComplete = true;
                 if (origin.battledata.ElementType == Element_Or_AttackType.Fire)
                 {
                     mSpriteObj.SetAllColours(1.0f, 0.4f, 0.2f);
@@ -252,7 +252,7 @@ namespace PrilaTro.attack.attackeffects
             {
                 // Before first setup the colour and scale are not set yet, so nothing is drawn
                 // during the delay.
-                if(mFirstUpdate)
+                if(mFirstUpdateComplete)
                 mSpriteObj.Draw(mSpritePos, mOriginScale/2, mRotation, 1.0f);
             }
         }
