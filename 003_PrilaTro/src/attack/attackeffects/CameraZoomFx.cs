@@ -49,11 +49,10 @@ namespace PrilaTro.attack.attackeffects
                   mState = CAMERASTATE.HOLD;
                   break;
                 case CAMERASTATE.HOLD:
-                  // moveY holds the X difference and moveX the Y difference, so the names are
-                  // swapped. The test below is true once the camera has reached its target.
-                  float moveY = Game1.TargetWorldOriginandScale.X - Game1.WorldOriginandScale.X;
-                  float moveX = Game1.TargetWorldOriginandScale.Y - Game1.WorldOriginandScale.Y;
-                  bool test = (moveY * moveY + moveX * moveX) == 0;
+                  // The test below is true once the camera has reached its target.
+                  float moveX = Game1.TargetWorldOriginandScale.X - Game1.WorldOriginandScale.X;
+                  float moveY = Game1.TargetWorldOriginandScale.Y - Game1.WorldOriginandScale.Y;
+                  bool test = (moveX * moveX + moveY * moveY) == 0;
                   if (test)
                   {
                       mState = CAMERASTATE.FOLLOW;
