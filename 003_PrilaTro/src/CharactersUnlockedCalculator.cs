@@ -211,19 +211,17 @@ namespace PrilaTro
                 }
                 if (HeroIndex == 6)
                 {
-                    // Despite the name, this takes the highest health of any one hero, not the
-                    // party total.
-                    int PartyHealth = 0;
+                    int HighestHeroHealth = 0;
                     for (int i = 0; i < localplayer.heroes.Length; i++)
                     {
                         if (localplayer.heroes[i].battledata != null)
                         {
-                            PartyHealth = Math.Max(PartyHealth, localplayer.heroes[i].battledata.Health);
+                            HighestHeroHealth = Math.Max(HighestHeroHealth, localplayer.heroes[i].battledata.Health);
                         }
                     }
                     // Once the goal is met no text or percent is set, so the string is empty and
                     // the percent stays 0.
-                    if (PartyHealth >= 400)
+                    if (HighestHeroHealth >= 400)
                     {
                         if (localplayer.heroes[HeroIndex].IsUnlocked == false)
                         {
@@ -241,7 +239,7 @@ namespace PrilaTro
                     else
                     {
                         ret = AllGameText.PlayerUnlockString_6;
-                        PercentComplete = MathStuff.GetPercent(PartyHealth, 400);
+                        PercentComplete = MathStuff.GetPercent(HighestHeroHealth, 400);
                     }
                 }
                 if (HeroIndex == 7)

@@ -59,21 +59,20 @@ namespace PrilaTro
             if (CurrentTransitioningValue != CurrentTargetValue_DoNotDraw)
             {
 
-                // Despite the name, true means the number is falling toward the target.
-                bool NumberIncreasesToTarget = true;
+                bool NumberDecreasesToTarget = true;
 
                 int OldRoundedNumber = (int)CurrentTransitioningValue;
 
                 if (CurrentTransitioningValue < CurrentTargetValue_DoNotDraw)
                 {
-                    NumberIncreasesToTarget = false;
+                    NumberDecreasesToTarget = false;
                 }
 
                 CurrentTransitioningValue += CountDownSpeedForValue * DeltaTime;
 
                 // Clamps an overshoot to the target so it never passes it.
-                if (NumberIncreasesToTarget && CurrentTransitioningValue < CurrentTargetValue_DoNotDraw) CurrentTransitioningValue = CurrentTargetValue_DoNotDraw;
-                else if (!NumberIncreasesToTarget && CurrentTransitioningValue > CurrentTargetValue_DoNotDraw) CurrentTransitioningValue = CurrentTargetValue_DoNotDraw;
+                if (NumberDecreasesToTarget && CurrentTransitioningValue < CurrentTargetValue_DoNotDraw) CurrentTransitioningValue = CurrentTargetValue_DoNotDraw;
+                else if (!NumberDecreasesToTarget && CurrentTransitioningValue > CurrentTargetValue_DoNotDraw) CurrentTransitioningValue = CurrentTargetValue_DoNotDraw;
 
                 // Reports true only when the integer part changes, so callers can redraw only on a
                 // visible change.

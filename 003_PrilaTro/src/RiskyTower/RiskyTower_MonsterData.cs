@@ -64,7 +64,7 @@ namespace PrilaTro.RiskyTower
 
             bool FoundMonsterToAppear = false;
 
-            int LowestMonsterAppearingID = 0;
+            int EligibleBossPosition = 0;
 
             // Story and treasure rooms skip selection entirely. No entry is marked, the out index
             // stays 0, and the base ID of table entry 0 is still looked up and returned.
@@ -81,9 +81,8 @@ namespace PrilaTro.RiskyTower
                     {
                         if (RiskyTowerMonsterData[i].HasAppearedInThisTower == false)
                         {
-                            // Despite its name, this holds a count here, then a 1-based position
-                            // after the random draw.
-                            LowestMonsterAppearingID++;
+                            // A count here, then a 1-based position after the random draw.
+                            EligibleBossPosition++;
                         }
                     }
                 }
@@ -92,8 +91,8 @@ namespace PrilaTro.RiskyTower
                 // below turns it into a 1-based position from 1 to count. With 8 eligible unused
                 // bosses, Next gives 0..7 and the position becomes 1..8. When no boss is eligible,
                 // Next(0, 0) returns 0 and the position becomes 1.
-                LowestMonsterAppearingID = Game1.Rnd.Next(0, LowestMonsterAppearingID);
-                LowestMonsterAppearingID++;
+                EligibleBossPosition = Game1.Rnd.Next(0, EligibleBossPosition);
+                EligibleBossPosition++;
 
                 // Second pass walks the table in index order and counts the position down on each
                 // matching unused entry. The entry where it reaches 0 is the chosen boss. Its
@@ -105,8 +104,8 @@ namespace PrilaTro.RiskyTower
                     {
                         if (RiskyTowerMonsterData[i].HasAppearedInThisTower == false)
                         {
-                            LowestMonsterAppearingID--;
-                            if (LowestMonsterAppearingID == 0)
+                            EligibleBossPosition--;
+                            if (EligibleBossPosition == 0)
                             {
                                 // Marking the boss here keeps it out of both passes for later
                                 // rooms, until ResetRiskyTowerMonsterArray clears the flags. Once
