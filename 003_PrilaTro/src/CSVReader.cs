@@ -60,7 +60,7 @@ namespace PrilaTro
                     {
                         // parse the data line by line and add only the necessary data to the dictionary
                         parseEntireLine(sr.ReadLine(), lang, out varNameText, out langText);
-                        textDict.Add(varNameText.Trim(), langText);//add default text
+                        textDict[varNameText.Trim()] = langText;//add default text
 
                     }
                 }
@@ -88,7 +88,7 @@ namespace PrilaTro
                     {
                         // parse the data line by line and add only the necessary data to the dictionary
                         parseEntireLine(sr.ReadLine(), lang, out varNameText, out langText);
-                        textDict.Add(varNameText.Trim(), langText);//add default text
+                        textDict[varNameText.Trim()] = langText;//add default text
 
                     }
                 }

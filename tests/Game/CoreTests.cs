@@ -109,6 +109,21 @@ namespace Tests.Game
         }
 
         [Fact]
+        public void TextTableLoadsAgainInAnotherLanguage()
+        {
+            var csv = new CSVReader();
+            csv.SetUpAllText(CSVReader.Languages.English);
+            try
+            {
+                csv.SetUpAllText(CSVReader.Languages.German);
+                Assert.Equal("", csv.getCorrectText("Paused_Resume"));
+                Assert.Equal("", AllGameText.Paused_Resume);
+            }
+            finally { csv.SetUpAllText(CSVReader.Languages.English); }
+            Assert.Equal("RESUME", AllGameText.Paused_Resume);
+        }
+
+        [Fact]
         public void ScreenPointsMapThroughTheWorldOffsetAndScale()
         {
             Game1.ZoomOrigin = new Vector2(512, 480);
