@@ -35,331 +35,322 @@ namespace PrilaTro {
 			SpaDesc006 =  csv.getCorrectText("SpaDesc006");
 			SpaDesc007 =  csv.getCorrectText("SpaDesc007");
 
-			// From here down, many fields share one lookup key. After loading, every field that
-			// passes the same key holds the same text, whatever their English defaults said.
-			DiceSHopKeeperName = csv.getCorrectText("SpaDesc007");
-			DiceShopKeeper_Intro = csv.getCorrectText("SpaDesc007");
-			DiceShopKeeper_Info = csv.getCorrectText("SpaDesc007");
-			DiceShopKeeper_InfoTwo = csv.getCorrectText("SpaDesc007");
+			DiceSHopKeeperName = csv.getCorrectText("DiceSHopKeeperName");
+			DiceShopKeeper_Intro = csv.getCorrectText("DiceShopKeeper_Intro");
+			DiceShopKeeper_Info = csv.getCorrectText("DiceShopKeeper_Info");
+			DiceShopKeeper_InfoTwo = csv.getCorrectText("DiceShopKeeper_InfoTwo");
 
 
-			ShopKeeper_DieOrDice = csv.getCorrectText("SpaDesc007");
+			ShopKeeper_DieOrDice = csv.getCorrectText("ShopKeeper_DieOrDice");
 
-			MonsterHunter_RandomHunt=csv.getCorrectText("SpaDesc007");
-			MonsterHunter_RandomHuntTwo=csv.getCorrectText("SpaDesc007");
-			MonsterHunter_RandomHuntThree=csv.getCorrectText("SpaDesc007");
-			MonsterHunter_RandomChatOne=csv.getCorrectText("SpaDesc007");
-			MonsterHunter_RandomChatTwo=csv.getCorrectText("SpaDesc007");
-			MonsterHunter_HuntPreviouslySeen=csv.getCorrectText("SpaDesc007");
-			MonsterHunter_HuntPreviouslyCaptured=csv.getCorrectText("SpaDesc007");
-			MonsterHunter_SubdueTrackedMonster=csv.getCorrectText("SpaDesc007");
-			MonsterHunter_BeginHunt=csv.getCorrectText("SpaDesc007");
+			MonsterHunter_RandomHunt=csv.getCorrectText("MonsterHunter_RandomHunt");
+			MonsterHunter_RandomHuntTwo=csv.getCorrectText("MonsterHunter_RandomHuntTwo");
+			MonsterHunter_RandomHuntThree=csv.getCorrectText("MonsterHunter_RandomHuntThree");
+			MonsterHunter_RandomChatOne=csv.getCorrectText("MonsterHunter_RandomChatOne");
+			MonsterHunter_RandomChatTwo=csv.getCorrectText("MonsterHunter_RandomChatTwo");
+			MonsterHunter_HuntPreviouslySeen=csv.getCorrectText("MonsterHunter_HuntPreviouslySeen");
+			MonsterHunter_HuntPreviouslyCaptured=csv.getCorrectText("MonsterHunter_HuntPreviouslyCaptured");
+			MonsterHunter_SubdueTrackedMonster=csv.getCorrectText("MonsterHunter_SubdueTrackedMonster");
+			MonsterHunter_BeginHunt=csv.getCorrectText("MonsterHunter_BeginHunt");
 
-			// The two loot labels also go through the shared key, so after loading their default
-			// header text is replaced as well.
-			Loot_SeenAndCollected = csv.getCorrectText("SpaDesc007");
-			Loot_SeenAndCollectedLost = csv.getCorrectText("SpaDesc007");
+			Loot_SeenAndCollected = csv.getCorrectText("Loot_SeenAndCollected");
+			Loot_SeenAndCollectedLost = csv.getCorrectText("Loot_SeenAndCollectedLost");
 
-			// The fun-police lines pass a small set of spa keys. The method assigns no field named
-			// FunPolice_ProvisionedThroughputExceededException, so those two lines always keep
-			// their English defaults.
-			FunPolice_Introduction1=csv.getCorrectText("SpaDesc001");
-			FunPolice_Introduction2=csv.getCorrectText("SpaDesc002");
-			FunPolice_Introduction3=csv.getCorrectText("SpaDesc003");
-			FunPolice_Introduction4=csv.getCorrectText("SpaDesc004");
-			// This line passes the same key as FunPolice_Introduction4, so the two end up with
-			// identical text after loading.
-			FunPolice_NoTable=csv.getCorrectText("SpaDesc004");
-			FunPolice_InternalFailure_1=csv.getCorrectText("SpaDesc002");
-			FunPolice_InternalFailure_2=csv.getCorrectText("SpaDesc003");
-			FunPolice_InternalFailure_3=csv.getCorrectText("SpaDesc004");
-			FunPolice_InternalServer_1=csv.getCorrectText("SpaDesc002");
-			FunPolice_InternalServer_2=csv.getCorrectText("SpaDesc003");
-			FunPolice_InternalServer_3=csv.getCorrectText("SpaDesc004");
-			FunPolice_ServiceUnavailableException1 =csv.getCorrectText("SpaDesc001");
-			FunPolice_ServiceUnavailableException2 =csv.getCorrectText("SpaDesc002");
-			FunPolice_ServiceUnavailableException3 =csv.getCorrectText("SpaDesc003");
-			FunPolice_ServiceUnavailableException4 =csv.getCorrectText("SpaDesc004");
-			FunPolice_PlayerNoLongerThere1 =csv.getCorrectText("SpaDesc001");
-			FunPolice_LostSave =csv.getCorrectText("SpaDesc001");
-			FunPolice_TooManyErrors =csv.getCorrectText("SpaDesc001");
-			FunPolice_TooManyErrors2 =csv.getCorrectText("SpaDesc001");
-			FunPolice_TooManyErrors3 =csv.getCorrectText("SpaDesc001");
+			// The method assigns no field named FunPolice_ProvisionedThroughputExceededException, so
+			// those two lines always keep their English defaults.
+			FunPolice_Introduction1=csv.getCorrectText("FunPolice_Introduction1");
+			FunPolice_Introduction2=csv.getCorrectText("FunPolice_Introduction2");
+			FunPolice_Introduction3=csv.getCorrectText("FunPolice_Introduction3");
+			FunPolice_Introduction4=csv.getCorrectText("FunPolice_Introduction4");
+			FunPolice_NoTable=csv.getCorrectText("FunPolice_NoTable");
+			FunPolice_InternalFailure_1=csv.getCorrectText("FunPolice_InternalFailure_1");
+			FunPolice_InternalFailure_2=csv.getCorrectText("FunPolice_InternalFailure_2");
+			FunPolice_InternalFailure_3=csv.getCorrectText("FunPolice_InternalFailure_3");
+			FunPolice_InternalServer_1=csv.getCorrectText("FunPolice_InternalServer_1");
+			FunPolice_InternalServer_2=csv.getCorrectText("FunPolice_InternalServer_2");
+			FunPolice_InternalServer_3=csv.getCorrectText("FunPolice_InternalServer_3");
+			FunPolice_ServiceUnavailableException1 =csv.getCorrectText("FunPolice_ServiceUnavailableException1");
+			FunPolice_ServiceUnavailableException2 =csv.getCorrectText("FunPolice_ServiceUnavailableException2");
+			FunPolice_ServiceUnavailableException3 =csv.getCorrectText("FunPolice_ServiceUnavailableException3");
+			FunPolice_ServiceUnavailableException4 =csv.getCorrectText("FunPolice_ServiceUnavailableException4");
+			FunPolice_PlayerNoLongerThere1 =csv.getCorrectText("FunPolice_PlayerNoLongerThere1");
+			FunPolice_LostSave =csv.getCorrectText("FunPolice_LostSave");
+			FunPolice_TooManyErrors =csv.getCorrectText("FunPolice_TooManyErrors");
+			FunPolice_TooManyErrors2 =csv.getCorrectText("FunPolice_TooManyErrors2");
+			FunPolice_TooManyErrors3 =csv.getCorrectText("FunPolice_TooManyErrors3");
 
-			// Every network, cloud, manual and later field passes a key from the same small set. A
-			// table row for that key therefore feeds all of them at once.
-			NetworkGuy_SignInToGameCentre=csv.getCorrectText("SpaDesc001");
-			NetworkGuy_SignedInToGameCentreOne=csv.getCorrectText("SpaDesc001");
-			NetworkGuy_SignedInToGameCentreTwo=csv.getCorrectText("SpaDesc002");
-			NetworkGuy_SignedInToKongregateOne=csv.getCorrectText("SpaDesc003");
-			NetworkGuy_SignedInToKongregateTwo=csv.getCorrectText("SpaDesc004");
-			NetworkGuy_SignedInToBoth=csv.getCorrectText("SpaDesc001");
-			NetworkGuy_SignedInToBothTwo=csv.getCorrectText("SpaDesc001");
-			NetworkGuy_SignedInToBothThree=csv.getCorrectText("SpaDesc001");
-			NetworkGuy_SignedInToBothFour=csv.getCorrectText("SpaDesc001");
-			NetworkGuy_SignedInToBothFive=csv.getCorrectText("SpaDesc001");
-			NetworkGuy_SignedInToBothSix=csv.getCorrectText("SpaDesc001");
-			NetworkGuy_SignedInToBothSeven=csv.getCorrectText("SpaDesc001");
+			NetworkGuy_SignInToGameCentre=csv.getCorrectText("NetworkGuy_SignInToGameCentre");
+			NetworkGuy_SignedInToGameCentreOne=csv.getCorrectText("NetworkGuy_SignedInToGameCentreOne");
+			NetworkGuy_SignedInToGameCentreTwo=csv.getCorrectText("NetworkGuy_SignedInToGameCentreTwo");
+			NetworkGuy_SignedInToKongregateOne=csv.getCorrectText("NetworkGuy_SignedInToKongregateOne");
+			NetworkGuy_SignedInToKongregateTwo=csv.getCorrectText("NetworkGuy_SignedInToKongregateTwo");
+			NetworkGuy_SignedInToBoth=csv.getCorrectText("NetworkGuy_SignedInToBoth");
+			NetworkGuy_SignedInToBothTwo=csv.getCorrectText("NetworkGuy_SignedInToBothTwo");
+			NetworkGuy_SignedInToBothThree=csv.getCorrectText("NetworkGuy_SignedInToBothThree");
+			NetworkGuy_SignedInToBothFour=csv.getCorrectText("NetworkGuy_SignedInToBothFour");
+			NetworkGuy_SignedInToBothFive=csv.getCorrectText("NetworkGuy_SignedInToBothFive");
+			NetworkGuy_SignedInToBothSix=csv.getCorrectText("NetworkGuy_SignedInToBothSix");
+			NetworkGuy_SignedInToBothSeven=csv.getCorrectText("NetworkGuy_SignedInToBothSeven");
 
-			WaitingMessage=csv.getCorrectText("SpaDesc001");
-			LeaderBoardLoginGameCentre=csv.getCorrectText("SpaDesc001");
-			GameCentreLoginFailed=csv.getCorrectText("SpaDesc001");
+			WaitingMessage=csv.getCorrectText("WaitingMessage");
+			LeaderBoardLoginGameCentre=csv.getCorrectText("LeaderBoardLoginGameCentre");
+			GameCentreLoginFailed=csv.getCorrectText("GameCentreLoginFailed");
 
-			CloudSave_One=csv.getCorrectText("SpaDesc001");
-			CloudDialog=csv.getCorrectText("SpaDesc001");
-			CloudUploadSuccessful=csv.getCorrectText("SpaDesc001");
-			CloudUploadFailed=csv.getCorrectText("SpaDesc001");
-			CloudDownloadFailed=csv.getCorrectText("SpaDesc001");
-			CloudFileOutdated=csv.getCorrectText("SpaDesc001");
-			CloudYesNo_Download=csv.getCorrectText("SpaDesc001");
-			CloudYesNo_Upload=csv.getCorrectText("SpaDesc001");
-			CloudYesNo_ChangeToGameCentre=csv.getCorrectText("SpaDesc001");
-			CloudYesNo_ChangeToKong=csv.getCorrectText("SpaDesc001");
+			CloudSave_One=csv.getCorrectText("CloudSave_One");
+			CloudDialog=csv.getCorrectText("CloudDialog");
+			CloudUploadSuccessful=csv.getCorrectText("CloudUploadSuccessful");
+			CloudUploadFailed=csv.getCorrectText("CloudUploadFailed");
+			CloudDownloadFailed=csv.getCorrectText("CloudDownloadFailed");
+			CloudFileOutdated=csv.getCorrectText("CloudFileOutdated");
+			CloudYesNo_Download=csv.getCorrectText("CloudYesNo_Download");
+			CloudYesNo_Upload=csv.getCorrectText("CloudYesNo_Upload");
+			CloudYesNo_ChangeToGameCentre=csv.getCorrectText("CloudYesNo_ChangeToGameCentre");
+			CloudYesNo_ChangeToKong=csv.getCorrectText("CloudYesNo_ChangeToKong");
 
 			// The manual buttons and manual texts are loaded as separate fields. A button caption
 			// and its page text are independent and can be changed on their own.
-			ManualDialog=csv.getCorrectText("SpaDesc001");
-			ManualButtonZero=csv.getCorrectText("SpaDesc001");
-			ManualButtonHalf=csv.getCorrectText("SpaDesc001");
-			ManualButtonOne=csv.getCorrectText("SpaDesc001");
-			ManualButtonTwo=csv.getCorrectText("SpaDesc001");
-			ManualButtonThree=csv.getCorrectText("SpaDesc001");
-			ManualButtonFour=csv.getCorrectText("SpaDesc001");
-			ManualButtonFive=csv.getCorrectText("SpaDesc001");
-			ManualButtonSix=csv.getCorrectText("SpaDesc001");
-			ManualButtonSeven=csv.getCorrectText("SpaDesc001");
-			ManualButtonEight=csv.getCorrectText("SpaDesc001");
-			ManualButtonNine=csv.getCorrectText("SpaDesc001");
-			ManualButtonTen=csv.getCorrectText("SpaDesc001");
-			ManualButtonEleven=csv.getCorrectText("SpaDesc001");
-			ManualButtonTwelve=csv.getCorrectText("SpaDesc001");
-			ManualButtonThirteen=csv.getCorrectText("SpaDesc001");
-			ManualButtonFourteen=csv.getCorrectText("SpaDesc001");
-			ManualButtonFifteen=csv.getCorrectText("SpaDesc001");
-			ManualButtonSixteen=csv.getCorrectText("SpaDesc001");
-			ManualZeroText=csv.getCorrectText("SpaDesc001");
-			ManualHalfText=csv.getCorrectText("SpaDesc001");
-			ManualOneText=csv.getCorrectText("SpaDesc001");
-			ManualTwoText=csv.getCorrectText("SpaDesc001");
-			ManualThreeText=csv.getCorrectText("SpaDesc001");
-			ManualFourText=csv.getCorrectText("SpaDesc001");
-			ManualFiveText=csv.getCorrectText("SpaDesc001");
-			ManualSixText=csv.getCorrectText("SpaDesc001");
-			ManualSevenText=csv.getCorrectText("SpaDesc001");
-			ManualEightText=csv.getCorrectText("SpaDesc001");
-			ManualNineText=csv.getCorrectText("SpaDesc001");
-			ManualTenText=csv.getCorrectText("SpaDesc001");
-			ManualElevenText=csv.getCorrectText("SpaDesc001");
-			ManualTwelveText=csv.getCorrectText("SpaDesc001");
-			ManualThirteenText=csv.getCorrectText("SpaDesc001");
-			ManualFourteenText=csv.getCorrectText("SpaDesc001");
-			ManualFifteenText=csv.getCorrectText("SpaDesc001");
-			ManualSixteenText=csv.getCorrectText("SpaDesc001");
+			ManualDialog=csv.getCorrectText("ManualDialog");
+			ManualButtonZero=csv.getCorrectText("ManualButtonZero");
+			ManualButtonHalf=csv.getCorrectText("ManualButtonHalf");
+			ManualButtonOne=csv.getCorrectText("ManualButtonOne");
+			ManualButtonTwo=csv.getCorrectText("ManualButtonTwo");
+			ManualButtonThree=csv.getCorrectText("ManualButtonThree");
+			ManualButtonFour=csv.getCorrectText("ManualButtonFour");
+			ManualButtonFive=csv.getCorrectText("ManualButtonFive");
+			ManualButtonSix=csv.getCorrectText("ManualButtonSix");
+			ManualButtonSeven=csv.getCorrectText("ManualButtonSeven");
+			ManualButtonEight=csv.getCorrectText("ManualButtonEight");
+			ManualButtonNine=csv.getCorrectText("ManualButtonNine");
+			ManualButtonTen=csv.getCorrectText("ManualButtonTen");
+			ManualButtonEleven=csv.getCorrectText("ManualButtonEleven");
+			ManualButtonTwelve=csv.getCorrectText("ManualButtonTwelve");
+			ManualButtonThirteen=csv.getCorrectText("ManualButtonThirteen");
+			ManualButtonFourteen=csv.getCorrectText("ManualButtonFourteen");
+			ManualButtonFifteen=csv.getCorrectText("ManualButtonFifteen");
+			ManualButtonSixteen=csv.getCorrectText("ManualButtonSixteen");
+			ManualZeroText=csv.getCorrectText("ManualZeroText");
+			ManualHalfText=csv.getCorrectText("ManualHalfText");
+			ManualOneText=csv.getCorrectText("ManualOneText");
+			ManualTwoText=csv.getCorrectText("ManualTwoText");
+			ManualThreeText=csv.getCorrectText("ManualThreeText");
+			ManualFourText=csv.getCorrectText("ManualFourText");
+			ManualFiveText=csv.getCorrectText("ManualFiveText");
+			ManualSixText=csv.getCorrectText("ManualSixText");
+			ManualSevenText=csv.getCorrectText("ManualSevenText");
+			ManualEightText=csv.getCorrectText("ManualEightText");
+			ManualNineText=csv.getCorrectText("ManualNineText");
+			ManualTenText=csv.getCorrectText("ManualTenText");
+			ManualElevenText=csv.getCorrectText("ManualElevenText");
+			ManualTwelveText=csv.getCorrectText("ManualTwelveText");
+			ManualThirteenText=csv.getCorrectText("ManualThirteenText");
+			ManualFourteenText=csv.getCorrectText("ManualFourteenText");
+			ManualFifteenText=csv.getCorrectText("ManualFifteenText");
+			ManualSixteenText=csv.getCorrectText("ManualSixteenText");
 
 			// This field name keeps its own spelling. Renaming it means changing both this
 			// assignment and the field declaration below.
-			DiceNerd_SmashDiceIndtroductionOne=csv.getCorrectText("SpaDesc001");
-			DiceNerd_SmashDiceIndtroductionTwo=csv.getCorrectText("SpaDesc001");
-			DiceNerd_SmashDiceNormalSpeechOne=csv.getCorrectText("SpaDesc001");
-			DiceNerd_SmashDiceNormalSpeechTwo=csv.getCorrectText("SpaDesc001");
-			DiceNerd_SmashDiceNormalSpeechThree=csv.getCorrectText("SpaDesc001");
-			DiceNerd_SmashDiceNormalSpeechFour=csv.getCorrectText("SpaDesc001");
-			DiceNerd_SmashDiceNormalSpeechFive=csv.getCorrectText("SpaDesc001");
-			DiceNerd_SmashDiceNormalSpeechSix=csv.getCorrectText("SpaDesc001");
-			DiceNerd_SmashDiceNormalSpeechSeven=csv.getCorrectText("SpaDesc001");
-			DiceNerd_SmashDiceNormalSpeechEaight=csv.getCorrectText("SpaDesc001");
-			DiceNerd_SmashDiceNormalSpeechNine=csv.getCorrectText("SpaDesc001");
-			DiceNerd_SmashDiceNormalSpeechTen=csv.getCorrectText("SpaDesc001");
-			DiceNerd_SmashDiceNormalSpeechEleven=csv.getCorrectText("SpaDesc001");
-			DiceNerd_SmashDiceNormalSpeechTwelve=csv.getCorrectText("SpaDesc001");
-			DiceNerd_SmashDiceNormalSpeechThirteen=csv.getCorrectText("SpaDesc001");
-			DiceNerd_SmashDiceNormalSpeechFourteen=csv.getCorrectText("SpaDesc001");
-			DiceNerd_SmashDiceNormalSpeechFifteen=csv.getCorrectText("SpaDesc001");
-			DiceNerd_SmashDiceRareSpeechOne=csv.getCorrectText("SpaDesc001");
+			DiceNerd_SmashDiceIndtroductionOne=csv.getCorrectText("DiceNerd_SmashDiceIndtroductionOne");
+			DiceNerd_SmashDiceIndtroductionTwo=csv.getCorrectText("DiceNerd_SmashDiceIndtroductionTwo");
+			DiceNerd_SmashDiceNormalSpeechOne=csv.getCorrectText("DiceNerd_SmashDiceNormalSpeechOne");
+			DiceNerd_SmashDiceNormalSpeechTwo=csv.getCorrectText("DiceNerd_SmashDiceNormalSpeechTwo");
+			DiceNerd_SmashDiceNormalSpeechThree=csv.getCorrectText("DiceNerd_SmashDiceNormalSpeechThree");
+			DiceNerd_SmashDiceNormalSpeechFour=csv.getCorrectText("DiceNerd_SmashDiceNormalSpeechFour");
+			DiceNerd_SmashDiceNormalSpeechFive=csv.getCorrectText("DiceNerd_SmashDiceNormalSpeechFive");
+			DiceNerd_SmashDiceNormalSpeechSix=csv.getCorrectText("DiceNerd_SmashDiceNormalSpeechSix");
+			DiceNerd_SmashDiceNormalSpeechSeven=csv.getCorrectText("DiceNerd_SmashDiceNormalSpeechSeven");
+			DiceNerd_SmashDiceNormalSpeechEaight=csv.getCorrectText("DiceNerd_SmashDiceNormalSpeechEaight");
+			DiceNerd_SmashDiceNormalSpeechNine=csv.getCorrectText("DiceNerd_SmashDiceNormalSpeechNine");
+			DiceNerd_SmashDiceNormalSpeechTen=csv.getCorrectText("DiceNerd_SmashDiceNormalSpeechTen");
+			DiceNerd_SmashDiceNormalSpeechEleven=csv.getCorrectText("DiceNerd_SmashDiceNormalSpeechEleven");
+			DiceNerd_SmashDiceNormalSpeechTwelve=csv.getCorrectText("DiceNerd_SmashDiceNormalSpeechTwelve");
+			DiceNerd_SmashDiceNormalSpeechThirteen=csv.getCorrectText("DiceNerd_SmashDiceNormalSpeechThirteen");
+			DiceNerd_SmashDiceNormalSpeechFourteen=csv.getCorrectText("DiceNerd_SmashDiceNormalSpeechFourteen");
+			DiceNerd_SmashDiceNormalSpeechFifteen=csv.getCorrectText("DiceNerd_SmashDiceNormalSpeechFifteen");
+			DiceNerd_SmashDiceRareSpeechOne=csv.getCorrectText("DiceNerd_SmashDiceRareSpeechOne");
 
-			DiceProspector_IAP_IntroA=csv.getCorrectText("SpaDesc001");
-			DiceProspector_IAP_IntroB=csv.getCorrectText("SpaDesc001");
-			DiceProspector_IAP_MessageOne=csv.getCorrectText("SpaDesc001");
-			DiceProspector_IAP_MessageTwo=csv.getCorrectText("SpaDesc001");
-			DiceProspector_IAP_MessageThree=csv.getCorrectText("SpaDesc001");
-			DiceProspector_IAP_MessageFour=csv.getCorrectText("SpaDesc001");
-			DiceProspector_IAP_MessageFive=csv.getCorrectText("SpaDesc001");
-			DiceProspector_IAP_MessageSix=csv.getCorrectText("SpaDesc001");
-			DiceProspector_IAP_MessageSeven=csv.getCorrectText("SpaDesc001");
-			DiceProspector_IAP_MessageEight=csv.getCorrectText("SpaDesc001");
-			DiceProspector_IAP_MessageNine=csv.getCorrectText("SpaDesc001");
-			DiceProspector_IAP_MessageTen=csv.getCorrectText("SpaDesc001");
-			DiceProspecter_SpecialOffer=csv.getCorrectText("SpaDesc001");
+			DiceProspector_IAP_IntroA=csv.getCorrectText("DiceProspector_IAP_IntroA");
+			DiceProspector_IAP_IntroB=csv.getCorrectText("DiceProspector_IAP_IntroB");
+			DiceProspector_IAP_MessageOne=csv.getCorrectText("DiceProspector_IAP_MessageOne");
+			DiceProspector_IAP_MessageTwo=csv.getCorrectText("DiceProspector_IAP_MessageTwo");
+			DiceProspector_IAP_MessageThree=csv.getCorrectText("DiceProspector_IAP_MessageThree");
+			DiceProspector_IAP_MessageFour=csv.getCorrectText("DiceProspector_IAP_MessageFour");
+			DiceProspector_IAP_MessageFive=csv.getCorrectText("DiceProspector_IAP_MessageFive");
+			DiceProspector_IAP_MessageSix=csv.getCorrectText("DiceProspector_IAP_MessageSix");
+			DiceProspector_IAP_MessageSeven=csv.getCorrectText("DiceProspector_IAP_MessageSeven");
+			DiceProspector_IAP_MessageEight=csv.getCorrectText("DiceProspector_IAP_MessageEight");
+			DiceProspector_IAP_MessageNine=csv.getCorrectText("DiceProspector_IAP_MessageNine");
+			DiceProspector_IAP_MessageTen=csv.getCorrectText("DiceProspector_IAP_MessageTen");
+			DiceProspecter_SpecialOffer=csv.getCorrectText("DiceProspecter_SpecialOffer");
 
-			PauseSCreen_QuitOne=csv.getCorrectText("SpaDesc001");
-			PauseSCreen_QuitTwo=csv.getCorrectText("SpaDesc001");
-			PauseSCreen_QuitThree=csv.getCorrectText("SpaDesc001");
-			PauseSCreen_QuitFour=csv.getCorrectText("SpaDesc001");
-			PauseSCreen_QuitFive=csv.getCorrectText("SpaDesc001");
-			PauseSCreen_QuitWithMonsters=csv.getCorrectText("SpaDesc001");
-			PauseSCreen_QuitWithMonstersTwo=csv.getCorrectText("SpaDesc001");
+			PauseSCreen_QuitOne=csv.getCorrectText("PauseSCreen_QuitOne");
+			PauseSCreen_QuitTwo=csv.getCorrectText("PauseSCreen_QuitTwo");
+			PauseSCreen_QuitThree=csv.getCorrectText("PauseSCreen_QuitThree");
+			PauseSCreen_QuitFour=csv.getCorrectText("PauseSCreen_QuitFour");
+			PauseSCreen_QuitFive=csv.getCorrectText("PauseSCreen_QuitFive");
+			PauseSCreen_QuitWithMonsters=csv.getCorrectText("PauseSCreen_QuitWithMonsters");
+			PauseSCreen_QuitWithMonstersTwo=csv.getCorrectText("PauseSCreen_QuitWithMonstersTwo");
 
-			Activist_IntroOne=csv.getCorrectText("SpaDesc001");
-			Activist_IntroTwo=csv.getCorrectText("SpaDesc001");
-			Activist_TextOne=csv.getCorrectText("SpaDesc001");
-			Activist_TextTwo=csv.getCorrectText("SpaDesc001");
-			Activist_TextThree=csv.getCorrectText("SpaDesc001");
-			Activist_TextFour=csv.getCorrectText("SpaDesc001");
-			Activist_TextFive=csv.getCorrectText("SpaDesc001");
-			Activist_TextSix=csv.getCorrectText("SpaDesc001");
-			Activist_TextSeven=csv.getCorrectText("SpaDesc001");
-			Activist_TextEight=csv.getCorrectText("SpaDesc001");
-			Activist_TextNine=csv.getCorrectText("SpaDesc001");
-			Activist_Ten=csv.getCorrectText("SpaDesc001");
+			Activist_IntroOne=csv.getCorrectText("Activist_IntroOne");
+			Activist_IntroTwo=csv.getCorrectText("Activist_IntroTwo");
+			Activist_TextOne=csv.getCorrectText("Activist_TextOne");
+			Activist_TextTwo=csv.getCorrectText("Activist_TextTwo");
+			Activist_TextThree=csv.getCorrectText("Activist_TextThree");
+			Activist_TextFour=csv.getCorrectText("Activist_TextFour");
+			Activist_TextFive=csv.getCorrectText("Activist_TextFive");
+			Activist_TextSix=csv.getCorrectText("Activist_TextSix");
+			Activist_TextSeven=csv.getCorrectText("Activist_TextSeven");
+			Activist_TextEight=csv.getCorrectText("Activist_TextEight");
+			Activist_TextNine=csv.getCorrectText("Activist_TextNine");
+			Activist_Ten=csv.getCorrectText("Activist_Ten");
 
-			ShopKeeperIntro_Spa =csv.getCorrectText("SpaDesc001");
-			ShopKeeperIntro_01  =csv.getCorrectText("SpaDesc001");
-			ShopKeeperIntro_02  =csv.getCorrectText("SpaDesc001");
-			ShopKeeperMessage_01=csv.getCorrectText("SpaDesc001");
-			ShopKeeperMessage_02=csv.getCorrectText("SpaDesc001");
-			ShopKeeperMessage_03=csv.getCorrectText("SpaDesc001");
-			ShopKeeperMessage_04=csv.getCorrectText("SpaDesc001");
-			ShopKeeperMessage_05=csv.getCorrectText("SpaDesc001");
-			ShopKeeperMessage_06=csv.getCorrectText("SpaDesc001");
-			ShopKeeperMessage_07=csv.getCorrectText("SpaDesc001");
-			ShopKeeperMessage_08=csv.getCorrectText("SpaDesc001");
-			ShopKeeperMessage_09=csv.getCorrectText("SpaDesc001");
-			ShopKeeperMessage_10=csv.getCorrectText("SpaDesc001");
-			ShopKeeperMessage_11=csv.getCorrectText("SpaDesc001");
-			ShopKeeperMessage_12=csv.getCorrectText("SpaDesc001");
-			ShopKeeperMessage_13=csv.getCorrectText("SpaDesc001");
-			ShopKeeperMessage_14=csv.getCorrectText("SpaDesc001");
-			ShopKeeperMessage_15=csv.getCorrectText("SpaDesc001");
-			ShopKeeperMessage_16=csv.getCorrectText("SpaDesc001");
-			ShopKeeperMessage_17=csv.getCorrectText("SpaDesc001");
-			ShopKeeperMessage_18=csv.getCorrectText("SpaDesc001");
-			ShopKeeperMessage_19=csv.getCorrectText("SpaDesc001");
-			ShopKeeperMessage_20=csv.getCorrectText("SpaDesc001");
-			ShopKeeperMessage_21=csv.getCorrectText("SpaDesc001");
-			ShopKeeperMessage_22=csv.getCorrectText("SpaDesc001");
-			ShopKeeperMessage_23=csv.getCorrectText("SpaDesc001");
-			ShopKeeperMessage_24=csv.getCorrectText("SpaDesc001");
-			ShopKeeperMessage_25=csv.getCorrectText("SpaDesc001");
+			ShopKeeperIntro_Spa =csv.getCorrectText("ShopKeeperIntro_Spa");
+			ShopKeeperIntro_01  =csv.getCorrectText("ShopKeeperIntro_01");
+			ShopKeeperIntro_02  =csv.getCorrectText("ShopKeeperIntro_02");
+			ShopKeeperMessage_01=csv.getCorrectText("ShopKeeperMessage_01");
+			ShopKeeperMessage_02=csv.getCorrectText("ShopKeeperMessage_02");
+			ShopKeeperMessage_03=csv.getCorrectText("ShopKeeperMessage_03");
+			ShopKeeperMessage_04=csv.getCorrectText("ShopKeeperMessage_04");
+			ShopKeeperMessage_05=csv.getCorrectText("ShopKeeperMessage_05");
+			ShopKeeperMessage_06=csv.getCorrectText("ShopKeeperMessage_06");
+			ShopKeeperMessage_07=csv.getCorrectText("ShopKeeperMessage_07");
+			ShopKeeperMessage_08=csv.getCorrectText("ShopKeeperMessage_08");
+			ShopKeeperMessage_09=csv.getCorrectText("ShopKeeperMessage_09");
+			ShopKeeperMessage_10=csv.getCorrectText("ShopKeeperMessage_10");
+			ShopKeeperMessage_11=csv.getCorrectText("ShopKeeperMessage_11");
+			ShopKeeperMessage_12=csv.getCorrectText("ShopKeeperMessage_12");
+			ShopKeeperMessage_13=csv.getCorrectText("ShopKeeperMessage_13");
+			ShopKeeperMessage_14=csv.getCorrectText("ShopKeeperMessage_14");
+			ShopKeeperMessage_15=csv.getCorrectText("ShopKeeperMessage_15");
+			ShopKeeperMessage_16=csv.getCorrectText("ShopKeeperMessage_16");
+			ShopKeeperMessage_17=csv.getCorrectText("ShopKeeperMessage_17");
+			ShopKeeperMessage_18=csv.getCorrectText("ShopKeeperMessage_18");
+			ShopKeeperMessage_19=csv.getCorrectText("ShopKeeperMessage_19");
+			ShopKeeperMessage_20=csv.getCorrectText("ShopKeeperMessage_20");
+			ShopKeeperMessage_21=csv.getCorrectText("ShopKeeperMessage_21");
+			ShopKeeperMessage_22=csv.getCorrectText("ShopKeeperMessage_22");
+			ShopKeeperMessage_23=csv.getCorrectText("ShopKeeperMessage_23");
+			ShopKeeperMessage_24=csv.getCorrectText("ShopKeeperMessage_24");
+			ShopKeeperMessage_25=csv.getCorrectText("ShopKeeperMessage_25");
 
-			ShopKeeperDescription_XPBoostSmall1 =csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_XPBoostSmall2 =csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_XPBoostSmall3 =csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_XPBoostSmall4 =csv.getCorrectText("SpaDesc001");
+			ShopKeeperDescription_XPBoostSmall1 =csv.getCorrectText("ShopKeeperDescription_XPBoostSmall1");
+			ShopKeeperDescription_XPBoostSmall2 =csv.getCorrectText("ShopKeeperDescription_XPBoostSmall2");
+			ShopKeeperDescription_XPBoostSmall3 =csv.getCorrectText("ShopKeeperDescription_XPBoostSmall3");
+			ShopKeeperDescription_XPBoostSmall4 =csv.getCorrectText("ShopKeeperDescription_XPBoostSmall4");
 
-			ShopKeeperDescription_XPBoostMedium1=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_XPBoostMedium2=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_XPBoostMedium3=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_XPBoostMedium4=csv.getCorrectText("SpaDesc001");
+			ShopKeeperDescription_XPBoostMedium1=csv.getCorrectText("ShopKeeperDescription_XPBoostMedium1");
+			ShopKeeperDescription_XPBoostMedium2=csv.getCorrectText("ShopKeeperDescription_XPBoostMedium2");
+			ShopKeeperDescription_XPBoostMedium3=csv.getCorrectText("ShopKeeperDescription_XPBoostMedium3");
+			ShopKeeperDescription_XPBoostMedium4=csv.getCorrectText("ShopKeeperDescription_XPBoostMedium4");
 
-			ShopKeeperDescription_XPBoostStrongest1=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_XPBoostStrongest2=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_XPBoostStrongest3=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_XPBoostStrongest4=csv.getCorrectText("SpaDesc001");
+			ShopKeeperDescription_XPBoostStrongest1=csv.getCorrectText("ShopKeeperDescription_XPBoostStrongest1");
+			ShopKeeperDescription_XPBoostStrongest2=csv.getCorrectText("ShopKeeperDescription_XPBoostStrongest2");
+			ShopKeeperDescription_XPBoostStrongest3=csv.getCorrectText("ShopKeeperDescription_XPBoostStrongest3");
+			ShopKeeperDescription_XPBoostStrongest4=csv.getCorrectText("ShopKeeperDescription_XPBoostStrongest4");
 
-			ShopKeeperDescription_XPFocus1       =csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_XPFocus2       =csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_XPFocus3       =csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_XPFocus4       =csv.getCorrectText("SpaDesc001");
+			ShopKeeperDescription_XPFocus1       =csv.getCorrectText("ShopKeeperDescription_XPFocus1");
+			ShopKeeperDescription_XPFocus2       =csv.getCorrectText("ShopKeeperDescription_XPFocus2");
+			ShopKeeperDescription_XPFocus3       =csv.getCorrectText("ShopKeeperDescription_XPFocus3");
+			ShopKeeperDescription_XPFocus4       =csv.getCorrectText("ShopKeeperDescription_XPFocus4");
 
-			ShopKeeperDescription_XPShield1      =csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_XPShield2      =csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_XPShield3      =csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_XPShield4      =csv.getCorrectText("SpaDesc001");
+			ShopKeeperDescription_XPShield1      =csv.getCorrectText("ShopKeeperDescription_XPShield1");
+			ShopKeeperDescription_XPShield2      =csv.getCorrectText("ShopKeeperDescription_XPShield2");
+			ShopKeeperDescription_XPShield3      =csv.getCorrectText("ShopKeeperDescription_XPShield3");
+			ShopKeeperDescription_XPShield4      =csv.getCorrectText("ShopKeeperDescription_XPShield4");
 
-			ShopKeeperDescription_MonsterCatcher1=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_MonsterCatcher2=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_MonsterCatcher3=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_MonsterCatcher4=csv.getCorrectText("SpaDesc001");
+			ShopKeeperDescription_MonsterCatcher1=csv.getCorrectText("ShopKeeperDescription_MonsterCatcher1");
+			ShopKeeperDescription_MonsterCatcher2=csv.getCorrectText("ShopKeeperDescription_MonsterCatcher2");
+			ShopKeeperDescription_MonsterCatcher3=csv.getCorrectText("ShopKeeperDescription_MonsterCatcher3");
+			ShopKeeperDescription_MonsterCatcher4=csv.getCorrectText("ShopKeeperDescription_MonsterCatcher4");
 
-			ShopKeeperDescription_MonsterBait1=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_MonsterBait2=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_MonsterBait3=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_MonsterBait4=csv.getCorrectText("SpaDesc001");
+			ShopKeeperDescription_MonsterBait1=csv.getCorrectText("ShopKeeperDescription_MonsterBait1");
+			ShopKeeperDescription_MonsterBait2=csv.getCorrectText("ShopKeeperDescription_MonsterBait2");
+			ShopKeeperDescription_MonsterBait3=csv.getCorrectText("ShopKeeperDescription_MonsterBait3");
+			ShopKeeperDescription_MonsterBait4=csv.getCorrectText("ShopKeeperDescription_MonsterBait4");
 
-			ShopKeeperDescription_phoenixUp1=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_phoenixUp2=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_phoenixUp3=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_phoenixUp4=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_phoenixUp5=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_phoenixUp6=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_phoenixUp7=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_phoenixUp8=csv.getCorrectText("SpaDesc001");
+			ShopKeeperDescription_phoenixUp1=csv.getCorrectText("ShopKeeperDescription_phoenixUp1");
+			ShopKeeperDescription_phoenixUp2=csv.getCorrectText("ShopKeeperDescription_phoenixUp2");
+			ShopKeeperDescription_phoenixUp3=csv.getCorrectText("ShopKeeperDescription_phoenixUp3");
+			ShopKeeperDescription_phoenixUp4=csv.getCorrectText("ShopKeeperDescription_phoenixUp4");
+			ShopKeeperDescription_phoenixUp5=csv.getCorrectText("ShopKeeperDescription_phoenixUp5");
+			ShopKeeperDescription_phoenixUp6=csv.getCorrectText("ShopKeeperDescription_phoenixUp6");
+			ShopKeeperDescription_phoenixUp7=csv.getCorrectText("ShopKeeperDescription_phoenixUp7");
+			ShopKeeperDescription_phoenixUp8=csv.getCorrectText("ShopKeeperDescription_phoenixUp8");
 
-			ShopKeeperDescription_phoenixUp_Upgrade1=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_phoenixUp_Upgrade2=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_phoenixUp_Upgrade3=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_phoenixUp_Upgrade4=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_phoenixUp_Upgrade5=csv.getCorrectText("SpaDesc001");
+			ShopKeeperDescription_phoenixUp_Upgrade1=csv.getCorrectText("ShopKeeperDescription_phoenixUp_Upgrade1");
+			ShopKeeperDescription_phoenixUp_Upgrade2=csv.getCorrectText("ShopKeeperDescription_phoenixUp_Upgrade2");
+			ShopKeeperDescription_phoenixUp_Upgrade3=csv.getCorrectText("ShopKeeperDescription_phoenixUp_Upgrade3");
+			ShopKeeperDescription_phoenixUp_Upgrade4=csv.getCorrectText("ShopKeeperDescription_phoenixUp_Upgrade4");
+			ShopKeeperDescription_phoenixUp_Upgrade5=csv.getCorrectText("ShopKeeperDescription_phoenixUp_Upgrade5");
 
-			ShopKeeperDescription_MonsterCatcher_Upgrade1=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_MonsterCatcher_Upgrade2=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_MonsterCatcher_Upgrade3=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_MonsterCatcher_Upgrade4=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDescription_MonsterCatcher_Upgrade5=csv.getCorrectText("SpaDesc001");
+			ShopKeeperDescription_MonsterCatcher_Upgrade1=csv.getCorrectText("ShopKeeperDescription_MonsterCatcher_Upgrade1");
+			ShopKeeperDescription_MonsterCatcher_Upgrade2=csv.getCorrectText("ShopKeeperDescription_MonsterCatcher_Upgrade2");
+			ShopKeeperDescription_MonsterCatcher_Upgrade3=csv.getCorrectText("ShopKeeperDescription_MonsterCatcher_Upgrade3");
+			ShopKeeperDescription_MonsterCatcher_Upgrade4=csv.getCorrectText("ShopKeeperDescription_MonsterCatcher_Upgrade4");
+			ShopKeeperDescription_MonsterCatcher_Upgrade5=csv.getCorrectText("ShopKeeperDescription_MonsterCatcher_Upgrade5");
 
-			Teacher_HowTpPlay=csv.getCorrectText("SpaDesc001");
-			Teacher_HowTpPlay2=csv.getCorrectText("SpaDesc001");
-			Teacher_HowTpPlay3=csv.getCorrectText("SpaDesc001");
+			Teacher_HowTpPlay=csv.getCorrectText("Teacher_HowTpPlay");
+			Teacher_HowTpPlay2=csv.getCorrectText("Teacher_HowTpPlay2");
+			Teacher_HowTpPlay3=csv.getCorrectText("Teacher_HowTpPlay3");
 
-			DiceRecipeGuy_SavedHimFromDoom=csv.getCorrectText("SpaDesc001");
-			DiceRecipeGuy_SavedHimFromDoom2=csv.getCorrectText("SpaDesc001");
+			DiceRecipeGuy_SavedHimFromDoom=csv.getCorrectText("DiceRecipeGuy_SavedHimFromDoom");
+			DiceRecipeGuy_SavedHimFromDoom2=csv.getCorrectText("DiceRecipeGuy_SavedHimFromDoom2");
 
-			ShopKeeperDiscovered=csv.getCorrectText("SpaDesc001");
-			ShopKeeperDiscovered02=csv.getCorrectText("SpaDesc001");
+			ShopKeeperDiscovered=csv.getCorrectText("ShopKeeperDiscovered");
+			ShopKeeperDiscovered02=csv.getCorrectText("ShopKeeperDiscovered02");
 
-			ACtivistsDiscovered=csv.getCorrectText("SpaDesc001");
-			ACtivistsDiscovered2=csv.getCorrectText("SpaDesc001");
-			ACtivistsDiscovered3=csv.getCorrectText("SpaDesc001");
-			ACtivistsDiscovered4=csv.getCorrectText("SpaDesc001");
+			ACtivistsDiscovered=csv.getCorrectText("ACtivistsDiscovered");
+			ACtivistsDiscovered2=csv.getCorrectText("ACtivistsDiscovered2");
+			ACtivistsDiscovered3=csv.getCorrectText("ACtivistsDiscovered3");
+			ACtivistsDiscovered4=csv.getCorrectText("ACtivistsDiscovered4");
 
 			// The field names here are spelled "Unlcoked" while CaptureDiceUnlocked7_Loose is not.
 			// Any code that reads them has to use these exact names.
-			CaptureDiceUnlcoked1=csv.getCorrectText("SpaDesc001");
-			CaptureDiceUnlcoked2=csv.getCorrectText("SpaDesc001");
-			CaptureDiceUnlcoked3=csv.getCorrectText("SpaDesc001");
-			CaptureDiceUnlcoked4_DefenceDice=csv.getCorrectText("SpaDesc001");
-			CaptureDiceUnlcoked5_Goal=csv.getCorrectText("SpaDesc001");
-			CaptureDiceUnlcoked6_DoubleSix=csv.getCorrectText("SpaDesc001");
-			CaptureDiceUnlocked7_Loose=csv.getCorrectText("SpaDesc001");
+			CaptureDiceUnlcoked1=csv.getCorrectText("CaptureDiceUnlcoked1");
+			CaptureDiceUnlcoked2=csv.getCorrectText("CaptureDiceUnlcoked2");
+			CaptureDiceUnlcoked3=csv.getCorrectText("CaptureDiceUnlcoked3");
+			CaptureDiceUnlcoked4_DefenceDice=csv.getCorrectText("CaptureDiceUnlcoked4_DefenceDice");
+			CaptureDiceUnlcoked5_Goal=csv.getCorrectText("CaptureDiceUnlcoked5_Goal");
+			CaptureDiceUnlcoked6_DoubleSix=csv.getCorrectText("CaptureDiceUnlcoked6_DoubleSix");
+			CaptureDiceUnlocked7_Loose=csv.getCorrectText("CaptureDiceUnlocked7_Loose");
 
 
-			RateOurGame01=csv.getCorrectText("SpaDesc001");
-			RateOurGame02=csv.getCorrectText("SpaDesc001");
-			RateOurGame03=csv.getCorrectText("SpaDesc001");
-			RateOurGame04=csv.getCorrectText("SpaDesc001");
-			RateOurGame05=csv.getCorrectText("SpaDesc001");
-			RateOurGame06=csv.getCorrectText("SpaDesc001");
+			RateOurGame01=csv.getCorrectText("RateOurGame01");
+			RateOurGame02=csv.getCorrectText("RateOurGame02");
+			RateOurGame03=csv.getCorrectText("RateOurGame03");
+			RateOurGame04=csv.getCorrectText("RateOurGame04");
+			RateOurGame05=csv.getCorrectText("RateOurGame05");
+			RateOurGame06=csv.getCorrectText("RateOurGame06");
 
-			ItemsDicsovered1=csv.getCorrectText("SpaDesc001");
-			ItemsDicsovered2=csv.getCorrectText("SpaDesc001");
-			ItemsDicsovered3=csv.getCorrectText("SpaDesc001");
-			ItemsDicsovered4=csv.getCorrectText("SpaDesc001");
-			ItemsDicsovered5=csv.getCorrectText("SpaDesc001");
+			ItemsDicsovered1=csv.getCorrectText("ItemsDicsovered1");
+			ItemsDicsovered2=csv.getCorrectText("ItemsDicsovered2");
+			ItemsDicsovered3=csv.getCorrectText("ItemsDicsovered3");
+			ItemsDicsovered4=csv.getCorrectText("ItemsDicsovered4");
+			ItemsDicsovered5=csv.getCorrectText("ItemsDicsovered5");
 
-			MinerDiscovered1=csv.getCorrectText("SpaDesc001");
-			MinerDiscovered2=csv.getCorrectText("SpaDesc001");
-			MinerDiscovered3=csv.getCorrectText("SpaDesc001");
-			MinerDiscovered4=csv.getCorrectText("SpaDesc001");
-			MinerDiscovered5=csv.getCorrectText("SpaDesc001");
+			MinerDiscovered1=csv.getCorrectText("MinerDiscovered1");
+			MinerDiscovered2=csv.getCorrectText("MinerDiscovered2");
+			MinerDiscovered3=csv.getCorrectText("MinerDiscovered3");
+			MinerDiscovered4=csv.getCorrectText("MinerDiscovered4");
+			MinerDiscovered5=csv.getCorrectText("MinerDiscovered5");
 
-			MonsterBargainDiscovered1=csv.getCorrectText("SpaDesc001");
-			MonsterBargainDiscovered2=csv.getCorrectText("SpaDesc001");
-			MonsterBargainDiscovered3=csv.getCorrectText("SpaDesc001");
-			MonsterBargainDiscovered4=csv.getCorrectText("SpaDesc001");
+			MonsterBargainDiscovered1=csv.getCorrectText("MonsterBargainDiscovered1");
+			MonsterBargainDiscovered2=csv.getCorrectText("MonsterBargainDiscovered2");
+			MonsterBargainDiscovered3=csv.getCorrectText("MonsterBargainDiscovered3");
+			MonsterBargainDiscovered4=csv.getCorrectText("MonsterBargainDiscovered4");
 
 			//MULTIPLAYER INTRO
-			MultiPlayerIntroText=csv.getCorrectText("SpaDesc001");
-			MultiPlayerIntroText1Revised=csv.getCorrectText("SpaDesc001");
-			MultiPlayerIntroText5=csv.getCorrectText("SpaDesc001");
+			MultiPlayerIntroText=csv.getCorrectText("MultiPlayerIntroText");
+			MultiPlayerIntroText1Revised=csv.getCorrectText("MultiPlayerIntroText1Revised");
+			MultiPlayerIntroText5=csv.getCorrectText("MultiPlayerIntroText5");
 
-			MonsterBargainHeader=csv.getCorrectText("SpaDesc001");
-			MonsterBargain01=csv.getCorrectText("SpaDesc001");
-			MonsterBargain_Unavailable=csv.getCorrectText("SpaDesc001");
+			MonsterBargainHeader=csv.getCorrectText("MonsterBargainHeader");
+			MonsterBargain01=csv.getCorrectText("MonsterBargain01");
+			MonsterBargain_Unavailable=csv.getCorrectText("MonsterBargain_Unavailable");
 
 			//TIPS
-			Tip_MonstersCanBeAdded= csv.getCorrectText("SpaDesc001");
-			Tip_DiceCanBeAdded= csv.getCorrectText("SpaDesc001");
-			Tip_DiceCanBeAddedToMonster= csv.getCorrectText("SpaDesc001");
+			Tip_MonstersCanBeAdded= csv.getCorrectText("Tip_MonstersCanBeAdded");
+			Tip_DiceCanBeAdded= csv.getCorrectText("Tip_DiceCanBeAdded");
+			Tip_DiceCanBeAddedToMonster= csv.getCorrectText("Tip_DiceCanBeAddedToMonster");
 
 		}
 
@@ -373,8 +364,7 @@ namespace PrilaTro {
 		//Spa or XP Bar
 		internal static string SpaDescIntro ="Completing lots of battles in a short time will leave you too tired to collect treasure! ~Our Spa can help you with that, for today only, we are offering you one free visit. Click 'buy' to get your stamina refilled for free!";
 		/// <summary>
-		/// The spa lines 001 to 007 are numbered variants of the same greeting. Their numeric
-		/// suffixes also serve as the lookup keys in the loader.
+		/// The spa lines 001 to 007 are numbered variants of the same greeting.
 		/// </summary>
 		internal static string SpaDesc001 ="Welcome to our Spa, here you can rest, and recover all of your stamina. ";
 		internal static string SpaDesc002 ="Are you ready to be refreshed? Here in Spa Delfino we refresh body and mind. ";

@@ -124,6 +124,19 @@ namespace Tests.Game
         }
 
         [Fact]
+        public void DialogueLinesTakeTheirOwnRowsOfTheTextTable()
+        {
+            var csv = new CSVReader();
+            csv.SetUpAllText(CSVReader.Languages.English);
+            ShopKeeperDialogue.CSVAssignmentShopkeeperStrings(csv);
+            Assert.Equal("Quest Loot:", ShopKeeperDialogue.Loot_SeenAndCollected);
+            Assert.Equal(AllGameText.FunPolice_NoTable, ShopKeeperDialogue.FunPolice_NoTable);
+            Assert.Equal("Upload Failed. Could not connect to the server. Please try again later.", ShopKeeperDialogue.CloudUploadFailed);
+            Assert.Equal("Roll the Dice", ShopKeeperDialogue.ManualButtonOne);
+            Assert.Equal("Confirm Hunt", ShopKeeperDialogue.MonsterHunter_BeginHunt);
+        }
+
+        [Fact]
         public void ScreenPointsMapThroughTheWorldOffsetAndScale()
         {
             Game1.ZoomOrigin = new Vector2(512, 480);
