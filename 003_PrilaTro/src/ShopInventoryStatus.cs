@@ -52,12 +52,8 @@ namespace PrilaTro
         /// </summary>
         public void AddItemToList(ShopButtonType itemtype)
         {
-            // Phoenix and the two upgrade types return before any icon is built, so this method
-            // never lists them.
-            if (itemtype == ShopButtonType.PheonixUp)
-            {
-                return;
-            }
+            // A second phoenix and the two upgrade types return before any icon is built, so this
+            // method never lists them.
             if (itemtype == ShopButtonType.PheonixUp && PheonixAdded)
             {
                 return;

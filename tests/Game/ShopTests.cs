@@ -194,6 +194,27 @@ namespace Tests.Game
             IAP_OverLayController.IAPViewerActive = false;
         }
 
+        [Fact]
+        public void OpeningTheShopWithAPhoenixStoredShowsItsIconInTheEquippedRow()
+        {
+            OnTheMenu();
+            int stored = PrilaTro.Player.ShopItems_PhoenixUpItemsStored;
+            PrilaTro.Player.ShopItems_PhoenixUpItemsStored = 2;
+            PrilaTro.Player.CompletedLevelsPerArea[0] = System.Math.Max(PrilaTro.Player.CompletedLevelsPerArea[0], (byte)1);
+            try
+            {
+                Game1.gamestate = Game1.nextgamestate = GameState.ShopSetUp;
+                Assert.True(fixture.RunUntil(() => Game1.gamestate == GameState.Shop, 100));
+                var equipped = (List<Shop_ItemIconButton>)Field(ShopController.shopinventorystatus, "inventoryitems");
+                Assert.Contains(equipped, item => item.ButtonType == ShopButtonType.PheonixUp && item.buttonStatus == ShopButtonStatus.Equipped);
+            }
+            finally
+            {
+                PrilaTro.Player.ShopItems_PhoenixUpItemsStored = stored;
+                Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
+            }
+        }
+
         /// <summary>The game on its menu with 30 uncut dice, given as the game gives them.</summary>
         void OnTheMenu()
         {
