@@ -21,9 +21,6 @@ namespace PrilaTro
 
             for (int i = 0; i < hero.battledata.sDiceStatus.Length; i++)
             {
-                // This is set for every slot, so the result is true whenever the hero has any dice
-                // slots.
-                HasSOmePlansThatAreNew = true; // new diceplans
                 int HeroDiceLevel = DiceUnlockingCalculator.DoesThisHeroHaveCustomLevels(herotype, i);
                 // Zero means the hero has no custom level for this slot, so the default level for
                 // the slot is used.

@@ -44,6 +44,22 @@ namespace Tests.Game
         }
 
         [Theory]
+        [InlineData(DiceStatus.Locked, false)]
+        [InlineData(DiceStatus.Unlocked_And_Built, false)]
+        [InlineData(DiceStatus.Hidden_NewDicePlanTobeShown, true)]
+        public void OnlyAHiddenNewDicePlanCountsAsANewPlan(DiceStatus status, bool isNew)
+        {
+            var player = new Player();
+            Hero hero = player.heroes[0];
+            foreach (var slot in hero.battledata.sDiceStatus)
+                slot.dicestatus = status;
+
+            DIcePlansUnlockingCalculator.GetNumberOfPlansReadyForPurchaseForThisHero(hero, hero.herotype, out bool hasNew, out _, out _, player);
+
+            Assert.Equal(isNew, hasNew);
+        }
+
+        [Theory]
         [InlineData(DiceType.Attack, true)]
         [InlineData(DiceType.Attack_GreaterThanOne, false)]
         public void OnlyRiskyDiceRollAOne(DiceType dicetype, bool rollsAOne)
