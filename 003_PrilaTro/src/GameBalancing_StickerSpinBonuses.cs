@@ -67,9 +67,9 @@ namespace PrilaTro
 			}
 
 
-			/* A huge win.
+			/* 154 to 155: A huge win.
 			Conairtron Parts (spent to buy stuff in the shop*/
-			else if (RandomTotalFromWheel < 150)
+			else if (RandomTotalFromWheel < 156)
 			{
 				IsCoins = true;
 				ret = Game1.Rnd.Next(400, 1000);

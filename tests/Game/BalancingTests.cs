@@ -31,6 +31,16 @@ namespace Tests.Game
             finally { Player.ShopItems_PheonixUp_UpgradeLevelLevel = old; }
         }
 
+        /// <summary>Only the huge win gives 400 coins or more; with its stops on the wheel of 500 it comes up in 20000 spins (all but surely).</summary>
+        [Fact]
+        public void TheStickerWheelCanGiveAHugeCoinWin()
+        {
+            bool huge = false;
+            for (int i = 0; i < 20000 && !huge; i++)
+                huge = GameBalancing_StickerSpinBonuses.GetStickerBonus(out _, out _, out bool coins) >= 400 && coins;
+            Assert.True(huge);
+        }
+
         [Fact]
         public void DuringTheItemsTutorialEveryTreasureChestHoldsAnItem()
         {
