@@ -316,9 +316,10 @@ namespace PrilaTro
       Player localplayer)
     {
       PVPBattleRecord_Manager.FlushBattleRecords_removenonrevenge_andRevengeBattlesPastTheirDate();
-      // The stake recorded for the opponent includes the revenge bonus. For example, 4 vulnerable
-      // plus 2 bonus records 6.
-      int opponentPayout = PVP_GameManager.OponentVulnerableDice + PVP_GameManager.PlayerVulnerableBonusDiceForEnemy_ForRevenge;
+      // The dice recorded for the opponent are those that changed hands (the player's stake when
+      // the player lost) and include the revenge bonus. For example, 4 vulnerable plus 2 bonus
+      // records 6.
+      int opponentPayout = (LocalPlayerLostToRemotPVPOpponent ? PVP_GameManager.PlayerVulnerableDice : PVP_GameManager.OponentVulnerableDice) + PVP_GameManager.PlayerVulnerableBonusDiceForEnemy_ForRevenge;
       string opponentId = PVP_GameManager.OpponentID;
       string myId = SignInController.mInstance.GetPlayerID();
       string myDisplayName = SignInController.mInstance.GetDisplayName();

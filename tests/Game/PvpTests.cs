@@ -133,6 +133,45 @@ namespace Tests.Game
             Assert.True(SpinWait.SpinUntil(() => { records = new List<MemoryStream>(); return PlayerDataClient.GetBattleEntryFromTable(bob, ref records, ref version) == 0 && records.Count == 0; }, 30000));
         }
 
+        /// <summary>An attacker who lost writes the dice they lost into the defender's row; the defender's download
+        /// shows them as won.</summary>
+        [Fact]
+        public void TheDiceAnAttackerLostAreShownAsWonAfterTheDefendersDownload()
+        {
+            UseTables();
+            int level = new Random().Next(20, 95);
+            string alice = SignIn("Alice");
+            PVP_GameManager.UploadLocalParty(PlayerAtLevel(level), 0);
+            int code = -1;
+            string key = "";
+            Assert.True(SpinWait.SpinUntil(() => (key = HeroPartyClient.GetRandomValueAttributeFromHeroPartyTable(level, alice, ref code)) != "", 30000));
+
+            // Bob finds Alice's party (as above), attacks with 6 of his dice at stake, and loses.
+            SignIn("Bob");
+            DateTime later = PlayerDataClient.ConvertStringToDateTime(key.Remove(10)).AddMinutes(1);
+            ServerDateTime.ServerDataTime = later;
+            Server_HeroParty.storeRangeKey = PlayerDataClient.DateTimeToString(later);
+            Game1.OpponentDiceArrived = false;
+            var bobs = PlayerAtLevel(level);
+            PVP_GameManager.RetrieveRandomEnemy(level, bobs, 0);
+            Assert.True(SpinWait.SpinUntil(() => PVP_GameManager.OpponentID == alice && Game1.OpponentDiceArrived, 60000));
+            Player.TrophyDiceCount = 10;
+            PVP_GameManager.PlayerVulnerableDice = 6;
+            PVP_ELOSystem.GetTrophyDiceFromLocalLoss();
+            PVP_GameManager.LocalPlayerRoundCompleted(true, bobs.heroes[0], bobs);
+            var records = new List<MemoryStream>();
+            string version = "";
+            Assert.True(SpinWait.SpinUntil(() => PlayerDataClient.GetBattleEntryFromTable(alice, ref records, ref version) == 0 && records.Count == 1, 30000));
+
+            SignInController.mInstance.SetPlayerID(alice);
+            PVPBattleRecord_Manager.LoadlocalbattleRecords(PlayerAtLevel(level));
+            // The records are counted before the server's copy is cleared.
+            Assert.True(SpinWait.SpinUntil(() => { records = new List<MemoryStream>(); return PlayerDataClient.GetBattleEntryFromTable(alice, ref records, ref version) == 0 && records.Count == 0; }, 30000));
+            var display = new TrophyDiceMiniDisplayForRemoteResultsTable();
+            display.UpdateTrophyDiceMiniDisplayForRemoteResultsTable(0.01f);
+            Assert.Equal(6, GameFixture.Field(display, "DiceGained"));
+        }
+
         [Theory]
         [InlineData(7, 4, 7, 0)]   // every lock broken: the whole stake
         [InlineData(7, 1, 4, 0)]   // only beaten: half, rounded up

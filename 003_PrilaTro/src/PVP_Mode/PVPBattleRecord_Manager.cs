@@ -29,6 +29,11 @@ namespace PrilaTro.PVP_Mode
         /// before those battles; the results table shows and then clears it.
         /// </summary>
         public static int TrophyDiceStolenFromPlayer_inThisDownload_AdjustedToMatchPlayer;
+        /// <summary>
+        /// Trophy dice the last download says the player won from other players who attacked and
+        /// lost; the results table shows and then clears it.
+        /// </summary>
+        public static int TrophyDiceWonByPlayer_inThisDownload;
 
         /// <summary>
         /// The player whose records are being downloaded, whose save keeps them.
@@ -47,8 +52,8 @@ namespace PrilaTro.PVP_Mode
 
         /// <summary>
         /// Moves the downloaded records into the local list, stamps them with the server time,
-        /// counts the dice they took, saves them so they last until they expire, and clears them
-        /// from the server so they come only once.
+        /// counts the dice they took and the dice they gave, saves them so they last until they
+        /// expire, and clears them from the server so they come only once.
         /// </summary>
         public static void AddNewBattleRecordsToList()
         {
@@ -65,6 +70,10 @@ namespace PrilaTro.PVP_Mode
                 if (record.hasLocalHeroLost)
                 {
                     stolen += record.trophyDiceStolen;
+                }
+                else
+                {
+                    TrophyDiceWonByPlayer_inThisDownload += record.trophyDiceStolen;
                 }
             }
             if (PVP_GameManager.LocalPlayer_OriginalPrivateTrophyDiceBeforeRemoteBattles > 0)

@@ -49,13 +49,12 @@ namespace PrilaTro.PVP_Mode
                 WaitingToShowDiceDown = true;
             }
 
-            // Reads the same field that was just zeroed, so DiceGained is never increased by this
-            // method.
-            if (PVPBattleRecord_Manager.TrophyDiceStolenFromPlayer_inThisDownload_AdjustedToMatchPlayer > 0)
+            // The dice won are moved into DiceGained the same way.
+            if (PVPBattleRecord_Manager.TrophyDiceWonByPlayer_inThisDownload > 0)
             {
-                DiceGained += PVPBattleRecord_Manager.TrophyDiceStolenFromPlayer_inThisDownload_AdjustedToMatchPlayer;
+                DiceGained += PVPBattleRecord_Manager.TrophyDiceWonByPlayer_inThisDownload;
 
-                PVPBattleRecord_Manager.TrophyDiceStolenFromPlayer_inThisDownload_AdjustedToMatchPlayer = 0;
+                PVPBattleRecord_Manager.TrophyDiceWonByPlayer_inThisDownload = 0;
 
                 WaitingToShowDiceUp = true;
             }
