@@ -147,6 +147,19 @@ namespace Tests.Game
             Assert.Equal(firstmonster, MonstersAvailableByID.MonstersAvailable[0]);
             Assert.Equal(new DateTime(ey, em, ed), MonstersAvailableByID.TimeThisSetWillEnd);
         }
+
+        /// <summary>A device clock years ahead of the server's: the countdown is the server's time left in the week, moved
+        /// to the device's clock.</summary>
+        [Fact]
+        public void TheWeeklyMonstersCountdownFollowsTheServersTimeOnAClockAheadOfIt()
+        {
+            var timer = new CountDownTimer();
+            Assert.True(System.Threading.SpinWait.SpinUntil(() => !ServerDateTime.GettingDateTimeFromServer, 30000));
+            // Five and a half days before the set's end on 7 August 2014.
+            ServerDateTime.ServerDataTime = new DateTime(2014, 8, 1, 12, 0, 0);
+            timer.UpdateCountDownTimer(0.01f, out _);
+            Assert.InRange(int.Parse(((string)Field(timer, "StringForDrawing")).Split("hrs")[0]), 131, 132);
+        }
     }
 
     /// <summary>The sticker trade-up and the wheel's prize hand the running game their input and reveals; the

@@ -83,12 +83,12 @@ namespace PrilaTro.WeeklyMonsters
                    TimeClockSystem.UptadeCurretTime();
                     DateTime TargetTime = new DateTime();
                     TargetTime = MonstersAvailableByID.TimeThisSetWillEnd;
+                    TargetTime = TargetTime.AddMinutes(OffsetForLocalClockVsServerTimeInMinutes);
                     int Minutes;
-                    // The text is only rebuilt while the end time is still ahead. Once it has
-                    // passed, the last string stays on screen.
+                    // The text is only rebuilt while the end time, moved to the local clock, is
+                    // still ahead. Once it has passed, the last string stays on screen.
                     if (TargetTime > TimeClockSystem.CurrentDateTime)
                     {
-                        TargetTime = TargetTime.AddMinutes(OffsetForLocalClockVsServerTimeInMinutes);
 
 
                         //If Machine Is Behind Or Ahead Add or Subtract Local Minutes,
