@@ -99,6 +99,11 @@ namespace PrilaTro
                         Exiting = true;
                         Game1.nextgamestate = GameState.MenuSetUp;
                     }
+                    // Opens the Kongregate window to sign in.
+                    if (SignOnButtonClick)
+                    {
+                        KongregateApple.mInstance.OpenKongregateWindow();
+                    }
                 }
             }
             // A detected sign-in leaves the same way. The Exiting guard stops the fade being

@@ -55,6 +55,32 @@ namespace Tests.Game
             Assert.Equal(StartStates.Skip(StartStates.Length - seen.Count), seen);
         }
 
+        /// <summary>The sign-in prompt (where the web player's start sends a player not signed in): its Sign In opens the
+        /// publisher's window to sign in.</summary>
+        [Fact]
+        public void TheSignInPromptsSignInButtonOpensThePublishersWindow()
+        {
+            ReachMenu();
+            // The publisher SDK is started by the host's activity, which does not run here.
+            Com.Sollenex.Android.Api.APIBootstrap.InitializeNativeAPI(new Android.App.Activity(), 0L, "YOUR_KONG_API_KEY", new Dictionary<string, Java.Lang.Object>());
+            int requests = Com.Sollenex.Android.Api.PublisherSdkStandIn.PanelRequests;
+            bool signedIn = SignInController.mInstance.mIsSignInToKongregate;
+            try
+            {
+                SignInController.mInstance.mIsSignInToKongregate = false;
+                Game1.gamestate = Game1.nextgamestate = GameState.WebSignInSetUp;
+                // Taps count from a second after it opens.
+                fixture.Wait(1.2f);
+                Assert.True(fixture.TapUntil(new Vector2(612, 650), () => Com.Sollenex.Android.Api.PublisherSdkStandIn.PanelRequests > requests, 20));
+            }
+            finally
+            {
+                SignInController.mInstance.mIsSignInToKongregate = signedIn;
+                Game1.gamestate = Game1.nextgamestate = GameState.MenuSetUp;
+                fixture.Wait(0.2f);
+            }
+        }
+
         [Theory]
         [InlineData(2, MenuState.Monsters)]
         public void AModeButtonOpensItsPageAndTheMapButtonComesBack(int button, MenuState page)
