@@ -362,6 +362,28 @@ namespace Tests.Game
             }
         }
 
+        /// <summary>With the costume store's changing room open, a tap where the store's Back sits, drawn off screen, leaves the shop open.</summary>
+        [Fact]
+        public void ATapWhereTheCostumeStoresHiddenBackSitsKeepsTheChangingRoomOpen()
+        {
+            OnTheMenu();
+            try
+            {
+                Open(OverlayMode.BuildingInteriorSetUp, MapPieceType.Structure_HomeVillage_CostumeStore);
+                object interior = Field(fixture.Game, "shopinteriormanager");
+                object store = Field(interior, "costumestore");
+                Assert.True(fixture.TapUntil(new Vector2(Game1.ReferenceScreenRes.X - 104, 710), () => (bool)Field(store, "ViewingChangingRoom"), 20));   // Change Attire
+                fixture.Wait(1.5f);
+                fixture.Tap(new Vector2(104, 710));
+                fixture.Wait(0.5f);
+                Assert.Equal((true, false), ((bool)Field(store, "ViewingChangingRoom"), (bool)Field(interior, "Exiting")));
+            }
+            finally
+            {
+                Game1.overlaymode = OverlayMode.None;
+            }
+        }
+
         /// <summary>In the shop before a level, the information of an item bought slides away off the shelves.</summary>
         [Fact]
         public void TheTrainShopsPurchaseInformationSlidesAwayAfterABuy()

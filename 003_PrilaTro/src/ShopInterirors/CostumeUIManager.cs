@@ -50,7 +50,8 @@ namespace PrilaTro.ShopInterirors
             // is showing.
             if (costumepurchasemanager.FullWindowVerticalLerper.Value > -2f)
             {
-                ExitShop = okbutton.UpdateBackOKButton(MultiTouchTapArray, DeltaTime);
+                // The exit button is off screen while the changing room is open.
+                ExitShop = okbutton.UpdateBackOKButton(MultiTouchTapArray, DeltaTime) && !ViewingChangingRoom;
                 if (!ViewingChangingRoom)
                 {
                     if (localplayer.playerinput.BackbuttonPressed)
