@@ -164,15 +164,12 @@ namespace PrilaTro
                             }
                             else if (MonsterpediaButtons[i].buttonresult == ButtonResult.MonsterPedia_PreviousPage)
                             {
-                             // Previous and next rebuild the page at once, with the new page
-                             // index, and that rebuild clears WaitingForPageTurn. The last two
-                             // steps here only take effect when the rebuild leaves the button
-                             // array in place.
+                             // Previous and next, like the tabs, turn the page once the buttons
+                             // have slid off (see below).
                              nextpagetype = monsterpediaparent.monsterpediapageType;
                              NextPageNumber = monsterpediaparent.CurrentMonsterPage-1;
                              WaitingForPageTurn = true;
                              Game1.PlaySpecificSoundEffect(SoundEffectType.MenuBtn_Prev);
-                             monsterpediaparent.SetUpMonsterPedia(localplayer, monsterpediaparent.monsterpediapageType, monsterpediaparent.CurrentMonsterPage - 1, false); 
                             }
                             else if (MonsterpediaButtons[i].buttonresult == ButtonResult.MonsterPedia_NextPage)
                             {
@@ -180,7 +177,6 @@ namespace PrilaTro
                              NextPageNumber = monsterpediaparent.CurrentMonsterPage+1;
                              WaitingForPageTurn = true;
                              Game1.PlaySpecificSoundEffect(SoundEffectType.MenuBtn_Next);
-                             monsterpediaparent.SetUpMonsterPedia(localplayer, monsterpediaparent.monsterpediapageType, monsterpediaparent.CurrentMonsterPage + 1, false);
                             }
 
                             

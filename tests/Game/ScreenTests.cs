@@ -200,6 +200,23 @@ namespace Tests.Game
             }
         }
 
+        /// <summary>One tap on the first page's next button slides the page buttons off, and then turns one page.</summary>
+        [Fact]
+        public void OneTapOnTheFirstPagesNextTurnsOnePageOnceTheButtonsHaveSlidOff()
+        {
+            Player localplayer = fixture.Game.localplayer;
+            var pedia = new MonsterPedia();
+            pedia.SetUpMonsterPedia(localplayer, MonsterPediaPageType.AllMonsters, 0, true);
+            FramedButton next = ((FramedButton[])Field(Field(pedia, "monsterpediaButtons"), "MonsterpediaButtons"))[0];
+            bool Update(Vector2 tap) => ((MonsterPediaButtons)Field(pedia, "monsterpediaButtons")).UpdateMonsterPediaButtons(1f / 30, new[] { tap }, Vector2.Zero, pedia, localplayer);
+            for (int i = 0; i < 60; i++) Update(new Vector2(-1, -1));   // the buttons slide on
+
+            Assert.True(Update(next.vLocation));
+            Assert.Equal(0, pedia.CurrentMonsterPage);
+            for (int i = 0; i < 60; i++) Update(new Vector2(-1, -1));
+            Assert.Equal(1, pedia.CurrentMonsterPage);
+        }
+
         /// <summary>Picking the page's first kind, kind 0, brings up its buttons.</summary>
         [Fact]
         public void PickingKindZeroOnTheMonstersPageBringsUpItsButtons()
