@@ -2205,8 +2205,9 @@ namespace PrilaTro
           public void GetLDistancesForDungeon(Player localplayer, Monster[] monsters, Random Rnd, bool TreasureRoomActiveNow,int SelectedPlayerID)
           {
 
-            // The layout runs first, so it still sees the width and height left from the previous
-            // battle. The values below only affect the tile grid.
+            // Every dungeon is built before its room is filled, so this layout has no monsters.
+            // Game1.SetUpDungeon lays the room out again with them, which sets the battle's zoom;
+            // the 1 below stays for rooms whose layout sets no zoom (treasure rooms, level 0).
             SetMonsterCount_and_Height(localplayer,monsters,Rnd,TreasureRoomActiveNow,SelectedPlayerID);
 
               DungeonHeight = 9;
