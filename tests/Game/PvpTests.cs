@@ -53,6 +53,14 @@ namespace Tests.Game
         {
             UseTables();
             int level = new Random().Next(20, 95);
+            string alice = BobFindsAlicesParty(level, PlayerAtLevel(level));
+            Assert.Equal("Alice", PVP_GameManager.OpponentDisplayName);
+            Assert.Equal(level, PVP_GameManager.PVPOpponentHero.battledata.CurrentXPLevel);
+        }
+
+        /// <summary>Alice uploads her party of this level, and Bob, signed in, searches and finds it; Alice's id.</summary>
+        static string BobFindsAlicesParty(int level, Player bobs)
+        {
             string alice = SignIn("Alice");
             PVP_GameManager.UploadLocalParty(PlayerAtLevel(level), 0);
             int code = -1;
@@ -67,11 +75,10 @@ namespace Tests.Game
             ServerDateTime.ServerDataTime = later;
             Server_HeroParty.storeRangeKey = PlayerDataClient.DateTimeToString(later);
             Game1.OpponentDiceArrived = false;
-            PVP_GameManager.RetrieveRandomEnemy(level, PlayerAtLevel(level), 0);
+            PVP_GameManager.RetrieveRandomEnemy(level, bobs, 0);
 
             Assert.True(SpinWait.SpinUntil(() => PVP_GameManager.OpponentID == alice && Game1.OpponentDiceArrived, 60000));
-            Assert.Equal("Alice", PVP_GameManager.OpponentDisplayName);
-            Assert.Equal(level, PVP_GameManager.PVPOpponentHero.battledata.CurrentXPLevel);
+            return alice;
         }
 
         [Fact]
@@ -140,21 +147,9 @@ namespace Tests.Game
         {
             UseTables();
             int level = new Random().Next(20, 95);
-            string alice = SignIn("Alice");
-            PVP_GameManager.UploadLocalParty(PlayerAtLevel(level), 0);
-            int code = -1;
-            string key = "";
-            Assert.True(SpinWait.SpinUntil(() => (key = HeroPartyClient.GetRandomValueAttributeFromHeroPartyTable(level, alice, ref code)) != "", 30000));
-
-            // Bob finds Alice's party (as above), attacks with 6 of his dice at stake, and loses.
-            SignIn("Bob");
-            DateTime later = PlayerDataClient.ConvertStringToDateTime(key.Remove(10)).AddMinutes(1);
-            ServerDateTime.ServerDataTime = later;
-            Server_HeroParty.storeRangeKey = PlayerDataClient.DateTimeToString(later);
-            Game1.OpponentDiceArrived = false;
+            // Bob finds Alice's party, attacks with 6 of his dice at stake, and loses.
             var bobs = PlayerAtLevel(level);
-            PVP_GameManager.RetrieveRandomEnemy(level, bobs, 0);
-            Assert.True(SpinWait.SpinUntil(() => PVP_GameManager.OpponentID == alice && Game1.OpponentDiceArrived, 60000));
+            string alice = BobFindsAlicesParty(level, bobs);
             Player.TrophyDiceCount = 10;
             PVP_GameManager.PlayerVulnerableDice = 6;
             PVP_ELOSystem.GetTrophyDiceFromLocalLoss();
